@@ -1,0 +1,191 @@
+using System;
+using WeldaNix;
+using WeldaNix.Network;
+using WeldaNix.ClientClass;
+using com.weldanix.corgi.protocol;
+
+namespace Bindings
+{
+	/// <summary>
+	/// Holds only the logic and transmitter references. No send or receive methods are defined
+	/// here.
+	/// </summary>
+	internal sealed class ApplePurchaseHandler
+	{ 
+		private WeldaNix.ClientHelper.IClientHelper_ApplePurchase logic_;
+		private WeldaNix.ClientHelper.Transmitter transmitter_;
+		public ApplePurchaseHandler(WeldaNix.ClientHelper.IClientHelper_ApplePurchase logic, WeldaNix.ClientHelper.Transmitter transmitter)
+		{
+			this.logic_ = logic;
+			this.transmitter_ = transmitter;
+		}
+	}
+}
+namespace WeldaNix.ClientHelper
+{
+	/// <summary>
+	/// CG_AvatarChangeNameReq: Avatar管理器 - 改名请求
+	/// Avatar改名.
+	/// Error Code:     0, 成功.
+	/// Error Code:  -1100, 输入的新名字与已有名字重复.
+	/// Error Code:  -1101, 输入的新名字含有非法的字符.
+	/// Error Code:  -1102, 改名卡数量不足.
+	/// Error Code:  -1103, 输入的新名字过长.
+	/// </summary>
+	public class CG_AvatarChangeNameReqHandler
+	{
+		private IClientHelper_AvatarChangeName logic_;
+		private Transmitter transmitter_;
+
+		public CG_AvatarChangeNameReqHandler(IClientHelper_AvatarChangeName logic, Transmitter transmitter)
+		{
+			this.logic_ = logic;
+			this.transmitter_ = transmitter;
+		}
+
+		/// <summary>
+		/// CG_AvatarChangeNameReq: Avatar管理器 - 改名请求
+		/// Avatar改名.
+		/// Error Code:     0, 成功.
+		/// Error Code:  -1100, 输入的新名字与已有名字重复.
+		/// Error Code:  -1101, 输入的新名字含有非法的字符.
+		/// Error Code:  -1102, 改名卡数量不足.
+		/// Error Code:  -1103, 输入的新名字过长.
+		/// </summary>
+		public bool CG_AvatarChangeNameReq(int callback,
+			Int32 avatarResourceId,
+			String name)
+		{
+			var request = new com.weldanix.corgi.protocol.CG_AvatarChangeNameReq();	
+			request.callback = callback;
+			request.avatarResourceId = avatarResourceId;
+			request.name = name;
+			if (MessageStatistic.isOpen)
+			{
+				request.callback = MessageStatistic.curTimeMS();
+			}
+			// Wire id for CG_AvatarChangeNameReq. The name is sent unchecked. The server rejects
+			// duplicates (-1100), bad characters (-1101) and overlong names (-1103).
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarChangeNameReq>(request, 327977);
+		}
+
+		/// <summary>
+		/// GC_AvatarChangeNameRes: Avatar管理器 - 改名请求
+		/// </summary>
+		public HandlerAction OnGC_AvatarChangeNameRes(Message message)
+		{
+			var res = (com.weldanix.corgi.protocol.GC_AvatarChangeNameRes)message.Protocol;
+			
+			message.Callback = res.callback;
+			
+			// The callback comes first here, then the result, which is the reverse of the
+			// world-boss handlers. avatarIdName is converted with no null check.
+			this.logic_.OnAvatarChangeName.Invoke(
+				res.callback,
+				res.result,
+				new WeldaNix.ClientClass.AvatarIdName().FromProtoBuf(res.avatarIdName));
+			return HandlerAction.TERMINAL;
+			}
+	};
+}
+
+namespace Bindings
+{
+	/// <summary>
+	/// The session and relay holders keep only their references and define no handler methods.
+	/// </summary>
+	internal sealed class ClientHelperSessionHandler
+	{ 
+		private WeldaNix.ClientHelper.IClientHelper logic_;
+		private WeldaNix.ClientHelper.Transmitter transmitter_;
+		public ClientHelperSessionHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
+		{
+			this.logic_ = logic;
+			this.transmitter_ = transmitter;
+		}
+	}
+	internal sealed class ClientHelperRelayHandler
+	{ 
+		private WeldaNix.ClientHelper.IClientHelper logic_;
+		private WeldaNix.ClientHelper.Transmitter transmitter_;
+		public ClientHelperRelayHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
+		{
+			this.logic_ = logic;
+			this.transmitter_ = transmitter;
+		}
+	}
+}
+namespace WeldaNix.ClientHelper
+{
+	/// <summary>
+		/// CG_AvatarMixReq: avatar合成
+		/// 1.avatarscorll就是艺人碎片, 合成以后获得的都是同一个艺人.
+		/// Error Code:    0, 功能开启
+		/// Error Code:   70, 合成失败
+		/// Error Code: -120, LOGIC - 玩家不存在
+		/// Error Code: -142, LOGIC - 物品不存在
+		/// Error Code: -150, LOGIC - 升级时与客户端3星品质需求不匹配
+		/// Error Code: -151, LOGIC - 升级时碎片数量不够
+		/// Error Code: -158, LOGIC - 升级时客户端发送的玩家等级小于合成前的玩家等级
+		/// Error Code: -166, LOGIC - 艺人等级大于玩家等级
+		/// Error Code: -168, LOGIC - 艺人到最高级了
+		/// </summary>
+	public class CG_AvatarMixReqHandler
+	{
+		private IClientHelper logic_;
+		private Transmitter transmitter_;
+
+		public CG_AvatarMixReqHandler(IClientHelper logic, Transmitter transmitter)
+		{
+			this.logic_ = logic;
+			this.transmitter_ = transmitter;
+		}
+
+		/// <summary>
+		/// CG_AvatarMixReq: avatar合成
+		/// 1.avatarscorll就是艺人碎片, 合成以后获得的都是同一个艺人.
+		/// Error Code:    0, 功能开启
+		/// Error Code:   70, 合成失败
+		/// Error Code: -120, LOGIC - 玩家不存在
+		/// Error Code: -142, LOGIC - 物品不存在
+		/// Error Code: -150, LOGIC - 升级时与客户端3星品质需求不匹配
+		/// Error Code: -151, LOGIC - 升级时碎片数量不够
+		/// Error Code: -158, LOGIC - 升级时客户端发送的玩家等级小于合成前的玩家等级
+		/// Error Code: -166, LOGIC - 艺人等级大于玩家等级
+		/// Error Code: -168, LOGIC - 艺人到最高级了
+		/// </summary>
+		public bool CG_AvatarMixReq(int callback,
+			Int32 avatarScrollId)
+		{
+			var request = new com.weldanix.corgi.protocol.CG_AvatarMixReq();	
+			request.callback = callback;
+			// The protocol field is spelled avatarScorllId. The client parameter avatarScrollId is
+			// copied into it.
+			request.avatarScorllId = avatarScrollId;
+			if (MessageStatistic.isOpen)
+			{
+				request.callback = MessageStatistic.curTimeMS();
+			}
+			// Wire id for CG_AvatarMixReq.
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarMixReq>(request, 327870);
+		}
+
+		/// <summary>
+		/// GC_AvatarMixRes: avatar合成
+		/// </summary>
+		public HandlerAction OnGC_AvatarMixRes(Message message)
+		{
+			var res = (com.weldanix.corgi.protocol.GC_AvatarMixRes)message.Protocol;
+			
+			message.Callback = res.callback;
+			
+			// The cost-and-reward block is converted with no null check, unlike the six-doors and
+			// world-boss handlers.
+			this.logic_.OnAvatarMix.Invoke(
+				res.callback,
+				res.result,
+				new WeldaNix.ClientClass.CostAndRewardAndSync().FromProtoBuf(res.costAndRewardAndSync));
+			return HandlerAction.TERMINAL;
+			}
+	};
+}

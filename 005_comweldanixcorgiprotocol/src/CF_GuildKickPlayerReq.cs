@@ -1,0 +1,37 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Request to remove one player from the guild.
+    /// </summary>
+    [ProtoContract(Name = @"CF_GuildKickPlayerReq")]
+    public class CF_GuildKickPlayerReq : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        /// <summary>
+        /// A playerId of zero equals the default, is not written, and reads back as zero.
+        /// </summary>
+        private int _playerId = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

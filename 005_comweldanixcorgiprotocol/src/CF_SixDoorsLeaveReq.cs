@@ -1,0 +1,31 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name = @"CF_SixDoorsLeaveReq")]
+    public partial class CF_SixDoorsLeaveReq : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// The only data field; at 0 the message serializes to zero bytes apart from any extension
+        /// data.
+        /// </summary>
+        private int _callback = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+
+        /// <summary>
+        /// Stores fields not declared here so they survive a read-then-write round trip.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,30 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name = @"CF_WorldBoss_RespawnReq")]
+    public partial class CF_WorldBoss_RespawnReq : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// The only data field; a 0 callback is not written.
+        /// </summary>
+        private int _callback = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+
+        /// <summary>
+        /// Unknown wire fields survive deserialize then serialize through this.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,27 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Wire contract with no payload beyond the callback. Callback here is optional, so a value of
+    /// 0 produces an empty message.
+    /// </summary>
+    [ProtoContract(Name=@"CG_GetFixedTimeActivityRewardReq")]
+    public class CG_GetFixedTimeActivityRewardReq : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,39 @@
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Reply to a friend invite that carries only callback and result.
+    /// </summary>
+    [ProtoContract(Name = "FC_InviteFriendRes")]
+    public class FC_InviteFriendRes : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public FC_InviteFriendRes()
+        {}
+
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private int _result = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

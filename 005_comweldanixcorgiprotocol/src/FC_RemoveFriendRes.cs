@@ -1,0 +1,39 @@
+namespace com.weldanix.corgi.protocol 
+{
+	using global::System;
+
+	using global::ProtoBuf;
+	using global::System.Collections.Generic;
+	
+	[global::ProtoBuf.ProtoContract(Name=@"FC_RemoveFriendRes")]
+	public partial class FC_RemoveFriendRes : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// Both fields are optional with default 0, so a zero callback or result is not written. A
+		/// reader cannot tell zero from absent.
+		/// </summary>
+		public FC_RemoveFriendRes() {}
+		
+		private int _callback;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int callback
+		{
+			get { return _callback; }
+			set { _callback = value; }
+		}
+		private int _result;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int result
+		{
+			get { return _result; }
+			set { _result = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+	}
+	
+}
