@@ -3,7 +3,7 @@ namespace com.weldanix.corgi.protocol
     /// <summary>
     /// 供类型检查的工具类。
     /// </summary>
-    public class Protocols
+    public partial class Protocols
     {
         /// <summary>
         /// Keeps only the top 16 bits of the id, without shifting. For example, 0x00030007 gives

@@ -1,0 +1,155 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"CA_CreateAccountReq")]
+    public class CA_CreateAccountReq : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private CA_CreateAccountReq.SeltenorCreateAccountReq _seltenorCreateAccountReq = null;
+        [ProtoMember(2, IsRequired = false, Name = @"seltenorCreateAccountReq", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public CA_CreateAccountReq.SeltenorCreateAccountReq seltenorCreateAccountReq
+        {
+            get { return _seltenorCreateAccountReq; }
+            set { _seltenorCreateAccountReq = value; }
+        }
+
+        private CA_CreateAccountReq.LocalCreateAccountReq _localCreateAccountReq = null;
+        [ProtoMember(3, IsRequired = false, Name = @"localCreateAccountReq", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public CA_CreateAccountReq.LocalCreateAccountReq localCreateAccountReq
+        {
+            get { return _localCreateAccountReq; }
+            set { _localCreateAccountReq = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+
+        [ProtoContract(Name = @"LocalCreateAccountReq")]
+        public class LocalCreateAccountReq : IExtensible
+        {
+            private string _email = "";
+            [ProtoMember(1, IsRequired = false, Name = @"email", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            private string _password = "";
+            [ProtoMember(2, IsRequired = false, Name = @"password", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            private string _mobile = "";
+            [ProtoMember(3, IsRequired = false, Name = @"mobile", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string mobile
+            {
+                get { return _mobile; }
+                set { _mobile = value; }
+            }
+
+            private DeviceInfo _deviceInfo = null;
+            [ProtoMember(4, IsRequired = false, Name = @"deviceInfo", DataFormat = DataFormat.Default)]
+            [DefaultValue(null)]
+            public DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            private int _channelID = default(int);
+            [ProtoMember(5, IsRequired = false, Name = @"channelID", DataFormat = DataFormat.TwosComplement)]
+            [DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+            private IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+                => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        [ProtoContract(Name = @"SeltenorCreateAccountReq")]
+        public class SeltenorCreateAccountReq : IExtensible
+        {
+            private string _klsso = "";
+            [ProtoMember(1, IsRequired = false, Name = @"klsso", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string klsso
+            {
+                get { return _klsso; }
+                set { _klsso = value; }
+            }
+
+            private string _email = "";
+            [ProtoMember(2, IsRequired = false, Name = @"email", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            private string _password = "";
+            [ProtoMember(3, IsRequired = false, Name = @"password", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            private string _mobile = "";
+            [ProtoMember(4, IsRequired = false, Name = @"mobile", DataFormat = DataFormat.Default)]
+            [DefaultValue("")]
+            public string mobile
+            {
+                get { return _mobile; }
+                set { _mobile = value; }
+            }
+
+            private DeviceInfo _deviceInfo = null;
+            [ProtoMember(5, IsRequired = false, Name = @"deviceInfo", DataFormat = DataFormat.Default)]
+            [DefaultValue(null)]
+            public DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            private int _channelID = default(int);
+            [ProtoMember(6, IsRequired = false, Name = @"channelID", DataFormat = DataFormat.TwosComplement)]
+            [DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+            private IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+                => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

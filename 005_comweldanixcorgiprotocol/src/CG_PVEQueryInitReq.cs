@@ -1,0 +1,22 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"CG_PVEQueryInitReq")]
+    public class CG_PVEQueryInitReq : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

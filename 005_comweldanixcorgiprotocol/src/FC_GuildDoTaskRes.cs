@@ -1,0 +1,58 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"FC_GuildDoTaskRes")]
+    public class FC_GuildDoTaskRes : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private int _result = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private CostAndRewardAndSync _costAndRewardAndSync = null;
+        [ProtoMember(3, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public CostAndRewardAndSync costAndRewardAndSync
+        {
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
+        }
+
+        private GuildTask _guildTask = null;
+        [ProtoMember(4, IsRequired = false, Name = @"guildTask", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public GuildTask guildTask
+        {
+            get { return _guildTask; }
+            set { _guildTask = value; }
+        }
+
+        private int _rewardIndex = default(int);
+        [ProtoMember(5, IsRequired = false, Name = @"rewardIndex", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int rewardIndex
+        {
+            get { return _rewardIndex; }
+            set { _rewardIndex = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,49 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"FC_GuildOccupyDefendPosRes")]
+    public class FC_GuildOccupyDefendPosRes : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private int _result = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private CombatResultAndReward _combatResultAndReward = null;
+        [ProtoMember(3, IsRequired = false, Name = @"combatResultAndReward", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public CombatResultAndReward combatResultAndReward
+        {
+            get { return _combatResultAndReward; }
+            set { _combatResultAndReward = value; }
+        }
+
+        private CostAndRewardAndSync _costAndRewardAndSync = null;
+        [ProtoMember(4, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public CostAndRewardAndSync costAndRewardAndSync
+        {
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

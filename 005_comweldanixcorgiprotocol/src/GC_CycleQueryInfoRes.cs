@@ -1,0 +1,40 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"GC_CycleQueryInfoRes")]
+    public class GC_CycleQueryInfoRes : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private int _result = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private PlayerCycleActivityInfo _info = null;
+        [ProtoMember(3, IsRequired = false, Name = @"info", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public PlayerCycleActivityInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"GC_QueryHandBookRes")]
+    public class GC_QueryHandBookRes : IExtensible
+    {
+        private int _callback = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        private int _result = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private readonly List<int> _cardIds = new List<int>();
+        [ProtoMember(3, Name = @"cardIds", DataFormat = DataFormat.TwosComplement)]
+        public List<int> cardIds
+        {
+            get { return _cardIds; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
