@@ -211,7 +211,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int field = obj.id;
         if (field != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field, writer);
         }
 
@@ -340,28 +340,28 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int battleSceneId = obj.battleSceneId;
         if (battleSceneId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(battleSceneId, writer);
         }
 
         int topOpponentMatchCount = obj.topOpponentMatchCount;
         if (topOpponentMatchCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(topOpponentMatchCount, writer);
         }
 
         int counterOpponentMatchCount = obj.counterOpponentMatchCount;
         if (counterOpponentMatchCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(counterOpponentMatchCount, writer);
         }
 
         int rankOpponentMatchCount = obj.rankOpponentMatchCount;
         if (rankOpponentMatchCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rankOpponentMatchCount, writer);
         }
 
@@ -394,7 +394,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int rankRewardDuration = obj.rankRewardDuration;
         if (rankRewardDuration != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rankRewardDuration, writer);
         }
 
@@ -423,7 +423,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         long restoreArenaChallengeTime = obj.restoreArenaChallengeTime;
         if (restoreArenaChallengeTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(restoreArenaChallengeTime, writer);
         }
 
@@ -447,7 +447,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int lowRankOpponentMatchCount = obj.lowRankOpponentMatchCount;
         if (lowRankOpponentMatchCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(lowRankOpponentMatchCount, writer);
         }
 
@@ -640,13 +640,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int currentRewardDuration = obj.fromRank;
         if (currentRewardDuration != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(currentRewardDuration, writer);
         }
         int matchStep = obj.matchStep;
         if (matchStep != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(matchStep, writer);
         }
 
@@ -845,7 +845,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int type = obj.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
 
@@ -859,7 +859,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         bool hasAction = obj.hasAction;
         if (hasAction)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(hasAction, writer);
         }
 
@@ -873,14 +873,14 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int appIconBadageNumber = obj.appIconBadageNumber;
         if (appIconBadageNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(appIconBadageNumber, writer);
         }
 
         bool isOpen = obj.isOpen;
         if (isOpen)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isOpen, writer);
         }
 
@@ -889,7 +889,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         long delayTime = obj.delayTime;
         if (delayTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(delayTime, writer);
         }
 

@@ -21,7 +21,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				// Each element gets its own header (unpacked). For example, levels [10, 20] become
 				// bytes 08 0A 08 14, where 08 is (1 << 3) | Varint.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
@@ -32,7 +32,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			// WriteInt32 sign-extends negative values, so any negative id costs 10 bytes as a
 			// varint.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardSetId, writer);
 		}
 		List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettings = obj.urlSettings;
@@ -55,7 +55,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		// Only true is written. False is the omitted default.
 		if (enable)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(enable, writer);
 		}
 		// Extension data is appended after the known fields, so fields captured on read are
@@ -104,7 +104,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					// The packed block is length-prefixed. EndSubItem must run after the loop so
 					// the reader resumes exactly after the block.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -137,7 +137,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance (null seed), so items never share
 					// state with existing list entries.
-					global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting urlSetting = Read(null, reader);
+					global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting urlSetting = Read((global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
 					obj3.Add(urlSetting);
 				}
@@ -185,7 +185,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int device = obj.device;
 		if (device != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(device, writer);
 		}
 		string value = obj.value;
@@ -302,7 +302,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int normalZoneActivityId = obj.normalZoneActivityId;
 		if (normalZoneActivityId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(normalZoneActivityId, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -335,7 +335,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<global::ClientServerCommon.CampaignConfig.Zone> obj3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::ClientServerCommon.CampaignConfig.Zone zone = Read(null, reader);
+					global::ClientServerCommon.CampaignConfig.Zone zone = Read((global::ClientServerCommon.CampaignConfig.Zone)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					obj3.Add(zone);
 				}
@@ -358,7 +358,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<global::ClientServerCommon.CampaignConfig.ActivityZone> obj3 = list2;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::ClientServerCommon.CampaignConfig.ActivityZone activityZone = Read(null, reader);
+					global::ClientServerCommon.CampaignConfig.ActivityZone activityZone = Read((global::ClientServerCommon.CampaignConfig.ActivityZone)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					obj3.Add(activityZone);
 				}
@@ -381,7 +381,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<global::ClientServerCommon.CampaignConfig.RewardDesc> obj3 = list3;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::ClientServerCommon.CampaignConfig.RewardDesc rewardDesc = Read(null, reader);
+					global::ClientServerCommon.CampaignConfig.RewardDesc rewardDesc = Read((global::ClientServerCommon.CampaignConfig.RewardDesc)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					obj3.Add(rewardDesc);
 				}
@@ -424,7 +424,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int id = obj.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		// positionName follows the same rule as other strings: null and "" are both omitted.
@@ -437,19 +437,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int dialogueId = obj.dialogueId;
 		if (dialogueId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dialogueId, writer);
 		}
 		int iconOpen = obj.iconOpen;
 		if (iconOpen != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iconOpen, writer);
 		}
 		int iconClose = obj.iconClose;
 		if (iconClose != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iconClose, writer);
 		}
 		List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> dungeonDifficulties = obj.dungeonDifficulties;
@@ -467,13 +467,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int zoneRewardOpenIcon = obj.zoneRewardOpenIcon;
 		if (zoneRewardOpenIcon != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(zoneRewardOpenIcon, writer);
 		}
 		int zoneRewardCloseIcon = obj.zoneRewardCloseIcon;
 		if (zoneRewardCloseIcon != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(zoneRewardCloseIcon, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -551,7 +551,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> obj3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::ClientServerCommon.CampaignConfig.DungeonDifficulty dungeonDifficulty = Read(null, reader);
+					global::ClientServerCommon.CampaignConfig.DungeonDifficulty dungeonDifficulty = Read((global::ClientServerCommon.CampaignConfig.DungeonDifficulty)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					obj3.Add(dungeonDifficulty);
 				}
@@ -603,7 +603,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int id = obj.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		string positionName = obj.positionName;
@@ -615,19 +615,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int dialogueId = obj.dialogueId;
 		if (dialogueId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dialogueId, writer);
 		}
 		int iconOpen = obj.iconOpen;
 		if (iconOpen != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iconOpen, writer);
 		}
 		int iconClose = obj.iconClose;
 		if (iconClose != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iconClose, writer);
 		}
 		List<global::ClientServerCommon.CampaignConfig.Dungeon> dungeons = obj.dungeons;
@@ -645,13 +645,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int dungeonResetCount = obj.dungeonResetCount;
 		if (dungeonResetCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dungeonResetCount, writer);
 		}
 		int activityId = obj.activityId;
 		if (activityId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(activityId, writer);
 		}
 		// The open time is written as an opaque string. No format is checked or parsed here.
@@ -666,13 +666,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int minEnterLevel = obj.minEnterLevel;
 		if (minEnterLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(minEnterLevel, writer);
 		}
 		int maxEnterLevel = obj.maxEnterLevel;
 		if (maxEnterLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxEnterLevel, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

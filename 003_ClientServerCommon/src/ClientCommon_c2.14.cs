@@ -122,7 +122,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<CampaignConfig.RewardDesc> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					CampaignConfig.RewardDesc item = Read(null, reader);
+					CampaignConfig.RewardDesc item = Read((CampaignConfig.RewardDesc)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}
@@ -895,7 +895,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				{
 					List<GuildConfig.Requirement> list4 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					GuildConfig.Requirement item2 = Read(null, reader);
+					GuildConfig.Requirement item2 = Read((GuildConfig.Requirement)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list4.Add(item2);
 				}

@@ -17,7 +17,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         if(val0 != default(int)) {
             // Field numbers 1 to 5 and their wire types are the contract with data already
             // encoded. Renumbering a field or changing its wire type breaks reading that data.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 uses a plain varint, so a negative value such as -1 takes ten bytes while
             // 1 takes one.
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
@@ -35,7 +35,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         
         int val2 = obj.defaultTextureId;
         if(val2 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
         
@@ -61,7 +61,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         
         int val3 = obj.idHead;
         if(val3 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         }
         // Fields captured on read under unknown numbers are written back after the known ones, so
@@ -145,7 +145,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         
         int val0 = obj.type;
         if(val0 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         
@@ -193,21 +193,21 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         
         int val0 = obj.level;
         if(val0 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         
         
         int val1 = obj.assetId;
         if(val1 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         
         
         int val2 = obj.guildMoneyCost;
         if(val2 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
         
@@ -314,7 +314,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
         
         int val0 = obj.id;
         if(val0 != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         

@@ -9,7 +9,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
     /// is an existing instance to merge into, or null when a new one must be built. The caller
     /// keeps whatever the matching Read returns.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoReader source) {
         // Each key maps to exactly one type, and that pairing must match the key this model gives
         // the type everywhere else. Renumbering or reordering a case here alone would send data to
         // the wrong reader. Keys run from 0 to 87 with no gaps.

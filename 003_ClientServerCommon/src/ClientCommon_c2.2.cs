@@ -157,7 +157,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // a freshly constructed object holds.
         if (tmpFromCount3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpFromCount3, dest);
         }
         var tmpCost4 = value.cost;
@@ -226,7 +226,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // explicit 0.
         if (tmpMaxExceedCount7 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxExceedCount7, dest);
         }
         var tmpExceedAttacks8 = value.exceedAttacks;
@@ -324,13 +324,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // roleId 0 is not written, so it cannot be told apart from a missing roleId.
         if (tmpRoleId9 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpRoleId9, dest);
         }
         int tmpCount10 = value.count;
         if (tmpCount10 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpCount10, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -385,7 +385,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // while a negative value is sign-extended to ten bytes.
         if (tmpLevel18 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpLevel18, dest);
         }
         int tmpMaxInsideAnnounceLength19 = value.maxInsideAnnounceLength;
@@ -393,31 +393,31 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // as a varint.
         if (tmpMaxInsideAnnounceLength19 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxInsideAnnounceLength19, dest);
         }
         int tmpMaxOutsideAnnounceLength20 = value.maxOutsideAnnounceLength;
         if (tmpMaxOutsideAnnounceLength20 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxOutsideAnnounceLength20, dest);
         }
         int tmpMaxApplicationCount21 = value.maxApplicationCount;
         if (tmpMaxApplicationCount21 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxApplicationCount21, dest);
         }
         int tmpMaxRefreshTaskCount22 = value.maxRefreshTaskCount;
         if (tmpMaxRefreshTaskCount22 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRefreshTaskCount22, dest);
         }
         int tmpMaxRobCount23 = value.maxRobCount;
         if (tmpMaxRobCount23 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRobCount23, dest);
         }
         var tmpRoleCounts24 = value.roleCounts;
@@ -453,14 +453,14 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         // is a scalar.
         if (tmpMaxMemberCount29 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxMemberCount29, dest);
         }
         int tmpMaxJoinNumPerDay30 = value.maxJoinNumPerDay;
         if (tmpMaxJoinNumPerDay30 != default(int))
         {
             // Field 9 varint header is 0x48.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxJoinNumPerDay30, dest);
         }
         // Retained unknown fields go last, after every known field.

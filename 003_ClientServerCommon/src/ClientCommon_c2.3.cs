@@ -82,7 +82,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         {
             // The key byte is (field << 3) | wire type. Field 1 as Varint gives 0x08, and field 2
             // as Varint gives 0x10.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 sign-extends a negative value to 64 bits, so it takes ten bytes. Values
             // from 1 to 127 take one byte.
             global::ProtoBuf.ProtoWriter.WriteInt32(newsType, writer);
@@ -90,7 +90,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         int gotoUI = obj.gotoUI;
         if(gotoUI != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(gotoUI, writer);
         }
         // Extension data goes after the known fields, so unknown fields kept from an earlier read
@@ -159,7 +159,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         int serverPort = obj.serverPort;
         if(serverPort != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // A port such as 8080 (0x1F90) encodes as two varint bytes, 0x90 0x3F. The low seven
             // bits come first with the continuation bit set.
             global::ProtoBuf.ProtoWriter.WriteInt32(serverPort, writer);
@@ -244,91 +244,91 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         // absent id leaves the member as the new object holds it.
         if(avatarTrainItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(avatarTrainItemId, writer);
         }
         int throughItemId1 = obj.avatarBreakThroughItemId;
         if(throughItemId1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(throughItemId1, writer);
         }
         int throughItemId2 = obj.equipmentBreakThroughItemId;
         if(throughItemId2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(throughItemId2, writer);
         }
         int cheerActiveItemId = obj.cheerActiveItemId;
         if(cheerActiveItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(cheerActiveItemId, writer);
         }
         int killBossTokenItemId = obj.killBossTokenItemId;
         if(killBossTokenItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(killBossTokenItemId, writer);
         }
         int bloodStoneItemId = obj.bloodStoneItemId;
         if(bloodStoneItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(bloodStoneItemId, writer);
         }
         int giftItemId = obj.dailyTaskGiftItemId;
         if(giftItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(giftItemId, writer);
         }
         int meridianItemId1 = obj.changeMeridianItemId;
         if(meridianItemId1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(meridianItemId1, writer);
         }
         int meridianItemId2 = obj.nurseMeridianItemId;
         if(meridianItemId2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(meridianItemId2, writer);
         }
         int cycleItemId = obj.cycleItemId;
         if(cycleItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(cycleItemId, writer);
         }
         int worldChatItemId = obj.worldChatItemId;
         if(worldChatItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(worldChatItemId, writer);
         }
         int wineId = obj.wineId;
         if(wineId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(wineId, writer);
         }
         int recruitItem = obj.recruitItem;
         if(recruitItem != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(recruitItem, writer);
         }
         int changeNameItem = obj.changeNameItem;
         if(changeNameItem != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(changeNameItem, writer);
         }
         int towerBadgeId = obj.towerBadgeId;
         if(towerBadgeId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(towerBadgeId, writer);
         }
         global::System.Collections.Generic.List<int> specialConsumTypes1 = obj.specialConsumTypes;
@@ -340,7 +340,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             // varint.
             foreach (int num in specialConsumTypes2)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
         }
@@ -433,7 +433,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                                                                                 // HasSubValue returns false once the packed block's
                                                                                 // length is used up, so an empty packed block adds
                                                                                 // nothing.
-                                                                                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                                                                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                                                                 {
                                                                                     int num3 = reader.ReadInt32();
                                                                                     global::System.Collections.Generic.List<int> source = collection;
@@ -760,7 +760,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         int num1 = obj.id;
         if(num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         bool hideInPackage = obj.hideInPackage;
@@ -768,7 +768,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         // two bytes 0x10 0x01.
         if(hideInPackage)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(hideInPackage, writer);
         }
         // A zero maxUseCount is omitted, like playerLevel, vipLevel and sortIdx below. Reading it
@@ -776,19 +776,19 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         int num2 = obj.maxUseCount;
         if(num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int playerLevel = obj.playerLevel;
         if(playerLevel != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(playerLevel, writer);
         }
         int vipLevel = obj.vipLevel;
         if(vipLevel != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(vipLevel, writer);
         }
         string cannotUseTip = obj.cannotUseTip;
@@ -827,7 +827,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         int num3 = obj.sortIdx;
         if(num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         // Unknown fields from a previous read are re-emitted last, after sortIdx.

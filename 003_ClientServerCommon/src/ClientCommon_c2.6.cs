@@ -2,7 +2,7 @@
 /// Serialization model for the game's configuration messages. The method below reads a GameConfig
 /// from the protobuf wire format.
 /// </summary>
-public sealed class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
+public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one GameConfig message and merges it into obj. A null obj means a fresh instance is

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ClientServerCommon.GameConfig;
+using static ClientServerCommon.GameConfig;
 using Attribute = ClientServerCommon.Attribute;
 
 public sealed partial class ClientCommon_c2 : TypeModel

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using ClientServerCommon;
-using ClientServerCommon.GameConfig;
+using static ClientServerCommon.GameConfig;
 
 public sealed partial class ClientCommon_c2 : TypeModel
 {
@@ -83,19 +83,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num = obj.robberMaxNum;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.robberShowNum;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.robShowNum;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		Cost cost = obj.cost;
@@ -120,13 +120,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num6 = obj.dLevelLower;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		int num7 = obj.dLevelUpper;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 		}
 		float num8 = obj.combatLoserGiveFactor_Experience;
@@ -291,13 +291,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num = obj.type;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.goodsId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -454,26 +454,26 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num = obj.combatType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.rating;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		bool flag = obj.canSkip;
 		// False is not written, so false and absent read back the same.
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		int num3 = obj.delayTime;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -579,7 +579,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		bool flag = obj.showInvite;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -663,7 +663,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num = obj.type;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		string text;
@@ -787,7 +787,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num = obj.channelId;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		string text;
@@ -874,7 +874,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					// Repeated ints are written unpacked: every element gets its own header, and
 					// unlike the scalar fields a zero element is still written, so [3, 0] becomes
 					// two field-1 entries.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(num, writer);
 				}
 			}
@@ -882,19 +882,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		int num2 = obj.selectPlayerAvatarTutorialId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.forceTutorialEndId;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = obj.tutorialAnimationId;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -88,7 +88,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read with a null target, so it is always a new Dungeon
 						// and never merged into an existing one.
-						global::ClientServerCommon.CampaignConfig.Dungeon item = ClientCommon_c2.Read(null, source);
+						global::ClientServerCommon.CampaignConfig.Dungeon item = ClientCommon_c2.Read((global::ClientServerCommon.CampaignConfig.Dungeon)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}
@@ -258,7 +258,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 					{
 						List<global::ClientServerCommon.CampaignConfig.Dungeon> list = dungeons;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.CampaignConfig.Dungeon item = ClientCommon_c2.Read(null, source);
+						global::ClientServerCommon.CampaignConfig.Dungeon item = ClientCommon_c2.Read((global::ClientServerCommon.CampaignConfig.Dungeon)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}
@@ -510,7 +510,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						{
 							List<global::ClientServerCommon.Cost> list = enterCosts;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.Cost item = ClientCommon_c2.Read(null, source);
+							global::ClientServerCommon.Cost item = ClientCommon_c2.Read((global::ClientServerCommon.Cost)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}
@@ -546,7 +546,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						{
 							List<global::ClientServerCommon.Cost> list = resetCosts;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.Cost item = ClientCommon_c2.Read(null, source);
+							global::ClientServerCommon.Cost item = ClientCommon_c2.Read((global::ClientServerCommon.Cost)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}
@@ -602,7 +602,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						{
 							List<global::ClientServerCommon.Reward> list = fixedRewards;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.Reward item = ClientCommon_c2.Read(null, source);
+							global::ClientServerCommon.Reward item = ClientCommon_c2.Read((global::ClientServerCommon.Reward)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}
@@ -628,7 +628,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						{
 							List<global::ClientServerCommon.Reward> list = displayRewards;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.Reward item = ClientCommon_c2.Read(null, source);
+							global::ClientServerCommon.Reward item = ClientCommon_c2.Read((global::ClientServerCommon.Reward)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}
@@ -654,7 +654,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 						{
 							List<global::ClientServerCommon.CampaignConfig.StageDialogue> list = stageDialogues;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.CampaignConfig.StageDialogue item = ClientCommon_c2.Read(null, source);
+							global::ClientServerCommon.CampaignConfig.StageDialogue item = ClientCommon_c2.Read((global::ClientServerCommon.CampaignConfig.StageDialogue)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}

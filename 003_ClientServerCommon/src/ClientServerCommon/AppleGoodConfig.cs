@@ -6,7 +6,7 @@ using System.ComponentModel;
 namespace ClientServerCommon
 {
     [Serializable, ProtoContract(Name = @"AppleGoodConfig")]
-    public partial class AppleGoodConfig
+    public partial class AppleGoodConfig : global::ProtoBuf.IExtensible
     {
         #region Nested Types
         [Serializable, ProtoContract(Name = @"AppleGood")]
@@ -122,6 +122,22 @@ namespace ClientServerCommon
                 => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
             #endregion
         }
+        #endregion
+
+        #region Properties
+        [ProtoMember(1, IsRequired = false, Name = @"appGoodConfig", DataFormat = DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute(null)]
+        public ClientServerCommon.AppleGoodConfig.GoodConfig appGoodConfig { get; set; }
+
+        [ProtoMember(2, IsRequired = false, Name = @"googleGoodConfig", DataFormat = DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute(null)]
+        public ClientServerCommon.AppleGoodConfig.GoodConfig googleGoodConfig { get; set; }
+        #endregion
+
+        #region Implementation of IExtensible
+        private ProtoBuf.IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         #endregion
     }
 }

@@ -79,6 +79,54 @@ namespace ClientServerCommon
                 => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
             #endregion
         }
+
+        [Serializable, ProtoContract(Name = @"GiveMeFiveConfig")]
+        public partial class GiveMeFiveConfig : global::ProtoBuf.IExtensible
+        {
+            #region Nested Types
+            [Serializable, ProtoContract(Name = @"UrlSetting")]
+            public partial class UrlSetting : global::ProtoBuf.IExtensible
+            {
+                #region Properties
+                [ProtoMember(1, IsRequired = false, Name = @"device", DataFormat = DataFormat.TwosComplement)]
+                [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+                public int device { get; set; }
+
+                [ProtoMember(2, IsRequired = false, Name = @"value", DataFormat = DataFormat.Default)]
+                [global::System.ComponentModel.DefaultValueAttribute("")]
+                public string value { get; set; }
+                #endregion
+
+                #region Implementation of IExtensible
+                private ProtoBuf.IExtension __pbn__extensionData;
+                IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+                    => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+                #endregion
+            }
+            #endregion
+
+            #region Properties
+            [ProtoMember(1, Name = @"tipPlayerLevels", DataFormat = DataFormat.TwosComplement)]
+            public List<int> tipPlayerLevels { get; set; } = new List<int>();
+
+            [ProtoMember(2, IsRequired = false, Name = @"rewardSetId", DataFormat = DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+            public int rewardSetId { get; set; }
+
+            [ProtoMember(3, Name = @"urlSettings", DataFormat = DataFormat.Default)]
+            public List<ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettings { get; set; } = new List<ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting>();
+
+            [ProtoMember(4, IsRequired = false, Name = @"enable", DataFormat = DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValueAttribute(default(bool))]
+            public bool enable { get; set; }
+            #endregion
+
+            #region Implementation of IExtensible
+            private ProtoBuf.IExtension __pbn__extensionData;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+                => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+            #endregion
+        }
         #endregion
 
         #region Properties

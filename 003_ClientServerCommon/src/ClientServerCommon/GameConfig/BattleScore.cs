@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ClientServerCommon;
-using ClientCommon;
 
-namespace ClientServerCommon.GameConfig
+namespace ClientServerCommon { public partial class GameConfig
 {
     /// <summary>
     /// The star factors are fields 1 and 2. A zero factor is omitted on write and reads as zero.
@@ -29,4 +28,4 @@ namespace ClientServerCommon.GameConfig
           return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-}
+} }

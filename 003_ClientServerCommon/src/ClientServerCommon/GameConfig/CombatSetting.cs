@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ClientServerCommon;
-using ClientCommon;
 
-namespace ClientServerCommon.GameConfig
+namespace ClientServerCommon { public partial class GameConfig
 {
     /// <summary>
     /// Combat tuning values stored as a Protocol Buffers message. Each member's field number is its
@@ -241,4 +240,4 @@ namespace ClientServerCommon.GameConfig
           return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-}
+} }

@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ClientServerCommon;
-using ClientCommon;
 
-namespace ClientServerCommon.GameConfig
+namespace ClientServerCommon { public partial class GameConfig
 {
     /// <summary>
     /// Pairs an attribute type, field 1, with a float factor, field 2. Zero values are omitted and
@@ -30,9 +29,9 @@ namespace ClientServerCommon.GameConfig
           return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-}
+} }
 
-namespace ClientServerCommon.GameConfig
+namespace ClientServerCommon { public partial class GameConfig
 {
     /// <summary>
     /// A single field, number 1. When it is zero, the message is written empty.
@@ -52,4 +51,4 @@ namespace ClientServerCommon.GameConfig
           return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-}
+} }

@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ClientServerCommon;
-using ClientCommon;
 
-namespace ClientServerCommon.GameConfig
+namespace ClientServerCommon { public partial class GameConfig
 {
     /// <summary>
     /// count is field 1. resetTime is field 2, a 64-bit varint. Each is written only when nonzero.
@@ -29,4 +28,4 @@ namespace ClientServerCommon.GameConfig
           return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-}
+} }

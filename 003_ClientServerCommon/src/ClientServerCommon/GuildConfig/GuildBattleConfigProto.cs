@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 
-namespace ClientServerCommon.GuildConfig
+namespace ClientServerCommon { public partial class GuildConfig
 {
 	public partial class GuildBattleConfig : global::ProtoBuf.IExtensible
 	{
@@ -187,4 +187,4 @@ namespace ClientServerCommon.GuildConfig
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
-}
+} }

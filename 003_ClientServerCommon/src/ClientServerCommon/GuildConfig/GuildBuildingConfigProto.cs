@@ -2,7 +2,7 @@ using ProtoBuf;
 using System.Collections.Generic;
 
 
-namespace ClientServerCommon.GuildConfig
+namespace ClientServerCommon { public partial class GuildConfig
 {
 	public partial class GuildBuildingConfig : global::ProtoBuf.IExtensible
 	{
@@ -27,4 +27,4 @@ namespace ClientServerCommon.GuildConfig
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
-}
+} }
