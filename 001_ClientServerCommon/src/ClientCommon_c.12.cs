@@ -84,7 +84,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					// Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. A
 					// negative int32 is written as a 10-byte varint, as in standard protobuf, not
 					// zigzag-encoded.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
 				}
 				else
@@ -93,7 +93,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int firstCount = instance.firstCount;
 				if (firstCount != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(firstCount, writer);
 				}
 				else
@@ -102,7 +102,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int firstRewardSetId = instance.firstRewardSetId;
 				if (firstRewardSetId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(firstRewardSetId, writer);
 				}
 				else
@@ -111,7 +111,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int secondCount = instance.secondCount;
 				if (secondCount != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(secondCount, writer);
 				}
 				else
@@ -120,7 +120,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int secondRewardSetId = instance.secondRewardSetId;
 				if (secondRewardSetId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(secondRewardSetId, writer);
 				}
 				else
@@ -254,7 +254,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int id = instance.id;
 				if (id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 				}
 				else
@@ -263,7 +263,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int lotteryQuotaRequired = instance.lotteryQuotaRequired;
 				if (lotteryQuotaRequired != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(lotteryQuotaRequired, writer);
 				}
 				else
@@ -403,7 +403,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int pay = instance.pay;
 				if (pay != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(pay, writer);
 				}
 				else
@@ -412,7 +412,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int minBenefit = instance.minBenefit;
 				if (minBenefit != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(minBenefit, writer);
 				}
 				else
@@ -421,7 +421,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int maxBenefit = instance.maxBenefit;
 				if (maxBenefit != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(maxBenefit, writer);
 				}
 				else
@@ -515,7 +515,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int id = instance.id;
 				if (id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 				}
 				else
@@ -524,7 +524,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int level = instance.level;
 				if (level != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 				}
 				else
@@ -533,7 +533,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int rewardId = instance.rewardId;
 				if (rewardId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(rewardId, writer);
 				}
 				else
@@ -542,7 +542,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int iconId = instance.iconId;
 				if (iconId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(iconId, writer);
 				}
 				else
@@ -730,7 +730,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int activityId = instance.activityId;
 				if (activityId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
 				}
 				else
@@ -839,7 +839,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int initialPos = instance.initialPos;
 				if (initialPos != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(initialPos, writer);
 				}
 				else
@@ -848,7 +848,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int initialCycle = instance.initialCycle;
 				if (initialCycle != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(initialCycle, writer);
 				}
 				else
@@ -857,7 +857,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int initialFreeTimes = instance.initialFreeTimes;
 				if (initialFreeTimes != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(initialFreeTimes, writer);
 				}
 				else
@@ -951,7 +951,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int moneyAmount = instance.moneyAmount;
 				if (moneyAmount != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(moneyAmount, writer);
 				}
 				else
@@ -960,7 +960,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int pickCount = instance.pickCount;
 				if (pickCount != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(pickCount, writer);
 				}
 				else
@@ -1085,7 +1085,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				int activityId = instance.activityId;
 				if (activityId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
 				}
 				else

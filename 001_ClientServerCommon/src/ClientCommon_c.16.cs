@@ -7,7 +7,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Writes an instance to a protocol-buffer writer.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// The key selects both the cast and the Write overload, so the type listed under each key
 		// here must be the same type listed under that key in Deserialize. A value written under
@@ -140,7 +140,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Applies a protocol-buffer reader to a sub-item of an existing instance (which may be null).
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Callers should use the returned object rather than expect value to be filled in place.
 		// The result of Read is passed back as is, and value may arrive as null.

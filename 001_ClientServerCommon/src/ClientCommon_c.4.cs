@@ -122,7 +122,7 @@ public sealed partial class ClientCommon_c : TypeModel
 		int num = instance.id;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Negative ints are sign-extended as varints: -1 takes 10 bytes after the tag, while 1
 			// takes one byte.
 			ProtoWriter.WriteInt32(num, dest);
@@ -130,19 +130,19 @@ public sealed partial class ClientCommon_c : TypeModel
 		num = instance.level;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = instance.breakthoughtLevel;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = instance.count;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		float num2 = instance.possibility;
@@ -159,7 +159,7 @@ public sealed partial class ClientCommon_c : TypeModel
 		// Only true is written; false is the omitted default.
 		if (bind)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(bind, dest);
 		}
 		// Unknown fields kept from an earlier read are written after the known ones. A round trip
@@ -289,7 +289,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -314,7 +314,7 @@ public sealed partial class ClientCommon_c : TypeModel
 		int qualityLevel = instance.qualityLevel;
 		if (qualityLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(qualityLevel, dest);
 		}
 		List<BreakthroughSetting.StoneAffectAttribute> stoneAffectAttributes = instance.stoneAffectAttributes;
@@ -444,7 +444,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						affectAttributeTypes.Add(source.ReadInt32());
 					}
@@ -485,7 +485,7 @@ public sealed partial class ClientCommon_c : TypeModel
 		int fromTimes = instance.fromTimes;
 		if (fromTimes != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(fromTimes, dest);
 		}
 		float attributeFactor = instance.attributeFactor;
@@ -503,31 +503,31 @@ public sealed partial class ClientCommon_c : TypeModel
 		int sameCostCount = instance.sameCostCount;
 		if (sameCostCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(sameCostCount, dest);
 		}
 		int sameCostCountDelta = instance.sameCostCountDelta;
 		if (sameCostCountDelta != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(sameCostCountDelta, dest);
 		}
 		int itemCostItemId = instance.itemCostItemId;
 		if (itemCostItemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemCostItemId, dest);
 		}
 		int itemCostItemCount = instance.itemCostItemCount;
 		if (itemCostItemCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemCostItemCount, dest);
 		}
 		int itemCostItemCountDelta = instance.itemCostItemCountDelta;
 		if (itemCostItemCountDelta != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemCostItemCountDelta, dest);
 		}
 		float sellFactor = instance.sellFactor;
@@ -711,7 +711,7 @@ public sealed partial class ClientCommon_c : TypeModel
 		int affectAttributeType = instance.affectAttributeType;
 		if (affectAttributeType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(affectAttributeType, dest);
 		}
 		float breakFactor = instance.breakFactor;
@@ -785,19 +785,19 @@ public sealed partial class ClientCommon_c : TypeModel
 		int type = instance.type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type, dest);
 		}
 		int modifyType = instance.modifyType;
 		if (modifyType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(modifyType, dest);
 		}
 		int attributeType = instance.attributeType;
 		if (attributeType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(attributeType, dest);
 		}
 		float attributeValue = instance.attributeValue;
@@ -818,14 +818,14 @@ public sealed partial class ClientCommon_c : TypeModel
 		int abilityType = instance.abilityType;
 		if (abilityType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(abilityType, dest);
 		}
 		bool abilityValue = instance.abilityValue;
 		// abilityValue is a bool, so only true reaches the wire.
 		if (abilityValue)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(abilityValue, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

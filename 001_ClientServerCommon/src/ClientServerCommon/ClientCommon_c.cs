@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace ClientServerCommon
-{
 	public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(ClientServerCommon.AvatarConfig.TrainingProportion obj, global::ProtoBuf.ProtoWriter dest) {
 			// Only the exact type is accepted and a subclass throws, because this writer knows
@@ -15,15 +13,15 @@ namespace ClientServerCommon
 			// gave it. Negative values are sign-extended as varints, so -1 costs 10 bytes plus the
 			// tag.
 			if((num = obj.AP) != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.MaxHP) != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.DP) != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			// Unknown fields captured on read are written again after the known ones, so data from
@@ -168,17 +166,17 @@ namespace ClientServerCommon
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.AssembleSetting.Requirement), obj.GetType());
 			int num;
 			if((num = obj.type) != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.value) != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			bool bln;
 			// false is the default and is omitted; true is written as the varint 1.
 			if((bln = obj.required) != default(bool)) {
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(bln, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -220,28 +218,28 @@ namespace ClientServerCommon
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.Avatar), obj.GetType());
 			int num;
 			if((num = obj.id) != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.avatarAssetId) != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.qualityLevel) != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.evaluation) != default(int)) {
-				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			bool bln;
 			if((bln = obj.expAvatar) != default(bool)) {
-				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(bln, dest);
 			}
 			if((num = obj.attributePoint) != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			List<ClientServerCommon.GrowthAttribute> objn_growthAttributes;
@@ -254,11 +252,11 @@ namespace ClientServerCommon
 				}
 			}
 			if((num = obj.maxBreakthroughCount) != default(int)) {
-				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = obj.baseExperienceForUpgrading) != default(int)) {
-				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			float flt;
@@ -292,7 +290,7 @@ namespace ClientServerCommon
 				}
 			}
 			if((num = obj.avatarDefaultSkillId) != default(int)) {
-				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((flt = obj.evaluationIncreaseFactor) != default(float)) {
@@ -311,15 +309,15 @@ namespace ClientServerCommon
 				ProtoWriter.WriteString(objn, dest);
 			}
 			if((num = obj.gender) != default(int)) {
-				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			if((bln = obj.showInHandBook) != default(bool)) {
-				ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(bln, dest);
 			}
 			if((num = obj.traitType) != default(int)) {
-				ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			List<ClientServerCommon.AvatarConfig.AssembleSetting> objn_assembleSettings;
@@ -339,10 +337,9 @@ namespace ClientServerCommon
 				global::ProtoBuf.ProtoWriter.EndSubItem(__token, dest);
 			}
 			if((num = obj.sortIdx) != default(int)) {
-				ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}

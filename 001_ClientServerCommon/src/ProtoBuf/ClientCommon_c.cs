@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Security;
+using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf
-{
     public sealed partial class ClientCommon_c : TypeModel
     {
         /// <summary>
@@ -900,4 +899,3 @@ namespace ProtoBuf
             ProtoWriter.AppendExtensionData((IExtensible)a, b);
         }
     }
-}
