@@ -426,7 +426,7 @@ public sealed partial class Protocols_c : TypeModel
 						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						    // Each element is read into a new instance, never into an existing
 						    // one.
-						    com.weldanix.corgi.protocol.Dungeon item = Read(null, source);
+						    com.weldanix.corgi.protocol.Dungeon item = Read((com.weldanix.corgi.protocol.Dungeon)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						    list.Add(item);
 					    }
@@ -547,7 +547,7 @@ public sealed partial class Protocols_c : TypeModel
 					    do
 					    {
 						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						    com.weldanix.corgi.protocol.DungeonDifficulty item = Read(null, source);
+						    com.weldanix.corgi.protocol.DungeonDifficulty item = Read((com.weldanix.corgi.protocol.DungeonDifficulty)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						    list.Add(item);
 					    }
@@ -670,7 +670,7 @@ public sealed partial class Protocols_c : TypeModel
 					    do
 					    {
 						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						    com.weldanix.corgi.protocol.Dungeon item = Read(null, source);
+						    com.weldanix.corgi.protocol.Dungeon item = Read((com.weldanix.corgi.protocol.Dungeon)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						    list.Add(item);
 					    }

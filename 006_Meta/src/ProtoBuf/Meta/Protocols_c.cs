@@ -1,10 +1,10 @@
 #pragma warning disable CS1591, CS0612
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
 using P = com.weldanix.corgi.protocol;
 
-namespace ProtoBuf.Meta
-{
     public sealed partial class Protocols_c : TypeModel
     {
         #region Read Write Methods
@@ -721,5 +721,4 @@ namespace ProtoBuf.Meta
         }
         #endregion
     }
-}
 #pragma warning restore CS1591, CS0612
