@@ -31,7 +31,9 @@ namespace WeldaNix.ClientHelper
 		KUNLUN_TW_IOS_ACCOUNT = 20,
 		Lemon_TH_ACCOUNT = 21,
     }
-
+}
+namespace WeldaNix
+{
 	public enum HandlerAction
 	{
 		TERMINAL = 0,//进行协议处理，到下一次不处理后退出

@@ -5,6 +5,7 @@ using WeldaNix.Common;
 using WeldaNix.Network;
 using WeldaNix.ClientClass;
 using com.weldanix.corgi.protocol;
+using DeviceInfo = WeldaNix.ClientClass.DeviceInfo;
 
 namespace WeldaNix.ClientHelper
 {

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using com.weldanix.corgi.protocol;
+using DeviceInfo = WeldaNix.ClientClass.DeviceInfo;
+using Area = WeldaNix.ClientClass.Area;
 using WeldaNix.ClientClass;
 using WeldaNix.Network;
 using WeldaNix.Common;

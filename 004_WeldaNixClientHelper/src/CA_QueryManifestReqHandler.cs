@@ -1,6 +1,7 @@
 using System.Net;
 using System.Net.Sockets;
 using com.weldanix.corgi.protocol;
+using DeviceInfo = WeldaNix.ClientClass.DeviceInfo;
 using WeldaNix.ClientClass;
 using WeldaNix.Network;
 using ProtoBuf;

@@ -1,4 +1,5 @@
 using com.weldanix.corgi.protocol;
+using PlayerRecord = WeldaNix.ClientClass.PlayerRecord;
 using WeldaNix.ClientClass;
 using WeldaNix.Common;
 using WeldaNix.Network;

@@ -4,6 +4,8 @@ using WeldaNix.Network;
 using WeldaNix.Common;
 using WeldaNix.ClientClass;
 using com.weldanix.corgi.protocol;
+using Cost = WeldaNix.ClientClass.Cost;
+using Avatar = WeldaNix.ClientClass.Avatar;
 
 namespace WeldaNix.ClientHelper
 {

@@ -4,6 +4,7 @@ using WeldaNix.Network;
 using WeldaNix.Common;
 using WeldaNix.ClientClass;
 using com.weldanix.corgi.protocol;
+using Cost = WeldaNix.ClientClass.Cost;
 
 namespace WeldaNix.ClientHelper
 {

@@ -1,6 +1,7 @@
 using WeldaNix.Network;
 using WeldaNix.Common;
 using com.weldanix.corgi.protocol;
+using CostAndRewardAndSync = WeldaNix.ClientClass.CostAndRewardAndSync;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

@@ -1,6 +1,7 @@
 using WeldaNix.Network;
 using WeldaNix.Common;
 using com.weldanix.corgi.protocol;
+using GuildBuildingInfo = WeldaNix.ClientClass.GuildBuildingInfo;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

@@ -1,6 +1,8 @@
 using WeldaNix.Network;
 using WeldaNix.Common;
 using com.weldanix.corgi.protocol;
+using CostAndRewardAndSync = WeldaNix.ClientClass.CostAndRewardAndSync;
+using GuildMiniInfo = WeldaNix.ClientClass.GuildMiniInfo;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

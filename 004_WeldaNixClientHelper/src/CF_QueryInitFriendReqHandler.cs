@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using WeldaNix.ClientClass;
 using com.weldanix.corgi.protocol;
+using PlayerRecord = WeldaNix.ClientClass.PlayerRecord;
 
 namespace WeldaNix.ClientHelper
 {

@@ -1,6 +1,7 @@
 using WeldaNix.ClientClass;
 using System.Collections.Generic;
 using com.weldanix.corgi.protocol;
+using ChatMessage = WeldaNix.ClientClass.ChatMessage;
 namespace WeldaNix.ClientHelper
 {
     /// <summary>

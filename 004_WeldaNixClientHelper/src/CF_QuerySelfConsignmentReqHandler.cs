@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using WeldaNix.ClientClass;
 using com.weldanix.corgi.protocol;
+using Consignment = WeldaNix.ClientClass.Consignment;
 
 namespace WeldaNix.ClientHelper
 {

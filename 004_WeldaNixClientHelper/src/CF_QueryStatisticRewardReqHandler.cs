@@ -1,4 +1,5 @@
 using com.weldanix.corgi.protocol;
+using Accumulate = WeldaNix.ClientClass.Accumulate;
 using System.Collections.Generic;
 using WeldaNix.ClientClass;
 

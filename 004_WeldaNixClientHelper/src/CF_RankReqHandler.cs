@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using com.weldanix.corgi.protocol;
+using RankInfo = WeldaNix.ClientClass.RankInfo;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

@@ -1,4 +1,5 @@
 using com.weldanix.corgi.protocol;
+using Reward = WeldaNix.ClientClass.Reward;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

@@ -3,6 +3,9 @@ using System.Net;
 using System.Net.Sockets;
 
 using com.weldanix.corgi.protocol;
+using DeviceInfo = WeldaNix.ClientClass.DeviceInfo;
+using Cost = WeldaNix.ClientClass.Cost;
+using ChatMessage = com.weldanix.corgi.protocol.ChatMessage;
 
 using Bindings;
 using WeldaNix;

@@ -1,0 +1,6 @@
+namespace WeldaNix.ClientClass
+{
+	public enum Action_Warning
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace WeldaNix.Network
+{
+	public enum NetStatus
+	{
+		NETSTATUS_DISCONNECTED,
+		NETSTATUS_CONNECTING,
+		NETSTATUS_CONNECTED,
+	}
+}

@@ -1,0 +1,7 @@
+namespace WeldaNix.Network
+{
+	public enum NetType
+	{
+		NETTYPE_TCP,
+	}
+}

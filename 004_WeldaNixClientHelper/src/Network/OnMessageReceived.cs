@@ -1,0 +1,4 @@
+namespace WeldaNix.ClientHelper
+{
+	public delegate HandlerAction OnMessageReceived(Message message);
+}
