@@ -309,7 +309,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         /// Looks up the type in knownTypes by exact Type, so a subclass of a registered type gets
         /// -1 unless it is registered itself.
         /// </summary>
-        protected int GetKeyImpl(System.Type type)
+        protected override int GetKeyImpl(System.Type type)
         {
         			int result;
 					if (knownTypes.TryGetValue(type, out result))
@@ -324,7 +324,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         /// key with no case, including the -1 that GetKeyImpl returns for an unknown type, writes
         /// nothing and does not throw.
         /// </summary>
-        protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
             int num = key;
 					// Keys are split into blocks of 128, and the inner switch then matches the

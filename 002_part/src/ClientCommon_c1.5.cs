@@ -7,7 +7,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     /// to key. Keys 0 to 129 each map to exactly one type, and no type appears under two keys, so a
     /// key always identifies a single type.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // The number on each case is that type's identity in this model. Inserting, removing or
         // renumbering a case changes which reader gets the data for that key, so a new type needs
