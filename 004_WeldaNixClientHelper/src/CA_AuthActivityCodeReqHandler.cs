@@ -93,14 +93,14 @@ namespace WeldaNix.ClientHelper
                     corgiMessage.callback = MessageStatistic.curTimeMS();
                 }
 
-                bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocol.TYPE_CA_AuthActivityCodeReq);
+                bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocols.P_AUTH_CA_AUTH_ACTIVITY_CODE_REQ);
                 if (sendResult == false)
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.OnAuthActivityCode != null)
                         {
-                            m_ClientHelper.OnAuthActivityCode(XGameErrorCode.ERROR_CONNECT_FAIL, m_CallBack);
+                            m_ClientHelper.OnAuthActivityCode(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                         }
                     }
                     // A failed send goes back to init without disconnecting, so Update stops
@@ -125,7 +125,7 @@ namespace WeldaNix.ClientHelper
                 {
                     if (m_ClientHelper.OnAuthActivityCode != null)
                     {
-                        m_ClientHelper.OnAuthActivityCode(XGameErrorCode.ERROR_NET_ERROR, m_CallBack);
+                        m_ClientHelper.OnAuthActivityCode(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                     }
                 }
                 m_Status = AuthActivityCodeStatus.auth_activity_code_status_init;
@@ -140,8 +140,8 @@ namespace WeldaNix.ClientHelper
             int corgiProtocol = 0;
             // Dereferences m_ClientHelper before the null check below, so a null helper throws
             // here.
-            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, out corgiProtocol);
-            if (corgiProtocol != Protocol.TYPE_AC_AuthActivityCodeRes)
+            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, ref corgiProtocol);
+            if (corgiProtocol != Protocols.P_AUTH_AC_AUTH_ACTIVITY_CODE_RES)
             {
                 Logger.Error("Unhandled message:{0}", corgiProtocol);
                 return;
@@ -158,7 +158,7 @@ namespace WeldaNix.ClientHelper
 
             if (message == null)
             {
-                m_ClientHelper.OnAuthActivityCode(XGameErrorCode.ERROR_PROTOBUF_INVALID_PARAM, m_CallBack);
+                m_ClientHelper.OnAuthActivityCode(Protocols.E_COMMON_PROTOBUF_DESERIALIZE_ERROR, m_CallBack);
             }
             else
             {

@@ -85,14 +85,14 @@ namespace WeldaNix.ClientHelper
 					corgiMessage.callback = MessageStatistic.curTimeMS();
 				}
 
-				bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocol.TYPE_CA_BindAccountReq);
+				bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocols.P_AUTH_CA_BIND_ACCOUNT_REQ);
                 if (sendResult == false)
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.OnBindAccount != null)
                         {
-                            m_ClientHelper.OnBindAccount(XGameErrorCode.ERROR_CONNECT_FAIL, m_CallBack);
+                            m_ClientHelper.OnBindAccount(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                         }
                     }
                     // Returns to init without disconnecting, so Update no longer polls this
@@ -116,7 +116,7 @@ namespace WeldaNix.ClientHelper
                 {
                     if (m_ClientHelper.OnBindAccount != null)
                     {
-						m_ClientHelper.OnBindAccount(XGameErrorCode.ERROR_NET_ERROR, m_CallBack);
+						m_ClientHelper.OnBindAccount(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                     }
                 }
                 m_Status = BindAccountStatus.bind_account_status_init;
@@ -129,8 +129,8 @@ namespace WeldaNix.ClientHelper
             m_Status = BindAccountStatus.bind_account_status_init;
             int corgiProtocol = 0;
             // Runs before the null check on m_ClientHelper, so a null helper throws here.
-            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, out corgiProtocol);
-            if (corgiProtocol != Protocol.TYPE_AC_BindAccountRes)
+            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, ref corgiProtocol);
+            if (corgiProtocol != Protocols.P_AUTH_AC_BIND_ACCOUNT_RES)
             {
                 Logger.Error("Unhandled message:{0}", corgiProtocol);
                 return;
@@ -145,7 +145,7 @@ namespace WeldaNix.ClientHelper
 
             if (message == null)
             {
-				m_ClientHelper.OnBindAccount(XGameErrorCode.ERROR_PROTOBUF_INVALID_PARAM, m_CallBack);
+				m_ClientHelper.OnBindAccount(Protocols.E_COMMON_PROTOBUF_DESERIALIZE_ERROR, m_CallBack);
             }
             else
             {

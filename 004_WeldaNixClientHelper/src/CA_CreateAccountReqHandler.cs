@@ -90,14 +90,14 @@ namespace WeldaNix.ClientHelper
                     corgiMessage.callback = MessageStatistic.curTimeMS();
                 }
 
-                bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocol.TYPE_CA_CreateAccountReq);
+                bool sendResult = m_Transmitter.Send(connection, corgiMessage, Protocols.P_AUTH_CA_CREATE_ACCOUNT_REQ);
                 if (sendResult == false)
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.onCreateAccount != null)
                         {
-                            m_ClientHelper.onCreateAccount(XGameErrorCode.ERROR_CONNECT_FAIL, m_CallBack);
+                            m_ClientHelper.onCreateAccount(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                         }
                     }
                     // Leaves the connection open but stops Update polling; the next CreateAccount
@@ -122,7 +122,7 @@ namespace WeldaNix.ClientHelper
                 {
                     if (m_ClientHelper.onCreateAccount != null)
                     {
-                        m_ClientHelper.onCreateAccount(XGameErrorCode.ERROR_NET_ERROR, m_CallBack);
+                        m_ClientHelper.onCreateAccount(Protocols.E_COMMON_SOCKET_ERROR, m_CallBack);
                     }
                 }
                 m_Status = CreateAccountStatus.create_account_status_init;
@@ -135,8 +135,8 @@ namespace WeldaNix.ClientHelper
             m_Status = CreateAccountStatus.create_account_status_init;
             int corgiProtocol = 0;
             // m_ClientHelper is used here before the null check below.
-            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, out corgiProtocol);
-            if (corgiProtocol != Protocol.TYPE_AC_CreateAccountRes)
+            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, ref corgiProtocol);
+            if (corgiProtocol != Protocols.P_AUTH_AC_CREATE_ACCOUNT_RES)
             {
                 Logger.Error("Unhandled message:{0}", corgiProtocol);
                 return;
@@ -151,7 +151,7 @@ namespace WeldaNix.ClientHelper
 
             if (message == null)
             {
-                m_ClientHelper.onCreateAccount(XGameErrorCode.ERROR_PROTOBUF_INVALID_PARAM, m_CallBack);
+                m_ClientHelper.onCreateAccount(Protocols.E_COMMON_PROTOBUF_DESERIALIZE_ERROR, m_CallBack);
             }
             else
             {

@@ -384,17 +384,17 @@ namespace WeldaNix.ClientHelper
                 {
                     loginReq.callback = MessageStatistic.curTimeMS();
                 }
-                Logger.Debug("CA_LoginReq Id{0}", CommandTypes.MessageType_CA_LoginReq);
+                Logger.Debug("CA_LoginReq Id{0}", Protocols.P_AUTH_CA_LOGIN_REQ);
                 // A failed send is reported with the same code as a failed connect, with an empty
                 // area list and account -1. The status returns to init so Update stops pumping.
-                if (!m_Transmitter.Send(connection, loginReq, CommandTypes.MessageType_CA_LoginReq))
+                if (!m_Transmitter.Send(connection, loginReq, Protocols.P_AUTH_CA_LOGIN_REQ))
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.OnLogin != null)
                         {
                             List<Area> sab = new List<Area>();
-                            m_ClientHelper.OnLogin(CommandErrorCodes.CONNECT_AUTH_SERVER_FAILED, 1, sab, "", -1, m_callback, true, true, null);
+                            m_ClientHelper.OnLogin(Protocols.E_AUTH_SERVER_UNAVAILABLE, 1, sab, "", -1, m_callback, true, true, null);
                         }
                     }
                     m_Status = LoginStatus.login_status_init;
@@ -419,7 +419,7 @@ namespace WeldaNix.ClientHelper
                         if (m_ClientHelper.OnLogin != null)
                         {
                             List<Area> sab = new List<Area>();
-                            m_ClientHelper.OnLogin(CommandErrorCodes.CONNECT_AUTH_SERVER_FAILED, 1, sab, "", -1, m_callback, true, true, null);
+                            m_ClientHelper.OnLogin(Protocols.E_AUTH_SERVER_UNAVAILABLE, 1, sab, "", -1, m_callback, true, true, null);
                         }
                     }
                     m_Status = LoginStatus.login_status_init;
@@ -437,7 +437,7 @@ namespace WeldaNix.ClientHelper
             int msgId = 0;
             object responseObj = m_ClientHelper.getSerializer().Deserialize(buffer, start, length, ref msgId);
             // Any other message id is only logged, and the connection is left open.
-            if (msgId == CommandTypes.MessageType_AC_LoginRes)
+            if (msgId == Protocols.P_AUTH_AC_LOGIN_RES)
             {
                 // Without an OnLogin listener the method returns before Disconnect, which leaves
                 // the connection open.
@@ -449,13 +449,13 @@ namespace WeldaNix.ClientHelper
                     // CA_CREATE_ACCOUNT_FAILED with account -1 and no areas.
                     if (responseObj == null)
                     {
-                        m_ClientHelper.OnLogin(CommandErrorCodes.CA_CREATE_ACCOUNT_FAILED, 1, areas, "", -1, m_callback, true, true, null);
+                        m_ClientHelper.OnLogin(Protocols.E_AUTH_CREATE_ACCOUNT_FAILED, 1, areas, "", -1, m_callback, true, true, null);
                     }
                     else
                     {
                         // The token, the account index and the area list are stored only on
                         // success. Other results still reach OnLogin, with an empty area list.
-                        if (res.result == CommandErrorCodes.OPERATION_SUCCEED)
+                        if (res.result == Protocols.E_AUTH_LOGIN_SUCCESS)
                         {
                             // For example, seed "abc" and server token "123" give the stored token
                             // "abc123". The callback below receives only the server's token.

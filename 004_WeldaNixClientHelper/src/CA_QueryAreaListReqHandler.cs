@@ -88,13 +88,13 @@ namespace WeldaNix.ClientHelper
                 {
                     queryAreaListReq.callback = MessageStatistic.curTimeMS();
                 }
-                if (!m_Transmitter.Send(connection, queryAreaListReq, CommandTypes.MessageType_CA_QueryAreaListReq))
+                if (!m_Transmitter.Send(connection, queryAreaListReq, Protocols.P_AUTH_CA_QUERY_AREALIST_REQ))
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.OnQueryAreaList != null)
                         {
-                            m_ClientHelper.OnQueryAreaList(CommandErrorCodes.CQ_QUERY_AREA_LIST_FAILED, m_callback,
+                            m_ClientHelper.OnQueryAreaList(Protocols.E_AUTH_QUERY_AREALIST_FAILED, m_callback,
                                 new List<Area>(), -1);
                         }
                     }
@@ -117,7 +117,7 @@ namespace WeldaNix.ClientHelper
                     {
                         if (m_ClientHelper.OnQueryAreaList != null)
                         {
-                            m_ClientHelper.OnQueryAreaList(CommandErrorCodes.CONNECT_AUTH_SERVER_FAILED,
+                            m_ClientHelper.OnQueryAreaList(Protocols.E_AUTH_SERVER_UNAVAILABLE,
                                 m_callback,
                                 new List<Area>(), -1);
                         }
@@ -136,7 +136,7 @@ namespace WeldaNix.ClientHelper
             m_Status = QueryAreaListStatus.query_area_list_status_init;
             int msgId = 0;
             object responseObj = m_ClientHelper.getSerializer().Deserialize(buffer, start, length, ref msgId);
-            if (msgId == CommandTypes.MessageType_AC_QueryAreaListRes)
+            if (msgId == Protocols.P_AUTH_AC_QUERY_AREALIST_RES)
             {
                 if (m_ClientHelper != null && m_ClientHelper.OnQueryAreaList != null)
                 {
@@ -146,7 +146,7 @@ namespace WeldaNix.ClientHelper
                     // login handler uses for this case.
                     if (responseObj == null)
                     {
-                        m_ClientHelper.OnQueryAreaList(CommandErrorCodes.CA_CREATE_ACCOUNT_FAILED, m_callback,
+                        m_ClientHelper.OnQueryAreaList(Protocols.E_AUTH_CREATE_ACCOUNT_FAILED, m_callback,
                             new List<Area>(), -1);
                     }
                     else

@@ -95,13 +95,13 @@ namespace WeldaNix.ClientHelper
                 {
                     queryManifestReq.callback = MessageStatistic.curTimeMS();
                 }
-                if (!m_Transmitter.Send(connection, queryManifestReq, CommandTypes.MessageType_CA_QueryManifestReq))
+                if (!m_Transmitter.Send(connection, queryManifestReq, Protocols.P_AUTH_CA_QUERY_MANIFEST_REQ))
                 {
                     if (m_ClientHelper != null)
                     {
                         if (m_ClientHelper.OnQueryManifest != null)
                         {
-                            m_ClientHelper.OnQueryManifest(CommandErrorCodes.CONNECT_AUTH_SERVER_FAILED, m_callback, 0,
+                            m_ClientHelper.OnQueryManifest(Protocols.E_AUTH_SERVER_UNAVAILABLE, m_callback, 0,
                                 "", "", "" ,"" ,0 ,0 ,0, "", false);
                         }
                     }
@@ -124,7 +124,7 @@ namespace WeldaNix.ClientHelper
                     {
                         if (m_ClientHelper.OnQueryManifest != null)
                         {
-                            m_ClientHelper.OnQueryManifest(CommandErrorCodes.CONNECT_AUTH_SERVER_FAILED,
+                            m_ClientHelper.OnQueryManifest(Protocols.E_AUTH_SERVER_UNAVAILABLE,
                                 m_callback, 0,
                                 "", "" ,"" ,"" ,0 ,0 ,0, "", false);
                         }
@@ -154,7 +154,7 @@ namespace WeldaNix.ClientHelper
             if (responseObj == null)
             {
                 // A null response is reported with CQ_QUERY_AREA_LIST_FAILED and default values.
-                m_ClientHelper.OnQueryManifest(CommandErrorCodes.CQ_QUERY_AREA_LIST_FAILED, m_callback,
+                m_ClientHelper.OnQueryManifest(Protocols.E_AUTH_QUERY_AREALIST_FAILED, m_callback,
                     0,
                     "", "", "" ,"" ,0 ,0, 0, "", false);
             }

@@ -258,6 +258,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQueryPlayerAvatar OnQueryPlayerAvatar
         {
+            set
+            {
+                m_OnQueryPlayerAvatar = value;
+            }
             get
             {
                 return m_OnQueryPlayerAvatar;
@@ -1145,6 +1149,10 @@ namespace WeldaNix.ClientHelper
 
         public OnCompleteShowing OnCompleteShowing
         {
+            set
+            {
+                m_onCompleteShowing = value;
+            }
             get
             {
                 return m_onCompleteShowing;
@@ -1153,6 +1161,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQueryLastCombat OnQueryLastCombat
         {
+            set
+            {
+                m_onQueryLastCombat = value;
+            }
             get
             {
                 return m_onQueryLastCombat;
@@ -1161,6 +1173,10 @@ namespace WeldaNix.ClientHelper
 
         public OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip
         {
+            set
+            {
+                m_OnAvatarChangeSkillAndEquip = value;
+            }
             get
             {
                 return m_OnAvatarChangeSkillAndEquip;
@@ -1395,6 +1411,10 @@ namespace WeldaNix.ClientHelper
 
         public OnRank OnRank
         {
+            set
+            {
+                m_onRankHandler = value;
+            }
             get
             {
                 return m_onRankHandler;
@@ -1475,6 +1495,10 @@ namespace WeldaNix.ClientHelper
 
         public OnCombatTest OnCombatTest
         {
+            set
+            {
+                m_OnCombatTest = value;
+            }
             get
             {
                 return m_OnCombatTest;
@@ -3014,6 +3038,10 @@ namespace WeldaNix.ClientHelper
 
         public OnNotice OnNotice
         {
+            set
+            {
+                m_onNotice = value;
+            }
             get
             {
                 return m_onNotice;
@@ -3812,6 +3840,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQueryAvatarList OnQueryAvatarList
         {
+            set
+            {
+                m_onQueryAvatarListHandler = value;
+            }
             get
             {
                 return m_onQueryAvatarListHandler;
@@ -3820,6 +3852,10 @@ namespace WeldaNix.ClientHelper
 
         public OnBuyConsignment OnBuyConsignment
         {
+            set
+            {
+                m_onBuyConsignmentHandler = value;
+            }
             get
             {
                 return m_onBuyConsignmentHandler;
@@ -3828,6 +3864,10 @@ namespace WeldaNix.ClientHelper
 
         public OnConsignment OnConsignment
         {
+            set
+            {
+                m_onConsignment = value;
+            }
             get
             {
                 return m_onConsignment;
@@ -3836,6 +3876,10 @@ namespace WeldaNix.ClientHelper
 
         public OnDownshelf OnDownshelf
         {
+            set
+            {
+                m_onDownshelf = value;
+            }
             get
             {
                 return m_onDownshelf;
@@ -3844,6 +3888,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQueryConsignmentList OnQueryConsignmentList
         {
+            set
+            {
+                m_onQueryConsignmentList = value;
+            }
             get
             {
                 return m_onQueryConsignmentList;
@@ -3852,6 +3900,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQuerySelfConsignment OnQuerySelfConsignment
         {
+            set
+            {
+                m_onQuerySelfConsignment = value;
+            }
             get
             {
                 return m_onQuerySelfConsignment;
@@ -3986,6 +4038,10 @@ namespace WeldaNix.ClientHelper
 
         public OnQueryEmailListInfo OnQueryEmailListInfo
         {
+            set
+            {
+                m_OnQueryEmailListInfo = value;
+            }
             get
             {
                 return m_OnQueryEmailListInfo;
@@ -4486,6 +4542,10 @@ namespace WeldaNix.ClientHelper
 
         public OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount
         {
+            set
+            {
+                m_OnSyncSignInContinueActivityCountHandler = value;
+            }
             get
             {
                 return m_OnSyncSignInContinueActivityCountHandler;
@@ -4535,13 +4595,13 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(327762, 
                                          cg_SignInContinueActivityReqHandler.OnGC_SignInContinueActivityRes);
             
-            // Push handler for the sign-in streak count. Note the registered message type shares
-            // the handler's class name.
+            // Push handler for the sign-in streak count. The message type shares the handler's
+            // class name, so it is named in full.
             gc_SyncSignInContinueActivityCount = 
                 new GC_SyncSignInContinueActivityCount(this);
             getProtoBufferController ()
                 .RegisterProtocol(327763,
-                                  typeof(GC_SyncSignInContinueActivityCount));
+                                  typeof(com.weldanix.corgi.protocol.GC_SyncSignInContinueActivityCount));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327763,
                                          gc_SyncSignInContinueActivityCount.OnSyncSignInContinueActivityCount);
@@ -7112,6 +7172,10 @@ namespace WeldaNix.ClientHelper
 
         public OnRobNotify OnRobNotify
         {
+            set
+            {
+                m_OnRobNotifyHandler = value;
+            }
             get
             {
                 return m_OnRobNotifyHandler;

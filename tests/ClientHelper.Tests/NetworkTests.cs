@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using com.weldanix.corgi.protocol;
+using WeldaNix.ClientHelper;
 using WeldaNix.Network;
 using Xunit;
 
@@ -14,10 +14,12 @@ public class NetworkTests
 	// The frame MySerializer.Serialize writes: 6-byte header, big-endian id, protobuf body.
 	static byte[] Frame(int id, int fightPlayerId)
 	{
-		MemoryStream body = new MemoryStream();
-		ProtoBuf.Serializer.Serialize(body, new CF_CombatTestReq { callback = 7, fightPlayerId = fightPlayerId });
-		byte[] header = new LengthFieldPrepender(4, false).GetHeader(NetworkParameters.NETWORK_MSG_DATA, 4 + (int)body.Length);
-		return header.Concat(BigEndianTransfer.ToBytes(id)).Concat(body.ToArray()).ToArray();
+		MySerializer serializer = new MySerializer();
+		serializer.Initialize(false, new ClientHelper());
+		byte[] buffer = new byte[256];
+		int length = 0;
+		Assert.True(serializer.Serialize(ref buffer, ref length, new CF_CombatTestReq { callback = 7, fightPlayerId = fightPlayerId }, id));
+		return buffer.Take(length).ToArray();
 	}
 
 	static void Pump(IConnection connection, bool polling, Func<bool> done)

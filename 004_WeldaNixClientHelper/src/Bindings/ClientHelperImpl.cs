@@ -7,8 +7,7 @@ using com.weldanix.corgi.protocol;
 namespace Bindings
 {
 	/// <summary>
-	/// Holds only the logic and transmitter references. No send or receive methods are defined
-	/// here.
+	/// Sends CG_ApplePurchaseReq in either of its two forms and reports GC_ApplePurchaseRes.
 	/// </summary>
 	internal sealed class ApplePurchaseHandler
 	{ 
@@ -18,6 +17,39 @@ namespace Bindings
 		{
 			this.logic_ = logic;
 			this.transmitter_ = transmitter;
+		}
+
+		public bool CG_ApplePurchaseReq(int callback, byte[] receipt)
+		{
+			var request = new com.weldanix.corgi.protocol.CG_ApplePurchaseReq();
+			request.callback = callback;
+			request.receipt = receipt;
+			if (MessageStatistic.isOpen)
+			{
+				request.callback = MessageStatistic.curTimeMS();
+			}
+			return this.transmitter_.Send(request, 327776);
+		}
+
+		public bool CG_ApplePurchaseReq(int callback, int commodityID, int commodityCount)
+		{
+			var request = new com.weldanix.corgi.protocol.CG_ApplePurchaseReq();
+			request.callback = callback;
+			request.commodityID = commodityID;
+			request.commodityCount = commodityCount;
+			if (MessageStatistic.isOpen)
+			{
+				request.callback = MessageStatistic.curTimeMS();
+			}
+			return this.transmitter_.Send(request, 327776);
+		}
+
+		public HandlerAction OnGC_ApplePurchaseRes(WeldaNix.ClientHelper.Message message)
+		{
+			var res = (com.weldanix.corgi.protocol.GC_ApplePurchaseRes)message.Protocol;
+			message.Callback = res.callback;
+			this.logic_.OnApplePurchase(res.callback, res.result);
+			return HandlerAction.TERMINAL;
 		}
 	}
 }
@@ -92,7 +124,8 @@ namespace WeldaNix.ClientHelper
 namespace Bindings
 {
 	/// <summary>
-	/// The session and relay holders keep only their references and define no handler methods.
+	/// The session holder sends avatar changes; the relay holder only reports the server's
+	/// skill-and-equipment swap.
 	/// </summary>
 	internal sealed class ClientHelperSessionHandler
 	{ 
@@ -103,6 +136,28 @@ namespace Bindings
 			this.logic_ = logic;
 			this.transmitter_ = transmitter;
 		}
+
+		public bool CG_AvatarChangeReq(int callback, int battlePosition, string avatarOffGUID, string avatarOnGUID)
+		{
+			var request = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
+			request.callback = callback;
+			request.battlePosition = battlePosition;
+			request.avatarOffGUID = avatarOffGUID;
+			request.avatarOnGUID = avatarOnGUID;
+			if (MessageStatistic.isOpen)
+			{
+				request.callback = MessageStatistic.curTimeMS();
+			}
+			return this.transmitter_.Send(request, 327695);
+		}
+
+		public HandlerAction OnGC_AvatarChangeRes(WeldaNix.ClientHelper.Message message)
+		{
+			var res = (com.weldanix.corgi.protocol.GC_AvatarChangeRes)message.Protocol;
+			message.Callback = res.callback;
+			this.logic_.OnAvatarChange(res.callback, res.result, res.battlePosition, res.avatarOffGUID, res.avatarOnGUID);
+			return HandlerAction.TERMINAL;
+		}
 	}
 	internal sealed class ClientHelperRelayHandler
 	{ 
@@ -112,6 +167,14 @@ namespace Bindings
 		{
 			this.logic_ = logic;
 			this.transmitter_ = transmitter;
+		}
+
+		public HandlerAction OnGC_AvatarChangeSkillAndEquipRes(WeldaNix.ClientHelper.Message message)
+		{
+			var res = (com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes)message.Protocol;
+			message.Callback = res.callback;
+			this.logic_.OnAvatarChangeSkillAndEquip(res.callback, res.result, res.avatarAGUID, res.avatarBGUID);
+			return HandlerAction.TERMINAL;
 		}
 	}
 }

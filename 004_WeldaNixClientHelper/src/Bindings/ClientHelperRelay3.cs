@@ -1,9 +1,10 @@
 namespace Bindings
 {
+    using WeldaNix;
     using WeldaNix.ClientHelper;
 
     /// <summary>
-    /// Holds a helper and a transmitter, and none of the shown code reads either of them.
+    /// Sends CF_QueryPlayerInfoReq and reports FC_QueryPlayerInfoRes.
     /// </summary>
     sealed class ClientHelperRelay3
     {
@@ -14,6 +15,28 @@ namespace Bindings
         {
             this.clientHelper = clientHelper;
             this.transmitter = transmitter;
+        }
+
+        public bool CF_QueryPlayerInfoReq(int callback, int playerId)
+        {
+            com.weldanix.corgi.protocol.CF_QueryPlayerInfoReq request = new com.weldanix.corgi.protocol.CF_QueryPlayerInfoReq();
+
+            request.callback = callback;
+            request.playerId = playerId;
+            if (MessageStatistic.isOpen)
+            {
+                request.callback = MessageStatistic.curTimeMS();
+            }
+            return transmitter.Send(request, 393262);
+        }
+
+        public HandlerAction OnFC_QueryPlayerInfoRes(Message message)
+        {
+            com.weldanix.corgi.protocol.FC_QueryPlayerInfoRes response = (com.weldanix.corgi.protocol.FC_QueryPlayerInfoRes)message.Protocol;
+            message.Callback = response.callback;
+
+            clientHelper.OnQueryPlayerInfo(response.callback, response.result, response.player);
+            return HandlerAction.TERMINAL;
         }
     }
 }

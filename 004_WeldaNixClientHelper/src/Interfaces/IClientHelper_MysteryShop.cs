@@ -1,0 +1,6 @@
+namespace WeldaNix.ClientHelper
+{
+    public partial interface IClientHelper_MysteryShop
+    {
+    }
+}
