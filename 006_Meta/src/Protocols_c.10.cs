@@ -5693,6 +5693,21 @@ public sealed partial class Protocols_c : TypeModel
     {
         if (((object)obj).GetType() != typeof(P.Area))
             ThrowUnexpectedSubtype(typeof(P.Area), ((object)obj).GetType());
+        if (obj.areaID != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(obj.areaID, dest);
+        }
+        if (obj.serverIP != null && obj.serverIP != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(obj.serverIP, dest);
+        }
+        if (obj.serverPort != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(obj.serverPort, dest);
+        }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5708,6 +5723,30 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
+                    break;
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new P.Area();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.areaID = reader.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new P.Area();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.serverIP = reader.ReadString();
+                    break;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new P.Area();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.serverPort = reader.ReadInt32();
                     break;
             }
         if (obj == null)
