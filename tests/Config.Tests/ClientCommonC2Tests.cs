@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using ClientServerCommon;
@@ -14,22 +13,6 @@ public class ClientCommonC2Tests
     }
 
     static object Read(byte[] data, System.Type type) => new ClientCommon_c2().Deserialize(new MemoryStream(data), null, type);
-
-    static void AssertSame(object a, object b)
-    {
-        if (a == null || b == null) { Assert.Equal(a, b); return; }
-        var t = a.GetType();
-        Assert.Equal(t, b.GetType());
-        if (t.IsPrimitive || a is string) { Assert.Equal(a, b); return; }
-        if (a is IList la)
-        {
-            var lb = (IList)b;
-            Assert.Equal(la.Count, lb.Count);
-            for (int i = 0; i < la.Count; i++) AssertSame(la[i], lb[i]);
-            return;
-        }
-        foreach (var p in t.GetProperties()) AssertSame(p.GetValue(a), p.GetValue(b));
-    }
 
     public static IEnumerable<object[]> Configs()
     {
@@ -80,7 +63,7 @@ public class ClientCommonC2Tests
     [MemberData(nameof(Configs))]
     public void RoundTripKeepsEveryValue(object config)
     {
-        AssertSame(config, Read(Write(config), config.GetType()));
+        ConfigAssert.Same(config, Read(Write(config), config.GetType()));
     }
 
     [Fact]
