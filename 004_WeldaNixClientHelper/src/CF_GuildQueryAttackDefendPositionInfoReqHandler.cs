@@ -22,7 +22,7 @@ namespace WeldaNix.ClientHelper
 		{
 			// The request object built here is the type sent under this number, and the two must
 			// stay paired.
-			com.weldanix.corgi.protocol.CF_GuildSetInvinceTimeReq req = new com.weldanix.corgi.protocol.CF_GuildSetInvinceTimeReq();
+			com.weldanix.corgi.protocol.CF_GuildQueryAttackDefendPositionInfoReq req = new com.weldanix.corgi.protocol.CF_GuildQueryAttackDefendPositionInfoReq();
 			req.callback = callback;
 
 			// With statistics on, the callback becomes a timestamp.
