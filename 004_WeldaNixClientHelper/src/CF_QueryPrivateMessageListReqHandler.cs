@@ -5,7 +5,7 @@ using ChatMessage = WeldaNix.ClientClass.ChatMessage;
 namespace WeldaNix.ClientHelper
 {
     /// <summary>
-    /// The send method builds a CF_ChatReq, not a private-message type, but the reply is read as
+    /// The send method builds a CF_QueryPrivateMessageListReq, and the reply is read as
     /// FC_QueryPrivateMessageListRes.
     /// </summary>
     public class CF_QueryPrivateMessageListReqHandler
@@ -21,7 +21,7 @@ namespace WeldaNix.ClientHelper
 
         public bool CF_QueryPrivateMessageListReq(int callback)
         {
-            CF_ChatReq protocol = new CF_ChatReq();
+            CF_QueryPrivateMessageListReq protocol = new CF_QueryPrivateMessageListReq();
             protocol.callback = callback;
             // With statistics on, the timestamp overwrites the callback the caller passed in.
             if(MessageStatistic.isOpen)
