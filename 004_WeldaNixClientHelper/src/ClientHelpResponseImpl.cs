@@ -299,15 +299,15 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool CF_SixDoorsQueryRank(int callback)
 		{
-			var request = new com.weldanix.corgi.protocol.CF_MineRobReq();	
+			var request = new com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq();	
 			request.callback = callback;
 			if (MessageStatistic.isOpen)
 			{
 				request.callback = MessageStatistic.curTimeMS();
 			}
-			// Wire id 393329 is sent with a CF_MineRobReq body. The reply is read as
+			// Wire id 393329 is sent with a CF_SixDoorsQueryRankReq body. The reply is read as
 			// FC_SixDoorsQueryRankRes.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_MineRobReq>(request, 393329);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq>(request, 393329);
 		}
 
 		/// <summary>
