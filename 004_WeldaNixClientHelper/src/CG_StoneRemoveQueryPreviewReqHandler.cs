@@ -20,9 +20,7 @@ namespace WeldaNix.ClientHelper
         }
         public bool CG_StoneRemoveQueryPreviewReq(int callback, string guid)
         {
-            // The request uses the CG_StoneRemoveReq type. The preview is distinguished from a
-            // real removal only by the message id passed to Send.
-            com.weldanix.corgi.protocol.CG_StoneRemoveReq request = new com.weldanix.corgi.protocol.CG_StoneRemoveReq();
+            com.weldanix.corgi.protocol.CG_StoneRemoveQueryPreviewReq request = new com.weldanix.corgi.protocol.CG_StoneRemoveQueryPreviewReq();
 
             request.callback = callback;
             request.guid = guid;
