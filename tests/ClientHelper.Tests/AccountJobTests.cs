@@ -7,7 +7,7 @@ using Xunit;
 using Area = WeldaNix.ClientClass.Area;
 using DeviceInfo = WeldaNix.ClientClass.DeviceInfo;
 
-// Job 7: the account, via the auth server.
+// The account, via the auth server.
 public class AccountJobTests
 {
 	static string Where(List<Area> areas)

@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 15: activities and welfare.
+// Activities and welfare.
 public class ActivityJobTests
 {
 	[Fact]

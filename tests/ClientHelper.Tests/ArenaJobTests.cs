@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 12: arena, ranking, statistics.
+// Arena, ranking, statistics.
 public class ArenaJobTests
 {
 	[Fact]

@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 16: chat and mail.
+// Chat and mail.
 public class ChatMailJobTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using Cost = WeldaNix.ClientClass.Cost;
 
-// Job 18: the consignment market.
+// The consignment market.
 public class ConsignmentJobTests
 {
 	[Fact]

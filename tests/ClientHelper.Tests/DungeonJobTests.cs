@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 11: the dungeon campaign.
+// The dungeon campaign.
 public class DungeonJobTests
 {
 	[Fact]

@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 13: equipment and growth.
+// Equipment and growth.
 public class EquipmentJobTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using PlayerRecord = WeldaNix.ClientClass.PlayerRecord;
 
-// Job 17: friends and lookup.
+// Friends and lookup.
 public class FriendJobTests
 {
 	[Fact]

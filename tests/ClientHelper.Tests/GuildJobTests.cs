@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 19: the guild requests of IClientHelper_Guild and its seven notify pushes.
+// The guild requests of IClientHelper_Guild and its seven notify pushes.
 public class GuildJobTests
 {
 	[Fact]

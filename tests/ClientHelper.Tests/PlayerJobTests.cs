@@ -4,7 +4,7 @@ using WeldaNix.ClientClass;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 9: player and avatars, renaming.
+// Player and avatars, renaming.
 public class PlayerJobTests
 {
 	[Fact]

@@ -3,7 +3,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 23: the PvE board game, the 15 PVE* methods of IClientHelper_Pve.
+// The PvE board game, the 15 PVE* methods of IClientHelper_Pve.
 public class PveJobTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 24: quests (with the quest sync push), rage, handbook, image notice, settings, feedback (with its sync push).
+// Quests (with the quest sync push), rage, handbook, image notice, settings, feedback (with its sync push).
 public class QuestJobTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 21: rob (with its push) and mine.
+// Rob (with its push) and mine.
 public class RobMineJobTests
 {
 	[Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 public class SerializerTests
 {
-	// Jobs 4 and 5: MySerializer frames a message as header, id and body, and reads it back; the body is the runtime model's bytes in both modes.
+	// MySerializer frames a message as header, id and body, and reads it back; the body is the runtime model's bytes in both modes.
 	[Theory]
 	[InlineData(false)]
 	[InlineData(true)]

@@ -3,7 +3,7 @@ using WeldaNix.ClientHelper;
 using WeldaNix.Network;
 using Xunit;
 
-// Job 8: the game-server session.
+// The game-server session.
 public class SessionJobTests
 {
 	[Fact]

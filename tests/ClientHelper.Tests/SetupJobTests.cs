@@ -2,7 +2,7 @@ using System.Threading;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 6: setup and pump; replies reach callbacks in polling mode (from Update) and in threaded mode (on their own).
+// Setup and pump; replies reach callbacks in polling mode (from Update) and in threaded mode (on their own).
 public class SetupJobTests
 {
 	[Theory]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using Cost = WeldaNix.ClientClass.Cost;
 
-// Job 10: items, shops, purchases.
+// Items, shops, purchases.
 public class ShopJobTests
 {
 	[Fact]

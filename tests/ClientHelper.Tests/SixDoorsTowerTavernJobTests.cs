@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 22: six doors (with its two sync pushes), tower and tavern.
+// Six doors (with its two sync pushes), tower and tavern.
 public class SixDoorsTowerTavernJobTests
 {
 	[Fact]

@@ -3,7 +3,7 @@ using com.weldanix.corgi.protocol;
 using WeldaNix.ClientHelper;
 using Xunit;
 
-// Job 14: the tutorial.
+// The tutorial.
 public class TutorialJobTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using P = com.weldanix.corgi.protocol.Protocols;
 
-// Job 20: the world boss requests and its three pushes.
+// The world boss requests and its three pushes.
 public class WorldBossJobTests
 {
 	[Fact]
