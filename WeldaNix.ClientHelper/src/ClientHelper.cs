@@ -88,54 +88,54 @@ namespace WeldaNix.ClientHelper
         private CA_BindAccountReqHandler m_bindAccountHandler;
         private CA_AuthActivityCodeReqHandler m_authActivityCodeHandler;
         private CA_QueryAreaListReqHandler m_queryAreaListHandler;
-        private ClientLogicSlotFive m_queryInitInfoHandler;
-        private ClientHelperHolder m_trainAvatarHandler;
-        private SessionBinder m_saveTrainedAvatarHandler;
-        private ClientHelperRelay2 m_unsaveTrainedAvatarHandler;
-        private HandlerSlot13 m_eatAvatarHandler;
-        private HandlerSlot01 m_breakthoughtAvatarHandler;
-        private ClientHelperSessionHandler m_avatarChangeHandler;
-        private HandlerSlot05 m_cheerAvatarChangeHandler;
-        private HandlerSlot06 m_cheerPositionActiveHandler;
-        private SessionRelay m_sellItemHandler;
-        private ClientLogicSlotFour m_queryGoodsListHandler;
-        private HandlerSlot03 m_buyGoodsHandler;
-        private HandlerSlot10 m_consumeItemHandler;
-        private ClientLogicSlotOne m_queryDungeonListHandler;
-        private HandlerSlot08 m_combatHandler;
-        private TutorialLink m_noviceCombatHandler;
-        private HandlerSlot09 m_completeShowingHandler;
-        private ClientLogicSlotSix m_queryLastCombatHandler;
-        private ClientHelperRelayHandler m_avatarChangeSkillAndEquipHandler;
-        private HandlerSlot04 m_changePositionsHandler;
+        private CG_QueryInitInfoReqHandler m_queryInitInfoHandler;
+        private CG_TrainAvatarReqHandler m_trainAvatarHandler;
+        private CG_SaveTrainedAvatarReqHandler m_saveTrainedAvatarHandler;
+        private CG_UnsaveTrainedAvatarReqHandler m_unsaveTrainedAvatarHandler;
+        private CG_EatAvatarReqHandler m_eatAvatarHandler;
+        private CG_BreakthoughtAvatarReqHandler m_breakthoughtAvatarHandler;
+        private CG_AvatarChangeReqHandler m_avatarChangeHandler;
+        private CG_CheerAvatarChangeReqHandler m_cheerAvatarChangeHandler;
+        private CG_CheerPositionActiveReqHandler m_cheerPositionActiveHandler;
+        private CG_SellItemReqHandler m_sellItemHandler;
+        private CG_QueryGoodsListReqHandler m_queryGoodsListHandler;
+        private CG_BuyGoodsReqHandler m_buyGoodsHandler;
+        private CG_ConsumeItemReqHandler m_consumeItemHandler;
+        private CG_QueryDungeonListReqHandler m_queryDungeonListHandler;
+        private CG_CombatReqHandler m_combatHandler;
+        private CG_NoviceCombatReqHandler m_noviceCombatHandler;
+        private GC_CompleteShowingResHandler m_completeShowingHandler;
+        private GC_QueryLastCombatResHandler m_queryLastCombatHandler;
+        private GC_AvatarChangeSkillAndEquipResHandler m_avatarChangeSkillAndEquipHandler;
+        private CG_ChangePositionsReqHandler m_changePositionsHandler;
         private CG_SendNotificationTokenHandler m_sendNotificationTokenHandler;
-        private HandlerSlot02 m_onBuyAndUseHandler;
-        private ClientHelperRelay m_onLevelRewardGetRewardHandler;
-        private ClientLogicSlotSeven m_onQueryLevelRewardHandler;
-        private ClientHelperBinding2 m_queryGradePoint;
-        private TransmitterBinder m_onSetZoneStatusHandler;
-        private ChannelRelay m_onSetDungeonStatusHandler;
-        private ChannelBinder m_onSetDungeonDialogStateHandler;
-        private ClientLogicSlotEight m_onResetDungeonCompleteTimesHandler;
-        private HandlerSlot12 m_onDungeonGetRewardHandler;
-        private HandlerSlot17 m_onGetAuthCodeHandler;
-        private ClientLogicSlotNine m_onResetPlayerInfoHandler;
-        private ClientLogicSlotTwo m_onQueryExchangeListHandler;
-        private HandlerSlot14 m_onExchangeHandler;
-        private ClientLogicSlotThree m_onQueryFirstGetListHandler;
-        private HandlerSlot16 m_onFirstGetRewardHandler;
-        private HandlerSlot11 m_onContinueCombatHandler;
-        private HandlerSlot07 m_onClearContinueCombatCDHandler;
-        private ClientHelperLink giveFiveStarsEvaluateHandler;
+        private CG_BuyAndUseReqHandler m_onBuyAndUseHandler;
+        private CG_LevelRewardGetRewardReqHandler m_onLevelRewardGetRewardHandler;
+        private CG_QueryLevelRewardReqHandler m_onQueryLevelRewardHandler;
+        private CF_QueryGradePointReqHandler m_queryGradePoint;
+        private CG_SetZoneStatusReqHandler m_onSetZoneStatusHandler;
+        private CG_SetDungeonStatusReqHandler m_onSetDungeonStatusHandler;
+        private CG_SetDungeonDialogStateReqHandler m_onSetDungeonDialogStateHandler;
+        private CG_ResetDungeonCompleteTimesReqHandler m_onResetDungeonCompleteTimesHandler;
+        private CG_DungeonGetRewardReqHandler m_onDungeonGetRewardHandler;
+        private CG_GetAuthCodeReqHandler m_onGetAuthCodeHandler;
+        private CG_ResetPlayerInfoReqHandler m_onResetPlayerInfoHandler;
+        private CG_QueryExchangeListReqHandler m_onQueryExchangeListHandler;
+        private CG_ExchangeReqHandler m_onExchangeHandler;
+        private CG_QueryFirstGetListReqHandler m_onQueryFirstGetListHandler;
+        private CG_FirstGetRewardReqHandler m_onFirstGetRewardHandler;
+        private CG_ContinueCombatReqHandler m_onContinueCombatHandler;
+        private CG_ClearContinueCombatCDReqHandler m_onClearContinueCombatCDHandler;
+        private CG_GiveFiveStarsEvaluateReqHandler giveFiveStarsEvaluateHandler;
         private CG_AvatarMixReqHandler m_avatarMixHandler;
         private CI_AuthTokenReqHandler m_clientAuthTokenHandler;
         private IC_Disconnect m_onIC_ClientDisconnect;
         private CF_RankReqHandler m_rankHandler;
-        private ClientHelperBinding m_queryArenaRank;
-        private ClientTransmitterHolder m_onArenaCombat;
-        private ClientHelperRelay3 m_queryPlayerInfo;
+        private CF_QueryArenaRankReqHandler m_queryArenaRank;
+        private CF_ArenaCombatReqHandler m_onArenaCombat;
+        private CF_QueryPlayerInfoReqHandler m_queryPlayerInfo;
         private CF_QueryStatisticRewardReqHandler m_onQueryStatisticRewardHandler;
-        private SenderHolder m_onGetStatisticReward;
+        private CF_GetStatisticRewardReqHandler m_onGetStatisticReward;
         private CF_CombatTestReqHandler m_OnCombatTestHandler;
 
         private OnISDisconnect m_OnISDisconnected;
@@ -413,7 +413,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327795,
                                          this.CG_GetTutorialAvatarAndSetPlayerNameReqHandler.OnGC_GetTutorialAvatarAndSetPlayerNameRes);
-            m_noviceCombatHandler = new TutorialLink (this, m_transmitter);
+            m_noviceCombatHandler = new CG_NoviceCombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327799,
                                    typeof (GC_NoviceCombatRes));
@@ -656,7 +656,7 @@ namespace WeldaNix.ClientHelper
         }
 
         // Chat
-        private ChatLogicHolder m_chatHandler;
+        private CF_ChatReqHandler m_chatHandler;
         private CF_QueryPrivateMessageListReqHandler m_queryPrivateMessageListHandler;
         private SyncWorldChatAndFlowMessagesHandler m_syncWorldChatAndFlowMessagesHandler;
         private OnChat m_OnChat;
@@ -701,7 +701,7 @@ namespace WeldaNix.ClientHelper
 
         public void Init_Chat()
         {
-            m_chatHandler = new ChatLogicHolder(this, m_transmitter);
+            m_chatHandler = new CF_ChatReqHandler(this, m_transmitter);
             this.getProtoBufferController()
                 .RegisterProtocol(393220, 
                                   typeof(FC_ChatRes));
@@ -1583,7 +1583,7 @@ namespace WeldaNix.ClientHelper
                 RegisterProtocol (131087, 
                                   typeof(AC_QueryAreaListRes));
             
-            giveFiveStarsEvaluateHandler = new ClientHelperLink (this, m_transmitter);
+            giveFiveStarsEvaluateHandler = new CG_GiveFiveStarsEvaluateReqHandler (this, m_transmitter);
             getProtoBufferController ().
                 RegisterProtocol (327863,
                                   typeof(GC_GiveFiveStarsEvaluateRes));
@@ -1591,27 +1591,27 @@ namespace WeldaNix.ClientHelper
                 RegisterProtocolHandler (327863,
                                          this.giveFiveStarsEvaluateHandler.OnGC_GiveFiveStarsEvaluateRes);
 
-            m_queryInitInfoHandler = new ClientLogicSlotFive (this, m_transmitter);
+            m_queryInitInfoHandler = new CG_QueryInitInfoReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327682, 
                                    typeof (GC_QueryInitInfoRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327682,
                                          m_queryInitInfoHandler.OnGC_QueryInitInfoRes);
-            m_trainAvatarHandler = new ClientHelperHolder (this, m_transmitter);
+            m_trainAvatarHandler = new CG_TrainAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327684, typeof (GC_TrainAvatarRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327684, 
                                          m_trainAvatarHandler.OnGC_TrainAvatarRes);
-            m_saveTrainedAvatarHandler = new SessionBinder (this, m_transmitter);
+            m_saveTrainedAvatarHandler = new CG_SaveTrainedAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327686, 
                                    typeof(GC_SaveTrainedAvatarRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327686,
                                          m_saveTrainedAvatarHandler.OnGC_SaveTrainedAvatarRes);
-            m_unsaveTrainedAvatarHandler = new ClientHelperRelay2 (
+            m_unsaveTrainedAvatarHandler = new CG_UnsaveTrainedAvatarReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327688, 
@@ -1619,20 +1619,20 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327688, 
                                          m_unsaveTrainedAvatarHandler.OnGC_UnsaveTrainedAvatarRes);
-            m_eatAvatarHandler = new HandlerSlot13 (this, m_transmitter);
+            m_eatAvatarHandler = new CG_EatAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327690, typeof (GC_EatAvatarRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327690, 
                                          m_eatAvatarHandler.OnGC_EatAvatarRes);
-            m_breakthoughtAvatarHandler = new HandlerSlot01 (this, m_transmitter);
+            m_breakthoughtAvatarHandler = new CG_BreakthoughtAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327692, 
                                    typeof(GC_BreakthoughtAvatarRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327692,
                                          m_breakthoughtAvatarHandler.OnGC_BreakthoughtAvatarRes);
-            m_avatarChangeHandler = new ClientHelperSessionHandler (this, m_transmitter);
+            m_avatarChangeHandler = new CG_AvatarChangeReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327696, 
                                    typeof (GC_AvatarChangeRes));
@@ -1640,7 +1640,7 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(327696,
                                          m_avatarChangeHandler.OnGC_AvatarChangeRes);
             //cheer
-            m_cheerAvatarChangeHandler = new HandlerSlot05 (this, 
+            m_cheerAvatarChangeHandler = new CG_CheerAvatarChangeReqHandler (this, 
                                                              m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327808, 
@@ -1648,7 +1648,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327808,
                                          m_cheerAvatarChangeHandler.OnGC_CheerAvatarChangeRes);
-            m_cheerPositionActiveHandler = new HandlerSlot06 (this, 
+            m_cheerPositionActiveHandler = new CG_CheerPositionActiveReqHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327810, 
@@ -1656,14 +1656,14 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327810,
                                          m_cheerPositionActiveHandler.OnGC_CheerPositionActiveRes);
-            m_sellItemHandler = new SessionRelay (this, m_transmitter);
+            m_sellItemHandler = new CG_SellItemReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327704, 
                                    typeof(GC_SellItemRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327704, 
                                          m_sellItemHandler.OnGC_SellItemRes);
-            m_queryGoodsListHandler = new ClientLogicSlotFour (this, 
+            m_queryGoodsListHandler = new CG_QueryGoodsListReqHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327706,
@@ -1671,28 +1671,28 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327706,
                                          m_queryGoodsListHandler.OnGC_QueryGoodsListRes);
-            m_buyGoodsHandler = new HandlerSlot03 (this, m_transmitter);
+            m_buyGoodsHandler = new CG_BuyGoodsReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327708, 
                                    typeof(GC_BuyGoodsRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327708, 
                                          m_buyGoodsHandler.OnGC_BuyGoodsRes);
-            m_consumeItemHandler = new HandlerSlot10 (this, m_transmitter);
+            m_consumeItemHandler = new CG_ConsumeItemReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327710,
                                    typeof (GC_ConsumeItemRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327710, 
                                          m_consumeItemHandler.OnGC_ConsumeItemRes);
-            m_combatHandler = new HandlerSlot08 (this, m_transmitter);
+            m_combatHandler = new CG_CombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327714, 
                                    typeof(GC_CombatRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327714, 
                                          m_combatHandler.OnGC_CombatRes);
-            m_queryDungeonListHandler = new ClientLogicSlotOne (this, 
+            m_queryDungeonListHandler = new CG_QueryDungeonListReqHandler (this, 
                                                                 m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327712, 
@@ -1700,7 +1700,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327712, 
                                          m_queryDungeonListHandler.OnGC_QueryDungeonListRes);
-            m_completeShowingHandler = new HandlerSlot09 (this, 
+            m_completeShowingHandler = new GC_CompleteShowingResHandler (this, 
                                                           m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327728, 
@@ -1708,7 +1708,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327728, 
                                          m_completeShowingHandler.OnGC_CompleteShowingRes);
-            m_queryLastCombatHandler = new ClientLogicSlotSix (this, 
+            m_queryLastCombatHandler = new GC_QueryLastCombatResHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327730, 
@@ -1716,7 +1716,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327730,
                                          m_queryLastCombatHandler.OnGC_QueryLastCombatRes);
-            m_avatarChangeSkillAndEquipHandler = new ClientHelperRelayHandler (this, 
+            m_avatarChangeSkillAndEquipHandler = new GC_AvatarChangeSkillAndEquipResHandler (this, 
                                                                                m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327765, 
@@ -1724,7 +1724,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327765,
                                          m_avatarChangeSkillAndEquipHandler.OnGC_AvatarChangeSkillAndEquipRes);
-            m_changePositionsHandler = new HandlerSlot04 (this, 
+            m_changePositionsHandler = new CG_ChangePositionsReqHandler (this, 
                                                           m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327779, 
@@ -1740,112 +1740,112 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327781,
                                          m_sendNotificationTokenHandler.OnGC_SendNotificationToken);
-            m_onBuyAndUseHandler = new HandlerSlot02(this, m_transmitter);
+            m_onBuyAndUseHandler = new CG_BuyAndUseReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327785, 
                                   typeof(GC_BuyAndUseRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327785,
                                          m_onBuyAndUseHandler.OnGC_BuyAndUseRes);
-            m_onLevelRewardGetRewardHandler = new ClientHelperRelay(this, m_transmitter);
+            m_onLevelRewardGetRewardHandler = new CG_LevelRewardGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327787,
                                   typeof(GC_LevelRewardGetRewardRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327787,
                                          m_onLevelRewardGetRewardHandler.OnGC_LevelRewardGetRewardRes);
-            m_onQueryLevelRewardHandler = new ClientLogicSlotSeven(this, m_transmitter);
+            m_onQueryLevelRewardHandler = new CG_QueryLevelRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327789, 
                                   typeof(GC_QueryLevelRewardRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327789,
                                          m_onQueryLevelRewardHandler.OnGC_QueryLevelRewardRes);
-            m_onSetZoneStatusHandler = new TransmitterBinder(this, m_transmitter);
+            m_onSetZoneStatusHandler = new CG_SetZoneStatusReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327791,
                                   typeof(GC_SetZoneStatusRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327791,
                                          m_onSetZoneStatusHandler.OnGC_SetZoneStatusRes);
-            m_onSetDungeonStatusHandler = new ChannelRelay(this, m_transmitter);
+            m_onSetDungeonStatusHandler = new CG_SetDungeonStatusReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327793, 
                                   typeof(GC_SetDungeonStatusRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327793,
                                          m_onSetDungeonStatusHandler.OnGC_SetDungeonStatusRes);
-            m_onSetDungeonDialogStateHandler = new ChannelBinder(this, m_transmitter);
+            m_onSetDungeonDialogStateHandler = new CG_SetDungeonDialogStateReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327833, 
                                   typeof(GC_SetDungeonDialogStateRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327833,
                                          m_onSetDungeonDialogStateHandler.OnGC_SetDungeonDialogStateRes);
-            m_onResetDungeonCompleteTimesHandler = new ClientLogicSlotEight(this, m_transmitter);
+            m_onResetDungeonCompleteTimesHandler = new CG_ResetDungeonCompleteTimesReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327801, 
                                   typeof(GC_ResetDungeonCompleteTimesRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327801,
                                          m_onResetDungeonCompleteTimesHandler.OnGC_ResetDungeonCompleteTimesRes);
-            m_onDungeonGetRewardHandler = new HandlerSlot12(this, m_transmitter);
+            m_onDungeonGetRewardHandler = new CG_DungeonGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327806, 
                                   typeof(GC_DungeonGetRewardRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327806,
                                          m_onDungeonGetRewardHandler.OnGC_DungeonGetRewardRes);
-            m_onGetAuthCodeHandler = new HandlerSlot17(this, m_transmitter);
+            m_onGetAuthCodeHandler = new CG_GetAuthCodeReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327814, 
                                   typeof(GC_GetAuthCodeRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327814,
                                          m_onGetAuthCodeHandler.OnGC_GetAuthCodeRes);
-            m_onResetPlayerInfoHandler = new ClientLogicSlotNine(this, m_transmitter);
+            m_onResetPlayerInfoHandler = new CG_ResetPlayerInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327812, 
                                   typeof(GC_ResetPlayerInfoRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327812,
                                          m_onResetPlayerInfoHandler.OnGC_ResetPlayerInfoRes);
-            m_onQueryExchangeListHandler = new ClientLogicSlotTwo(this, m_transmitter);
+            m_onQueryExchangeListHandler = new CG_QueryExchangeListReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327835, 
                                   typeof(GC_QueryExchangeListRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327835, 
                                          m_onQueryExchangeListHandler.OnGC_QueryExchangeListRes);
-            m_onExchangeHandler = new HandlerSlot14(this, m_transmitter);
+            m_onExchangeHandler = new CG_ExchangeReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327837, 
                                   typeof(GC_ExchangeRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327837, 
                                          m_onExchangeHandler.OnGC_ExchangeRes);
-            m_onQueryFirstGetListHandler = new ClientLogicSlotThree(this, m_transmitter);
+            m_onQueryFirstGetListHandler = new CG_QueryFirstGetListReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327839, 
                                   typeof(GC_QueryFirstGetListRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327839, 
                                          m_onQueryFirstGetListHandler.OnGC_QueryFirstGetListRes);
-            m_onFirstGetRewardHandler = new HandlerSlot16(this, m_transmitter);
+            m_onFirstGetRewardHandler = new CG_FirstGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327841, 
                                   typeof(GC_FirstGetRewardRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327841, 
                                          m_onFirstGetRewardHandler.OnGC_FirstGetRewardRes);
-            m_onContinueCombatHandler = new HandlerSlot11(this, m_transmitter);
+            m_onContinueCombatHandler = new CG_ContinueCombatReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327847, 
                                   typeof(GC_ContinueCombatRes));
             getProtoBufferController ()
                 .RegisterProtocolHandler(327847,
                                          m_onContinueCombatHandler.OnGC_ContinueCombatRes);
-            m_onClearContinueCombatCDHandler = new HandlerSlot07(this, m_transmitter);
+            m_onClearContinueCombatCDHandler = new CG_ClearContinueCombatCDReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(327849, 
                                   typeof(GC_ClearContinueCombatCDRes));
@@ -1878,7 +1878,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(393218,m_rankHandler.OnFC_RankRes);
             
-            m_onArenaCombat = new ClientTransmitterHolder (
+            m_onArenaCombat = new CF_ArenaCombatReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (393234, 
@@ -1886,7 +1886,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(393234, 
                                          m_onArenaCombat.OnFC_ArenaCombatRes);
-            m_queryArenaRank = new ClientHelperBinding (this, 
+            m_queryArenaRank = new CF_QueryArenaRankReqHandler (this, 
                                                         m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (393232,
@@ -1895,7 +1895,7 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(393232,
                                          this.m_queryArenaRank.OnFC_QueryArenaRankRes);
 
-            m_queryPlayerInfo = new ClientHelperRelay3 (
+            m_queryPlayerInfo = new CF_QueryPlayerInfoReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (393263,
@@ -1903,7 +1903,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(393263,
                                          this.m_queryPlayerInfo.OnFC_QueryPlayerInfoRes);
-            m_queryGradePoint = new ClientHelperBinding2 (
+            m_queryGradePoint = new CF_QueryGradePointReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (393287,
@@ -1919,7 +1919,7 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(393312,
                                          this.m_onQueryStatisticRewardHandler.OnFC_QueryStatisticRewardRes);
             
-            this.m_onGetStatisticReward = new SenderHolder(this, 
+            this.m_onGetStatisticReward = new CF_GetStatisticRewardReqHandler(this, 
                                                            m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(393314, 
@@ -2809,7 +2809,7 @@ namespace WeldaNix.ClientHelper
         }
 
         // FacebookReward
-        private HandlerSlot15 m_cfFacebookReward;
+        private CG_FacebookRewardReqHandler m_cfFacebookReward;
         private OnFacebookReward m_OnFacebookReward;
 
         public OnFacebookReward OnFacebookReward
@@ -2826,7 +2826,7 @@ namespace WeldaNix.ClientHelper
 
         public void Init_FacebookReward()
         {
-            m_cfFacebookReward = new HandlerSlot15 (this, m_transmitter);
+            m_cfFacebookReward = new CG_FacebookRewardReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327878,
                                    typeof (GC_FacebookRewardRes));
@@ -2842,7 +2842,7 @@ namespace WeldaNix.ClientHelper
 
         // tower
         private CG_TowerCombatReqHandler m_onTowerCombatHandler;
-        private TowerBinder m_onTowerConsequentCombatHandler;
+        private CG_TowerConsequentCombatReqHandler m_onTowerConsequentCombatHandler;
         private CG_TowerGetRewardReqHandler m_onTowerGetRewardHandler;
         private CG_TowerQueryFloorInfoReqHandler m_onTowerQueryFloorInfoHandler;
         private CG_TowerQueryLastWeekRankReqHandler m_CGTowerQueryLastWeekRankReqHandler;
@@ -2949,7 +2949,7 @@ namespace WeldaNix.ClientHelper
             getProtoBufferController ()
                 .RegisterProtocolHandler(327994,
                                          m_onTowerCombatHandler.OnGC_TowerCombatRes);
-            m_onTowerConsequentCombatHandler = new TowerBinder (this, m_transmitter);
+            m_onTowerConsequentCombatHandler = new CG_TowerConsequentCombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol (327996,
                                    typeof (GC_TowerConsequentCombatRes));
@@ -4223,9 +4223,9 @@ namespace WeldaNix.ClientHelper
         }
 
         // Mysteryshop
-        private MysteryShopLink m_MysteryShopBuyHandler;
-        private MysteryShopRelay m_MysteryShopChangeHandler;
-        private MysteryShopBridge m_MysteryShopQueryHandler;
+        private CG_MysteryShopBuyReqHandler m_MysteryShopBuyHandler;
+        private CG_MysteryShopChangeReqHandler m_MysteryShopChangeHandler;
+        private CG_MysteryShopQueryReqHandler m_MysteryShopQueryHandler;
         private OnMysteryShopBuy m_OnMysteryShopBuy;
         private OnMysteryShopChange m_OnMysteryShopChange;
         private OnMysteryShopQuery m_OnMysteryShopQuery;
@@ -4268,7 +4268,7 @@ namespace WeldaNix.ClientHelper
 
         public void Init_MysteryShop()
         {
-            m_MysteryShopBuyHandler = new MysteryShopLink(this, m_transmitter);
+            m_MysteryShopBuyHandler = new CG_MysteryShopBuyReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
                 .RegisterProtocol (327869,
                                    typeof(GC_MysteryShopBuyRes));
@@ -4276,7 +4276,7 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(327869, 
                                          m_MysteryShopBuyHandler.OnGC_MysteryShopBuyRes);
             
-            m_MysteryShopChangeHandler = new MysteryShopRelay(this, m_transmitter);
+            m_MysteryShopChangeHandler = new CG_MysteryShopChangeReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
                 .RegisterProtocol (327867, 
                                    typeof(GC_MysteryShopChangeRes));
@@ -4284,7 +4284,7 @@ namespace WeldaNix.ClientHelper
                 .RegisterProtocolHandler(327867, 
                                          m_MysteryShopChangeHandler.OnGC_MysteryShopChangeRes);
             
-            m_MysteryShopQueryHandler = new MysteryShopBridge(this, m_transmitter);
+            m_MysteryShopQueryHandler = new CG_MysteryShopQueryReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
                 .RegisterProtocol (327865, 
                                    typeof(GC_MysteryShopQueryRes));
@@ -5044,7 +5044,7 @@ namespace WeldaNix.ClientHelper
 
 
         // ChangeName
-        private ChangeNameLogicHolder m_changeNameHandler;
+        private CF_ChangeNameReqHandler m_changeNameHandler;
         private OnChangeName m_OnChangeName;
 
         public OnChangeName OnChangeName
@@ -5061,7 +5061,7 @@ namespace WeldaNix.ClientHelper
 
         public void Init_ChangeName()
         {
-            this.m_changeNameHandler = new ChangeNameLogicHolder(this, m_transmitter);
+            this.m_changeNameHandler = new CF_ChangeNameReqHandler(this, m_transmitter);
             getProtoBufferController ()
                 .RegisterProtocol(393336,
                                   typeof(FC_ChangeNameRes));

@@ -124,14 +124,14 @@ namespace WeldaNix.ClientHelper
 namespace Bindings
 {
 	/// <summary>
-	/// The session holder sends avatar changes; the relay holder only reports the server's
-	/// skill-and-equipment swap.
+	/// CG_AvatarChangeReqHandler sends avatar changes; GC_AvatarChangeSkillAndEquipResHandler
+	/// only reports the server's skill-and-equipment swap.
 	/// </summary>
-	internal sealed class ClientHelperSessionHandler
+	internal sealed class CG_AvatarChangeReqHandler
 	{ 
 		private WeldaNix.ClientHelper.IClientHelper logic_;
 		private WeldaNix.ClientHelper.Transmitter transmitter_;
-		public ClientHelperSessionHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
+		public CG_AvatarChangeReqHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
 		{
 			this.logic_ = logic;
 			this.transmitter_ = transmitter;
@@ -159,11 +159,11 @@ namespace Bindings
 			return HandlerAction.TERMINAL;
 		}
 	}
-	internal sealed class ClientHelperRelayHandler
+	internal sealed class GC_AvatarChangeSkillAndEquipResHandler
 	{ 
 		private WeldaNix.ClientHelper.IClientHelper logic_;
 		private WeldaNix.ClientHelper.Transmitter transmitter_;
-		public ClientHelperRelayHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
+		public GC_AvatarChangeSkillAndEquipResHandler(WeldaNix.ClientHelper.IClientHelper logic, WeldaNix.ClientHelper.Transmitter transmitter)
 		{
 			this.logic_ = logic;
 			this.transmitter_ = transmitter;
