@@ -49,7 +49,7 @@ namespace WeldaNix.ClientHelper
 			}
 
 			// The number passed to Send must stay paired with this request type.
-			return transmitter.Send(req, 327931);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_DISTRIBUTE_GUILD_MONEY_REQ);
 		}
 
 		public HandlerAction OnFC_GuildDistributeGuildMoneyRes(Message message)

@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327933);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_DO_TASK_REQ);
 		}
 
 		public HandlerAction OnFC_GuildDoTaskRes(Message message)

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327927);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_GET_TASK_REFRESH_REQ);
 		}
 
 		public HandlerAction OnFC_GuildGetTaskRefreshRes(Message message)

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327909);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_KICK_PLAYER_REQ);
 		}
 
 		public HandlerAction OnFC_GuildKickPlayerRes(Message message)

@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327951);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_OCCUPY_DEFENDER_POS_REQ);
 		}
 
 		public HandlerAction OnFC_GuildOccupyDefendPosRes(Message message)

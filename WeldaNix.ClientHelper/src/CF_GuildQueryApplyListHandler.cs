@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327919);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_APPLY_LIST_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryApplyListRes(Message message)

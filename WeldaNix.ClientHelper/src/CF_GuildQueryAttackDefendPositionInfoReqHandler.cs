@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327957);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_ATTACK_DEFEND_POSITION_INFO_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryAttackDefendPosInfoRes(Message message)

@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327945);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_DEFEND_INFOS_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryDefendInfosRes(Message message)

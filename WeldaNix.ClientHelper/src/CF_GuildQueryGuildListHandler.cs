@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327889);
+			return transmitter.Send(req, Protocols.P_FUNCTION_CF_GUILD_QUERY_GUILD_LIST_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryGuildListRes(Message message)

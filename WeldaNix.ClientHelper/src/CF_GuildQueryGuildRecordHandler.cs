@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327939);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_GUILD_RECORD_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryGuildRecordRes(Message message)

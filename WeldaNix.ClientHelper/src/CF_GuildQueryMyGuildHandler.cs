@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327893);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_MY_GUILD_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryMyGuildRes(Message message)

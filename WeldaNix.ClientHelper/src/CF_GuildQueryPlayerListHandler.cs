@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327921);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_PLAYER_LIST_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryPlayerListRes(Message message)

@@ -32,7 +32,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327891);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_RANK_LIST_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryRankListRes(Message message)

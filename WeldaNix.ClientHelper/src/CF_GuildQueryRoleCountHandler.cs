@@ -27,7 +27,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327929);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_ROLE_COUNT_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryRoleCountRes(Message message)

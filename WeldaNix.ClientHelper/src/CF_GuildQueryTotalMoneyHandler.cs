@@ -26,7 +26,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327935);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUERY_TOTAL_MONEY_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQueryTotalMoneyRes(Message message)

@@ -27,7 +27,7 @@ namespace WeldaNix.ClientHelper
 				req.callback = MessageStatistic.curTimeMS();
 			}
 
-			return transmitter.Send(req, 327897);
+			return transmitter.Send(req, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_QUIT_REQ);
 		}
 
 		public HandlerAction OnFC_GuildQuitRes(Message message)

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
             // 393239 is the wire id for this request and must match the server's table.
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_InviteFriendReq>( rev_message, 393239 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_InviteFriendReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_INVITE_FRIEND_REQ );
         }
         public WeldaNix.HandlerAction OnFC_InviteFriendRes(Message message)
         {

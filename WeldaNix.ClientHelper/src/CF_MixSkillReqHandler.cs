@@ -32,7 +32,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_RobType_MixReq>( rev_message, 393229 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_RobType_MixReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_ROB_TYPE_MIX_REQ );
         }
         public WeldaNix.HandlerAction OnFC_MixSkillRes(Message message)
         {

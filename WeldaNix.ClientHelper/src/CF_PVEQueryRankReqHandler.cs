@@ -22,7 +22,7 @@ namespace WeldaNix.ClientHelper
 			{
 				 rev_message.callback = MessageStatistic.curTimeMS();
 			}
-			return OnTransmit. Send<com.weldanix.corgi.protocol.CF_PVEQueryRankReq>( rev_message, 393274 );
+			return OnTransmit. Send<com.weldanix.corgi.protocol.CF_PVEQueryRankReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_PVE_QUERY_RANK_REQ );
 		}
 		public WeldaNix.HandlerAction OnFC_PVEQueryRankRes(Message message)
 		{

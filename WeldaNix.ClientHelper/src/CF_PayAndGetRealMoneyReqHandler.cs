@@ -24,7 +24,7 @@ namespace WeldaNix.ClientHelper
             {
                 rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit.Send<com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq>(rev_message, 393284);
+            return OnTransmit.Send<com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq>(rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_PAYANDGETREALMONEY_REQ);
         }
         public WeldaNix.HandlerAction OnFC_PayAndGetRealMoneyRes(Message message)
         {

@@ -25,7 +25,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_QueryAvatarListReq>( rev_message, 393276 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_QueryAvatarListReq>( rev_message, Protocols.P_FUNCTION_CF_QUERY_AVATAR_LIST_REQ );
         }
         public WeldaNix.HandlerAction OnFC_QueryAvatarListRes(Message message )
         {

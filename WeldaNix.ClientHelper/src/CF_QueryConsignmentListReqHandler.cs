@@ -37,7 +37,7 @@ namespace WeldaNix.ClientHelper
 
             // 393272 is the message id this request is sent under, and it must match the id the
             // server expects for this query.
-            return transmitter.Send(protocol, 393272);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_CONSIGNMENT_LIST_REQ);
         }
 
         public HandlerAction OnFC_QueryConsignmentListRes(Message message)

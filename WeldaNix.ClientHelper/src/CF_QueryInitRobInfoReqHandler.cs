@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393222);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_ROB_TYPE_QUERY_INIT_INFO_REQ);
         }
 
         public HandlerAction OnFC_QueryInitRobInfoRes(Message message)

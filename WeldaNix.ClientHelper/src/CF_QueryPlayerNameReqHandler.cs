@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393249);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_PLAYER_NAME_REQ);
         }
 
         public HandlerAction OnFC_QueryPlayerNameRes(Message message)

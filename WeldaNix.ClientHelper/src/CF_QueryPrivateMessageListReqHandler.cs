@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393278);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_PRIVATEMESSAGE_REQ);
         }
 
         public HandlerAction OnFC_QueryPrivateMessageListRes(Message message)

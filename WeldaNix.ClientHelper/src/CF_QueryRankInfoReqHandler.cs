@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393280);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_RANKINFO_REQ);
         }
 
         public HandlerAction OnFC_QueryRankInfoRes(Message message)

@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393270);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_SELF_CONSIGNMENT_REQ);
         }
 
         public HandlerAction OnFC_QuerySelfConsignmentRes(Message message)

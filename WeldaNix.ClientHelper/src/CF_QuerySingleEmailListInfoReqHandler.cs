@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393257);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_SINGLEEMAILLISTINFO_REQ);
         }
 
         public HandlerAction OnFC_QuerySingleEmailListInfoRes(Message message)

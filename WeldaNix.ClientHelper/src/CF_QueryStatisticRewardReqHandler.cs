@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393311);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERY_STATISTIC_REWARD_REQ);
         }
 
         public HandlerAction OnFC_QueryStatisticRewardRes(Message message)

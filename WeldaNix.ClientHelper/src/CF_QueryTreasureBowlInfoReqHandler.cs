@@ -26,7 +26,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393282);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_QUERYTREASUREBOWL_REQ);
         }
 
         public HandlerAction OnFC_QueryTreasureBowlInfoRes(Message message)

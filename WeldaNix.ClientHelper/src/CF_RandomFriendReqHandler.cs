@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393237);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_RANDOM_FRIEND_REQ);
         }
 
         public HandlerAction OnFC_RandomFriendRes(Message message)

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(protocol, 393246);
+            return transmitter.Send(protocol, Protocols.P_FUNCTION_CF_REMOVE_FRIEND_REQ);
         }
 
         public HandlerAction OnFC_RemoveFriendRes(Message message)

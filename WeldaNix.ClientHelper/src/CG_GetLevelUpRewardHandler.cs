@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            bool ret = m_transmitter.Send(protocol, 327802);
+            bool ret = m_transmitter.Send(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_GET_LEVELUP_REWARD_REQ);
 
             return ret;
         }

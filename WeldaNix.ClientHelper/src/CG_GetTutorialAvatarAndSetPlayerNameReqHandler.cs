@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            bool ret = m_transmitter.Send(protocol, 327794);
+            bool ret = m_transmitter.Send(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_GET_TUTORIAL_AVATAR_AND_SET_PLAYERNAME_REQ);
 
             return ret;
         }

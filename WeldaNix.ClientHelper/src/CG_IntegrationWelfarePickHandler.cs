@@ -27,7 +27,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            bool ret = m_transmitter.Send(protocol, 327968);
+            bool ret = m_transmitter.Send(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_INTEGRATION_WELFARE_PICK_REQ);
 
             return ret;
         }

@@ -24,7 +24,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            bool ret = m_transmitter.Send(protocol, 327852);
+            bool ret = m_transmitter.Send(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_KONGMINGDENG_QUERY_REQ);
 
             return ret;
         }

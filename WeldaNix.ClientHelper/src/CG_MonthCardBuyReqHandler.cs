@@ -26,7 +26,7 @@ namespace WeldaNix.ClientHelper
                 protocol.callback = MessageStatistic.curTimeMS();
             }
 
-            bool ret = m_transmitter.Send(protocol, 327881);
+            bool ret = m_transmitter.Send(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_MONTHCARD_BUY_REQ);
 
             return ret;
         }

@@ -26,7 +26,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_QueryFeedBackMessageListReq>(req, 327970);
+            return _transmitter.Send<CG_QueryFeedBackMessageListReq>(req, Protocols.P_GAME_CG_QUERY_FEEDBACK_MESSAGE_LIST_REQ);
         }
 
         public HandlerAction OnGC_QueryFeedBackMessageList(Message message)

@@ -23,7 +23,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_QueryHandBookReq>(req, 327733);
+            return _transmitter.Send<CG_QueryHandBookReq>(req, Protocols.P_GAME_CG_QUERY_HANDBOOK_REQ);
         }
 
         public HandlerAction OnGC_QueryHandBookRes(Message message)

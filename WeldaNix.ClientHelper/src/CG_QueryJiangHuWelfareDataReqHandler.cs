@@ -22,7 +22,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_QueryJiangHuWelfareDataReq>(req, 327885);
+            return _transmitter.Send<CG_QueryJiangHuWelfareDataReq>(req, Protocols.P_GAME_CG_QUERY_JIANGHU_WELFARE_DATA_REQ);
         }
 
         public HandlerAction OnGC_QueryJiangHuWelfareDataRes(Message message)

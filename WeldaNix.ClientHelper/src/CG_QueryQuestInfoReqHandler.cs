@@ -23,7 +23,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_QueryQuestInfoReq>(req, 327815);
+            return _transmitter.Send<CG_QueryQuestInfoReq>(req, Protocols.P_GAME_CG_QUERY_QUESTINFO_REQ);
         }
 
         public HandlerAction OnGC_QueryQuestInfoRes(Message message)

@@ -23,7 +23,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_QueryRageAchievementInfoReq>(req, 327981);
+            return _transmitter.Send<CG_QueryRageAchievementInfoReq>(req, Protocols.P_GAME_CG_QUERY_RAGE_ACHIEVEMENT_INFO_REQ);
         }
 
         public HandlerAction OnGC_QueryRageAchievementInfoRes(Message message)

@@ -39,7 +39,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
             
-            return transmitter.Send(request, 327844);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SAVE_MERIDIAN_REQ);
         }
 
         public HandlerAction OnGC_SaveMeridianRes(Message message)

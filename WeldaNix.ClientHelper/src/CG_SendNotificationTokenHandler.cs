@@ -27,9 +27,9 @@ namespace WeldaNix.ClientHelper
             com.weldanix.corgi.protocol.CG_SendNotificationTokenReq request = new com.weldanix.corgi.protocol.CG_SendNotificationTokenReq();
             request.apnsToken = apnsToken;
             request.callback = callback;
-			Logger.Debug("CG_SendNotificationToken ID "+327780);
-			Logger.Debug(@"CG_SendNotificationToken proticol Id {0}",327780);
-            return transmitter.Send(request, 327780);
+			Logger.Debug("CG_SendNotificationToken ID "+com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SEND_NOTIFICATION_TOKEN_REQ);
+			Logger.Debug(@"CG_SendNotificationToken proticol Id {0}",com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SEND_NOTIFICATION_TOKEN_REQ);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SEND_NOTIFICATION_TOKEN_REQ);
         }
         
         

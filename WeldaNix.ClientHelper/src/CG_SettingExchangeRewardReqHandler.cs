@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327766);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SETTING_EXCHANGE_REWARD_REQ);
         }
 
         public HandlerAction OnGC_SettingExchangeRewardRes(Message message)

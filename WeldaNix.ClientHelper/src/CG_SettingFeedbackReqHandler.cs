@@ -34,7 +34,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327768);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SETTING_FEEDBACK_REQ);
         }
 
         public HandlerAction OnGC_SettingFeedbackRes(Message message)

@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327761);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SIGNIN_CONTINUE_ACTIVITY_REQ);
         }
 
         public HandlerAction OnGC_SignInContinueActivityRes(Message message)

@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327731);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SIGN_IN_REQ);
         }
 
         public HandlerAction OnGC_SignInRes(Message message)

@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327872);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SINGLPURCHASE_QUERY_REQ);
         }
 
         public HandlerAction OnGC_SinglePurchaseQueryRes(Message message)

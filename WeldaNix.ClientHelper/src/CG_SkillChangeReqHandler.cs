@@ -40,7 +40,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(request, 327701);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SKILL_CHANGE_REQ);
         }
 
         public HandlerAction OnGC_SkillChangeRes(Message message)

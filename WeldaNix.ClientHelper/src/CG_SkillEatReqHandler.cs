@@ -42,7 +42,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(request, 327699);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SKILL_EAT_REQ);
         }
 
         public HandlerAction OnGC_SkillEatRes(Message message)

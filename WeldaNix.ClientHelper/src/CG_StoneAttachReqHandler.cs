@@ -45,7 +45,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(request, 327983);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_STONE_ATTACH_REQ);
         }
 
         public HandlerAction OnGC_StoneAttachRes(Message message)

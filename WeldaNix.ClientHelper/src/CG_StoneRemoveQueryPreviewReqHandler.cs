@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(request, 327985);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_STONE_REMOVE_QUERY_PREVIEW_REQ);
         }
 
         public HandlerAction OnGC_StoneRemoveQueryPreviewRes(Message message)

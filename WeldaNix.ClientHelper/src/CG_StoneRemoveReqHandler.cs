@@ -36,7 +36,7 @@ namespace WeldaNix.ClientHelper
                 request.callback = MessageStatistic.curTimeMS();
             }
 
-            return transmitter.Send(request, 327987);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_STONE_REMOVE_REQ);
         }
 
         public HandlerAction OnGC_StoneRemoveRes(Message message)

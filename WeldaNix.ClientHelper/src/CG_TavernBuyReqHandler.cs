@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327772);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TAVERN_BUY_REQ);
         }
 
         public HandlerAction OnGC_TavernBuyRes(Message message)

@@ -34,7 +34,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327993);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_COMBAT_REQ);
         }
 
         public HandlerAction OnGC_TowerCombatRes(Message message)

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 328001);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_GET_REWARD_REQ);
         }
 
         public HandlerAction OnGC_TowerGetRewardRes(Message message)

@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
 			// When message statistics are open, the caller's callback value is replaced by the
 			// current time, so the reply no longer carries the original callback.
 			if (MessageStatistic.isOpen) protocol.callback = MessageStatistic.curTimeMS();
-			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryFloorInfoReq>(protocol, 327991);
+			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryFloorInfoReq>(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_QUERY_FLOOR_INFO_REQ);
 		}
 		public HandlerAction OnGC_TowerQueryFloorInfoRes(Message message)
 		{

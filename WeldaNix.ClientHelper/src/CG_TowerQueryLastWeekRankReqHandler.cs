@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
 			// With statistics open, the callback sent is the send time rather than the caller's
 			// value.
 			if (MessageStatistic.isOpen) protocol.callback = MessageStatistic.curTimeMS();
-			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryLastWeekRankReq>(protocol, 327999);
+			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryLastWeekRankReq>(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_QUERY_LAST_WEEK_RANK_REQ);
 		}
 		public HandlerAction OnGC_TowerQueryLastWeekRankRes(Message message)
 		{

@@ -27,7 +27,7 @@ namespace WeldaNix.ClientHelper
 			// With statistics open, the current time overwrites the caller's callback before
 			// sending.
 			if (MessageStatistic.isOpen) protocol.callback = MessageStatistic.curTimeMS();
-			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryPlayerInfoReq>(protocol, 327989);
+			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryPlayerInfoReq>(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_QUERY_PLAYER_INFO_REQ);
 		}
 		public HandlerAction OnGC_TowerQueryPlayerInfoRes(Message message)
 		{

@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper
 			// With statistics open, the callback is replaced by the send time, so replies are
 			// matched by time, not caller value.
 			if (MessageStatistic.isOpen) protocol.callback = MessageStatistic.curTimeMS();
-			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryThisWeekRankReq>(protocol, 327997);
+			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_TowerQueryThisWeekRankReq>(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_QUERY_THIS_WEEK_RANK_REQ);
 		}
 		public HandlerAction OnGC_TowerQueryThisWeekRankRes(Message message)
 		{

@@ -28,7 +28,7 @@ namespace WeldaNix.ClientHelper
 			protocol.type = type;
 			// With statistics open, the callback is overwritten by the current time.
 			if (MessageStatistic.isOpen) protocol.callback = MessageStatistic.curTimeMS();
-			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_UcVipPickRewardReq>(protocol, 328003);
+			return mTransmitter.Send<com.weldanix.corgi.protocol.CG_UcVipPickRewardReq>(protocol, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_UCVIP_PICK_REWARD_REQ);
 		}
 		public HandlerAction OnGC_UcVipPickRewardRes(Message message)
 		{

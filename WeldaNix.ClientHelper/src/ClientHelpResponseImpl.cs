@@ -50,7 +50,7 @@ namespace WeldaNix.ClientHelper
 			// The number is the wire id of this request type. It must match the id the server
 			// expects for CF_RobType_RobReq. The result only reports whether the transmitter
 			// accepted the message.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_RobType_RobReq>(request, 393226);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_RobType_RobReq>(request, Protocols.P_FUNCTION_CF_ROB_TYPE_ROB_REQ);
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_RobType_SelectReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_RobType_SelectReq>(request, 393224);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_RobType_SelectReq>(request, Protocols.P_FUNCTION_CF_ROB_TYPE_SELECT_REQ);
 		}
 
 		/// <summary>
@@ -193,7 +193,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_SixDoorsFetchRewardReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq>(request, 393327);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq>(request, Protocols.P_FUNCTION_CF_SIX_DOORS_FETCH_REWARD_REQ);
 		}
 
 		/// <summary>
@@ -255,7 +255,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_SixDoorsLeaveReq. The request carries only the callback.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq>(request, 393331);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq>(request, Protocols.P_FUNCTION_CF_SIX_DOORS_LEAVE_REQ);
 		}
 
 		/// <summary>
@@ -307,7 +307,7 @@ namespace WeldaNix.ClientHelper
 			}
 			// Wire id 393329 is sent with a CF_SixDoorsQueryRankReq body. The reply is read as
 			// FC_SixDoorsQueryRankRes.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq>(request, 393329);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq>(request, Protocols.P_FUNCTION_CF_SIX_DOORS_QUERY_RANK_REQ);
 		}
 
 		/// <summary>
@@ -380,7 +380,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_SixDoorsQueryReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsQueryReq>(request, 393325);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_SixDoorsQueryReq>(request, Protocols.P_FUNCTION_CF_SIX_DOORS_QUERY_REQ);
 		}
 
 		/// <summary>
@@ -508,7 +508,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_WorldBoss_BattleReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_BattleReq>(request, 393303);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_BattleReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_BATTLE_REQ);
 		}
 
 		/// <summary>
@@ -623,7 +623,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// One request covers both entering and leaving, chosen by isEnter.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq>(request, 393309);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_ENTER_OR_LEAVE_MAIN_VIEW_REQ);
 		}
 
 		/// <summary>
@@ -672,7 +672,7 @@ namespace WeldaNix.ClientHelper
 			{
 				request.callback = MessageStatistic.curTimeMS();
 			}
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_EnterViewReq>(request, 393294);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_EnterViewReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_ENTER_VIEW_REQ);
 		}
 
 		/// <summary>
@@ -754,7 +754,7 @@ namespace WeldaNix.ClientHelper
 			}
 			// The type field picks the kind of excitation. The server answers -254 for an unknown
 			// type.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq>(request, 393301);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_EXCITATION_REQ);
 		}
 
 		/// <summary>
@@ -835,7 +835,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_WorldBoss_LeaveViewReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq>(request, 393296);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_LEAVE_VIEW_REQ);
 		}
 
 		/// <summary>
@@ -885,7 +885,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_WorldBoss_QueryReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_QueryReq>(request, 393290);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_QueryReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_QUERY_REQ);
 		}
 
 		/// <summary>
@@ -952,7 +952,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CF_WorldBoss_RespawnReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_RespawnReq>(request, 393306);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_RespawnReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_RESPAWN_REQ);
 		}
 
 		/// <summary>
@@ -1029,7 +1029,7 @@ namespace WeldaNix.ClientHelper
 			{
 				request.callback = MessageStatistic.curTimeMS();
 			}
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_StopAutoBattleReq>(request, 393292);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_StopAutoBattleReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_STOP_AUTO_BATTLE_REQ);
 		}
 
 		/// <summary>
@@ -1079,7 +1079,7 @@ namespace WeldaNix.ClientHelper
 			{
 				request.callback = MessageStatistic.curTimeMS();
 			}
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq>(request, 393298);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq>(request, Protocols.P_FUNCTION_CF_WORLD_BOSS_VIEW_BATTLE_RANK_REQ);
 		}
 
 		/// <summary>

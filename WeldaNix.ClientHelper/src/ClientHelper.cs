@@ -226,10 +226,10 @@ namespace WeldaNix.ClientHelper
             // capture null.
             m_queryRankInfoHandler = new CF_QueryRankInfoReqHandler(this, m_transmitter);
             m_ProtocolController
-                .RegisterProtocol(393281,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_RANKINFO_RES,
                                   typeof (FC_QueryRankInfoRes));
             m_ProtocolController
-                .RegisterProtocolHandler(393281,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_RANKINFO_RES,
                                          m_queryRankInfoHandler.OnFC_QueryRankInfoRes);
         }
         
@@ -273,19 +273,19 @@ namespace WeldaNix.ClientHelper
             m_queryPlayerNameHandler = new CF_QueryPlayerNameReqHandler(this, 
                                                                         m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393250,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_PLAYER_NAME_RES,
                                   typeof (FC_QueryPlayerNameRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393250,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_PLAYER_NAME_RES,
                                          m_queryPlayerNameHandler.OnFC_QueryPlayerNameRes);
 
             m_queryPlayerAvatarHandler = new CF_QueryPlayerAvatarReqHandler(this, 
                                                                             m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393252,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_PLAYER_AVATAR_RES,
                                   typeof (FC_QueryPlayerAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393252,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_PLAYER_AVATAR_RES,
                                          m_queryPlayerAvatarHandler.OnFC_QueryPlayerAvatarRes);
         }
 
@@ -315,11 +315,11 @@ namespace WeldaNix.ClientHelper
             m_returnExceptionCallbackHandler = 
                         new ReturnExceptionCallbackHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327804,
+                .RegisterProtocol(Protocols.P_GC_FC_RETURN_EXCEPTION_CALLBACK,
                                   typeof (ReturnExceptionCallback));
             // The handler is registered through the field rather than the getter. This is the same
             // object, since the field is initialized when the instance is built.
-            m_ProtocolController.RegisterProtocolHandler(327804,
+            m_ProtocolController.RegisterProtocolHandler(Protocols.P_GC_FC_RETURN_EXCEPTION_CALLBACK,
                                                          m_returnExceptionCallbackHandler.OnReturnExceptionCallback);
         }
 
@@ -400,33 +400,33 @@ namespace WeldaNix.ClientHelper
         {
             m_completeTutorial = new CG_CompleteTutorialReqHandler (this, m_transmitter);
             getProtoBufferController()
-                .RegisterProtocol (327797,
+                .RegisterProtocol (Protocols.P_GAME_GC_COMPLETE_TUTORIAL_RES,
                                    typeof (GC_CompleteTutorialRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327797,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_COMPLETE_TUTORIAL_RES,
                                          this.CG_CompleteTutorialReqHandler.OnGC_CompleteTutorialRes);
             
             m_getTutorialAvatarAndSetPlayerName = new CG_GetTutorialAvatarAndSetPlayerNameReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327795,
+                .RegisterProtocol (Protocols.P_GAME_GC_GET_TUTORIAL_AVATAR_AND_SET_PLAYERNAME_RES,
                                    typeof (GC_GetTutorialAvatarAndSetPlayerNameRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327795,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_TUTORIAL_AVATAR_AND_SET_PLAYERNAME_RES,
                                          this.CG_GetTutorialAvatarAndSetPlayerNameReqHandler.OnGC_GetTutorialAvatarAndSetPlayerNameRes);
             m_noviceCombatHandler = new CG_NoviceCombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327799,
+                .RegisterProtocol (Protocols.P_GAME_GC_NOVICECOMBAT_RES,
                                    typeof (GC_NoviceCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327799,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_NOVICECOMBAT_RES,
                                          m_noviceCombatHandler.OnGC_NoviceCombatRes);
             
             m_fetchRandomPlayerNamessHandler = new CF_FetchRandomPlayerNamesReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393289,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_FETCH_RANDOM_PLAYERNAMES_RES,
                                    typeof (FC_FetchRandomPlayerNamesRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393289,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_FETCH_RANDOM_PLAYERNAMES_RES,
                                          m_fetchRandomPlayerNamessHandler.OnFC_FetchRandomPlayerNamesRes);
         }
 
@@ -473,10 +473,10 @@ namespace WeldaNix.ClientHelper
             integrationWelfarePickHandler = new CG_IntegrationWelfarePickHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327969,
+                .RegisterProtocol (Protocols.P_GAME_GC_INTEGRATION_WELFARE_PICK_RES,
                                    typeof (GC_IntegrationWelfarePickRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler (327969,
+                .RegisterProtocolHandler (Protocols.P_GAME_GC_INTEGRATION_WELFARE_PICK_RES,
                                           integrationWelfarePickHandler.OnGC_IntegrationWelfarePickRes);
         }
 
@@ -594,35 +594,35 @@ namespace WeldaNix.ClientHelper
             m_equipDismantlingHandler = new CG_EquipDismantlingReqHandler(this, 
                                                                           m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327961, 
+                .RegisterProtocol(Protocols.P_GAME_GC_EQUIP_DISMANTLING_RES, 
                                   typeof(GC_EquipDismantlingRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327961, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_DISMANTLING_RES, 
                                          m_equipDismantlingHandler.OnGC_EquipDismantlingRes);
             
             m_equipQueryDismantlingResultHandler = new CG_EquipQueryDismantlingResultReqHandler(this, 
                                                                                                 m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327963, 
+                .RegisterProtocol(Protocols.P_GAME_GC_EQUIP_QUERY_DISMANTLING_RESULT_RES, 
                                   typeof(GC_EquipQueryDismantlingResultRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327963, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_QUERY_DISMANTLING_RESULT_RES, 
                                          m_equipQueryDismantlingResultHandler.OnGC_EquipQueryDismantlingResultRes);
 
             m_avatarReviveHandler = new CG_AvatarReviveReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327967,
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_REVIVE_RES,
                                    typeof(GC_AvatarReviveRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler (327967,
+                .RegisterProtocolHandler (Protocols.P_GAME_GC_AVATAR_REVIVE_RES,
                                           m_avatarReviveHandler.OnGC_AvatarReviveRes);
             m_avatarQueryReviveResultHandler = new CG_AvatarQueryReviveResultReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327965,
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_QUERY_REVIVE_RESULT_RES,
                                    typeof(GC_AvatarQueryReviveResultRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327965,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_QUERY_REVIVE_RESULT_RES,
                                          m_avatarQueryReviveResultHandler.OnGC_AvatarQueryReviveResultRes);
         }
 
@@ -703,29 +703,29 @@ namespace WeldaNix.ClientHelper
         {
             m_chatHandler = new CF_ChatReqHandler(this, m_transmitter);
             this.getProtoBufferController()
-                .RegisterProtocol(393220, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_CHAT_RES, 
                                   typeof(FC_ChatRes));
             this.getProtoBufferController()
-                .RegisterProtocolHandler(393220,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_CHAT_RES,
                                          m_chatHandler.OnFC_ChatRes);
             
             m_queryPrivateMessageListHandler = new CF_QueryPrivateMessageListReqHandler(this, 
                                                                                         m_transmitter);
             m_ProtocolController
-                .RegisterProtocol(393279,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_PRIVATEMESSAGE_RES,
                                   typeof (FC_QueryPrivateMessageListRes));
             m_ProtocolController
-                .RegisterProtocolHandler(393279,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_PRIVATEMESSAGE_RES,
                                          m_queryPrivateMessageListHandler.OnFC_QueryPrivateMessageListRes);
 
             // Push-only handler. It is built without the transmitter because chat sync messages
             // are never requested.
             m_syncWorldChatAndFlowMessagesHandler = new SyncWorldChatAndFlowMessagesHandler(this);
             getProtoBufferController()
-                .RegisterProtocol(393221,
+                .RegisterProtocol(Protocols.P_FUNCTION_SYNC_WORLDCHAT_AND_FLOW_MESSAGES,
                                   typeof(SyncWorldChatAndFlowMessages));
             getProtoBufferController()
-                .RegisterProtocolHandler(393221,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_SYNC_WORLDCHAT_AND_FLOW_MESSAGES,
                                          m_syncWorldChatAndFlowMessagesHandler.OnSyncWorldChatAndFlowMessages);
         }
 
@@ -1548,309 +1548,309 @@ namespace WeldaNix.ClientHelper
             // The auth-server responses register only their types, with no controller handler.
             // Their handlers are pumped from Update instead of being dispatched by id.
             getProtoBufferController ().
-                RegisterProtocol (131076, 
+                RegisterProtocol (Protocols.P_AUTH_AC_CREATE_ACCOUNT_RES, 
                                   typeof(AC_CreateAccountRes));
 
             m_queryManifestHandler = new CA_QueryManifestReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131074,
+                RegisterProtocol (Protocols.P_AUTH_AC_QUERY_MANIFEST_RES,
                                   typeof(AC_QueryManifestRes));
 
             // Normal and quick login share one response type and id.
             m_loginHandler = new CA_LoginReqHandler (this, m_transmitter);
             m_quickLoginHandler = new CA_QuickLoginReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131079, 
+                RegisterProtocol (Protocols.P_AUTH_AC_LOGIN_RES, 
                                   typeof(AC_LoginRes));
 
             m_resetPasswordHandler = new CA_ResetPasswordReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131083, 
+                RegisterProtocol (Protocols.P_AUTH_AC_RESET_PASSWORD_RES, 
                                   typeof(AC_ResetPasswordRes));
 
             m_bindAccountHandler = new CA_BindAccountReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131081, 
+                RegisterProtocol (Protocols.P_AUTH_AC_BIND_ACCOUNT_RES, 
                                   typeof(AC_BindAccountRes));
 
             m_authActivityCodeHandler = new CA_AuthActivityCodeReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131085, 
+                RegisterProtocol (Protocols.P_AUTH_AC_AUTH_ACTIVITY_CODE_RES, 
                                   typeof(AC_AuthActivityCodeRes));
 
             m_queryAreaListHandler = new CA_QueryAreaListReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (131087, 
+                RegisterProtocol (Protocols.P_AUTH_AC_QUERY_AREALIST_RES, 
                                   typeof(AC_QueryAreaListRes));
             
             giveFiveStarsEvaluateHandler = new CG_GiveFiveStarsEvaluateReqHandler (this, m_transmitter);
             getProtoBufferController ().
-                RegisterProtocol (327863,
+                RegisterProtocol (Protocols.P_GAME_GC_GIVE_FIVE_STARS_EVALUATE_RES,
                                   typeof(GC_GiveFiveStarsEvaluateRes));
             getProtoBufferController ().
-                RegisterProtocolHandler (327863,
+                RegisterProtocolHandler (Protocols.P_GAME_GC_GIVE_FIVE_STARS_EVALUATE_RES,
                                          this.giveFiveStarsEvaluateHandler.OnGC_GiveFiveStarsEvaluateRes);
 
             m_queryInitInfoHandler = new CG_QueryInitInfoReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327682, 
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_INITINFO_RES, 
                                    typeof (GC_QueryInitInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327682,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_INITINFO_RES,
                                          m_queryInitInfoHandler.OnGC_QueryInitInfoRes);
             m_trainAvatarHandler = new CG_TrainAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327684, typeof (GC_TrainAvatarRes));
+                .RegisterProtocol (Protocols.P_GAME_GC_TRAIN_AVATAR_RES, typeof (GC_TrainAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327684, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TRAIN_AVATAR_RES, 
                                          m_trainAvatarHandler.OnGC_TrainAvatarRes);
             m_saveTrainedAvatarHandler = new CG_SaveTrainedAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327686, 
+                .RegisterProtocol (Protocols.P_GAME_GC_SAVE_TRAINED_AVATAR_RES, 
                                    typeof(GC_SaveTrainedAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327686,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SAVE_TRAINED_AVATAR_RES,
                                          m_saveTrainedAvatarHandler.OnGC_SaveTrainedAvatarRes);
             m_unsaveTrainedAvatarHandler = new CG_UnsaveTrainedAvatarReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327688, 
+                .RegisterProtocol (Protocols.P_GAME_GC_UNSAVE_TRAINED_AVATAR_RES, 
                                    typeof(GC_UnsaveTrainedAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327688, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_UNSAVE_TRAINED_AVATAR_RES, 
                                          m_unsaveTrainedAvatarHandler.OnGC_UnsaveTrainedAvatarRes);
             m_eatAvatarHandler = new CG_EatAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327690, typeof (GC_EatAvatarRes));
+                .RegisterProtocol (Protocols.P_GAME_GC_EAT_AVATAR_RES, typeof (GC_EatAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327690, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EAT_AVATAR_RES, 
                                          m_eatAvatarHandler.OnGC_EatAvatarRes);
             m_breakthoughtAvatarHandler = new CG_BreakthoughtAvatarReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327692, 
+                .RegisterProtocol (Protocols.P_GAME_GC_BREAKTHOUGHT_AVATAR_RES, 
                                    typeof(GC_BreakthoughtAvatarRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327692,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_BREAKTHOUGHT_AVATAR_RES,
                                          m_breakthoughtAvatarHandler.OnGC_BreakthoughtAvatarRes);
             m_avatarChangeHandler = new CG_AvatarChangeReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327696, 
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_CHANGE_RES, 
                                    typeof (GC_AvatarChangeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327696,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_CHANGE_RES,
                                          m_avatarChangeHandler.OnGC_AvatarChangeRes);
             //cheer
             m_cheerAvatarChangeHandler = new CG_CheerAvatarChangeReqHandler (this, 
                                                              m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327808, 
+                .RegisterProtocol (Protocols.P_GAME_GC_CHEER_AVATAR_CHANGE_RES, 
                                    typeof (GC_CheerAvatarChangeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327808,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CHEER_AVATAR_CHANGE_RES,
                                          m_cheerAvatarChangeHandler.OnGC_CheerAvatarChangeRes);
             m_cheerPositionActiveHandler = new CG_CheerPositionActiveReqHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327810, 
+                .RegisterProtocol (Protocols.P_GAME_GC_CHEER_POSITION_ACTIVE_RES, 
                                    typeof (GC_CheerPositionActiveRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327810,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CHEER_POSITION_ACTIVE_RES,
                                          m_cheerPositionActiveHandler.OnGC_CheerPositionActiveRes);
             m_sellItemHandler = new CG_SellItemReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327704, 
+                .RegisterProtocol (Protocols.P_GAME_GC_SELL_ITEM_RES, 
                                    typeof(GC_SellItemRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327704, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SELL_ITEM_RES, 
                                          m_sellItemHandler.OnGC_SellItemRes);
             m_queryGoodsListHandler = new CG_QueryGoodsListReqHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327706,
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_GOODS_LIST_RES,
                                    typeof(GC_QueryGoodsListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327706,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_GOODS_LIST_RES,
                                          m_queryGoodsListHandler.OnGC_QueryGoodsListRes);
             m_buyGoodsHandler = new CG_BuyGoodsReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327708, 
+                .RegisterProtocol (Protocols.P_GAME_GC_BUY_GOODS_RES, 
                                    typeof(GC_BuyGoodsRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327708, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_BUY_GOODS_RES, 
                                          m_buyGoodsHandler.OnGC_BuyGoodsRes);
             m_consumeItemHandler = new CG_ConsumeItemReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327710,
+                .RegisterProtocol (Protocols.P_GAME_GC_CONSUME_ITEM_RES,
                                    typeof (GC_ConsumeItemRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327710, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CONSUME_ITEM_RES, 
                                          m_consumeItemHandler.OnGC_ConsumeItemRes);
             m_combatHandler = new CG_CombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327714, 
+                .RegisterProtocol (Protocols.P_GAME_GC_COMBAT_RES, 
                                    typeof(GC_CombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327714, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_COMBAT_RES, 
                                          m_combatHandler.OnGC_CombatRes);
             m_queryDungeonListHandler = new CG_QueryDungeonListReqHandler (this, 
                                                                 m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327712, 
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_DUNGEON_LIST_RES, 
                                    typeof(GC_QueryDungeonListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327712, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_DUNGEON_LIST_RES, 
                                          m_queryDungeonListHandler.OnGC_QueryDungeonListRes);
             m_completeShowingHandler = new GC_CompleteShowingResHandler (this, 
                                                           m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327728, 
+                .RegisterProtocol (Protocols.P_GAME_GC_COMPLETE_SHOWING_RES, 
                                    typeof(GC_CompleteShowingRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327728, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_COMPLETE_SHOWING_RES, 
                                          m_completeShowingHandler.OnGC_CompleteShowingRes);
             m_queryLastCombatHandler = new GC_QueryLastCombatResHandler (this, 
                                                                m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327730, 
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_BEFORE_COMBAT_RES, 
                                    typeof(GC_QueryLastCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327730,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_BEFORE_COMBAT_RES,
                                          m_queryLastCombatHandler.OnGC_QueryLastCombatRes);
             m_avatarChangeSkillAndEquipHandler = new GC_AvatarChangeSkillAndEquipResHandler (this, 
                                                                                m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327765, 
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_CHANGE_SKILL_AND_EQUIP_RES, 
                                    typeof(GC_AvatarChangeSkillAndEquipRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327765,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_CHANGE_SKILL_AND_EQUIP_RES,
                                          m_avatarChangeSkillAndEquipHandler.OnGC_AvatarChangeSkillAndEquipRes);
             m_changePositionsHandler = new CG_ChangePositionsReqHandler (this, 
                                                           m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327779, 
+                .RegisterProtocol (Protocols.P_GAME_GC_CHANGE_POSITION_RES, 
                                    typeof (GC_ChangePositionsRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327779, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CHANGE_POSITION_RES, 
                                          m_changePositionsHandler.OnGC_ChangePositionsRes);
             m_sendNotificationTokenHandler = new CG_SendNotificationTokenHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327781,
+                .RegisterProtocol (Protocols.P_GAME_GC_SEND_NOTIFICATION_TOKEN_RES,
                                    typeof(GC_SendNotificationTokenRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327781,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SEND_NOTIFICATION_TOKEN_RES,
                                          m_sendNotificationTokenHandler.OnGC_SendNotificationToken);
             m_onBuyAndUseHandler = new CG_BuyAndUseReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327785, 
+                .RegisterProtocol(Protocols.P_GAME_GC_BUY_AND_USE_RES, 
                                   typeof(GC_BuyAndUseRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327785,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_BUY_AND_USE_RES,
                                          m_onBuyAndUseHandler.OnGC_BuyAndUseRes);
             m_onLevelRewardGetRewardHandler = new CG_LevelRewardGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327787,
+                .RegisterProtocol(Protocols.P_GAME_GC_LEVELREWARD_GET_REWARDS_RES,
                                   typeof(GC_LevelRewardGetRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327787,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_LEVELREWARD_GET_REWARDS_RES,
                                          m_onLevelRewardGetRewardHandler.OnGC_LevelRewardGetRewardRes);
             m_onQueryLevelRewardHandler = new CG_QueryLevelRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327789, 
+                .RegisterProtocol(Protocols.P_GAME_GC_QUERY_LEVELREWARD_RES, 
                                   typeof(GC_QueryLevelRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327789,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_LEVELREWARD_RES,
                                          m_onQueryLevelRewardHandler.OnGC_QueryLevelRewardRes);
             m_onSetZoneStatusHandler = new CG_SetZoneStatusReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327791,
+                .RegisterProtocol(Protocols.P_GAME_GC_SET_ZONE_STATUS_RES,
                                   typeof(GC_SetZoneStatusRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327791,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SET_ZONE_STATUS_RES,
                                          m_onSetZoneStatusHandler.OnGC_SetZoneStatusRes);
             m_onSetDungeonStatusHandler = new CG_SetDungeonStatusReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327793, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SET_DUNGEON_STATUS_RES, 
                                   typeof(GC_SetDungeonStatusRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327793,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SET_DUNGEON_STATUS_RES,
                                          m_onSetDungeonStatusHandler.OnGC_SetDungeonStatusRes);
             m_onSetDungeonDialogStateHandler = new CG_SetDungeonDialogStateReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327833, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SET_DUNGEON_DIALOG_STATE_RES, 
                                   typeof(GC_SetDungeonDialogStateRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327833,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SET_DUNGEON_DIALOG_STATE_RES,
                                          m_onSetDungeonDialogStateHandler.OnGC_SetDungeonDialogStateRes);
             m_onResetDungeonCompleteTimesHandler = new CG_ResetDungeonCompleteTimesReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327801, 
+                .RegisterProtocol(Protocols.P_GAME_GC_RESET_DUNGEON_COMPLETE_TIMES_RES, 
                                   typeof(GC_ResetDungeonCompleteTimesRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327801,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_RESET_DUNGEON_COMPLETE_TIMES_RES,
                                          m_onResetDungeonCompleteTimesHandler.OnGC_ResetDungeonCompleteTimesRes);
             m_onDungeonGetRewardHandler = new CG_DungeonGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327806, 
+                .RegisterProtocol(Protocols.P_GAME_GC_DUNGEON_GET_REWARD_RES, 
                                   typeof(GC_DungeonGetRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327806,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_DUNGEON_GET_REWARD_RES,
                                          m_onDungeonGetRewardHandler.OnGC_DungeonGetRewardRes);
             m_onGetAuthCodeHandler = new CG_GetAuthCodeReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327814, 
+                .RegisterProtocol(Protocols.P_GAME_GC_GET_AUTH_CODE_RES, 
                                   typeof(GC_GetAuthCodeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327814,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_AUTH_CODE_RES,
                                          m_onGetAuthCodeHandler.OnGC_GetAuthCodeRes);
             m_onResetPlayerInfoHandler = new CG_ResetPlayerInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327812, 
+                .RegisterProtocol(Protocols.P_GAME_GC_RESET_PLAYER_INFO_RES, 
                                   typeof(GC_ResetPlayerInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327812,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_RESET_PLAYER_INFO_RES,
                                          m_onResetPlayerInfoHandler.OnGC_ResetPlayerInfoRes);
             m_onQueryExchangeListHandler = new CG_QueryExchangeListReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327835, 
+                .RegisterProtocol(Protocols.P_GAME_GC_QUERY_EXCHANGE_LIST_RES, 
                                   typeof(GC_QueryExchangeListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327835, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_EXCHANGE_LIST_RES, 
                                          m_onQueryExchangeListHandler.OnGC_QueryExchangeListRes);
             m_onExchangeHandler = new CG_ExchangeReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327837, 
+                .RegisterProtocol(Protocols.P_GAME_GC_EXCHANGE_RES, 
                                   typeof(GC_ExchangeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327837, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EXCHANGE_RES, 
                                          m_onExchangeHandler.OnGC_ExchangeRes);
             m_onQueryFirstGetListHandler = new CG_QueryFirstGetListReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327839, 
+                .RegisterProtocol(Protocols.P_GAME_GC_QUERY_FIRST_GET_LIST_RES, 
                                   typeof(GC_QueryFirstGetListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327839, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_FIRST_GET_LIST_RES, 
                                          m_onQueryFirstGetListHandler.OnGC_QueryFirstGetListRes);
             m_onFirstGetRewardHandler = new CG_FirstGetRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327841, 
+                .RegisterProtocol(Protocols.P_GAME_GC_FIRST_GET_REWARD_RES, 
                                   typeof(GC_FirstGetRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327841, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_FIRST_GET_REWARD_RES, 
                                          m_onFirstGetRewardHandler.OnGC_FirstGetRewardRes);
             m_onContinueCombatHandler = new CG_ContinueCombatReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327847, 
+                .RegisterProtocol(Protocols.P_GAME_GC_CONTINUE_COMBAT_RES, 
                                   typeof(GC_ContinueCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327847,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CONTINUE_COMBAT_RES,
                                          m_onContinueCombatHandler.OnGC_ContinueCombatRes);
             m_onClearContinueCombatCDHandler = new CG_ClearContinueCombatCDReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327849, 
+                .RegisterProtocol(Protocols.P_GAME_GC_CLEAR_CONTINUE_COMBAT_CD_RES, 
                                   typeof(GC_ClearContinueCombatCDRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327849,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CLEAR_CONTINUE_COMBAT_CD_RES,
                                          m_onClearContinueCombatCDHandler.OnGC_ClearContinueCombatCDRes);
 
             // Auth-token responses arrive on the game-server connection and are routed like any
@@ -1858,90 +1858,90 @@ namespace WeldaNix.ClientHelper
             // OnConnected.
             m_clientAuthTokenHandler = new CI_AuthTokenReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(262146, 
+                .RegisterProtocol(Protocols.P_INTERFACE_IC_AUTH_TOKEN_RES, 
                                   typeof(IC_AuthTokenRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(262146,
+                .RegisterProtocolHandler(Protocols.P_INTERFACE_IC_AUTH_TOKEN_RES,
                                          m_clientAuthTokenHandler.OnIC_AuthTokeRes);
             // A server-sent disconnect arrives as a normal protocol message with its own handler,
             // separate from the socket-level OnDisconnected.
             m_onIC_ClientDisconnect = new IC_Disconnect(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(262147,
+                .RegisterProtocol(Protocols.P_INTERFACE_IC_CLIENT_DISCONNECT,
                                   typeof(ClientDisconnect));
             getProtoBufferController ()
-                .RegisterProtocolHandler(262147, 
+                .RegisterProtocolHandler(Protocols.P_INTERFACE_IC_CLIENT_DISCONNECT, 
                                          m_onIC_ClientDisconnect.OnIC_ClientDisconnect);
             this.m_rankHandler = new CF_RankReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393218,typeof(FC_RankRes));
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_RANK_RES,typeof(FC_RankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393218,m_rankHandler.OnFC_RankRes);
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_RANK_RES,m_rankHandler.OnFC_RankRes);
             
             m_onArenaCombat = new CF_ArenaCombatReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393234, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_ARENA_COMBAT_RES, 
                                    typeof(FC_ArenaCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393234, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ARENA_COMBAT_RES, 
                                          m_onArenaCombat.OnFC_ArenaCombatRes);
             m_queryArenaRank = new CF_QueryArenaRankReqHandler (this, 
                                                         m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393232,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_ARENA_RANK_RES,
                                    typeof (FC_QueryArenaRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393232,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_ARENA_RANK_RES,
                                          this.m_queryArenaRank.OnFC_QueryArenaRankRes);
 
             m_queryPlayerInfo = new CF_QueryPlayerInfoReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393263,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_PLAYERINIFO_RES,
                                    typeof (FC_QueryPlayerInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393263,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_PLAYERINIFO_RES,
                                          this.m_queryPlayerInfo.OnFC_QueryPlayerInfoRes);
             m_queryGradePoint = new CF_QueryGradePointReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393287,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_GRADE_POINT_RES,
                                    typeof (FC_QueryGradePointRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393287,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_GRADE_POINT_RES,
                                          m_queryGradePoint.OnFC_QueryGradePointRes);
             this.m_onQueryStatisticRewardHandler = new CF_QueryStatisticRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393312,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_STATISTIC_REWARD_RES,
                                   typeof(FC_QueryStatisticRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393312,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_STATISTIC_REWARD_RES,
                                          this.m_onQueryStatisticRewardHandler.OnFC_QueryStatisticRewardRes);
             
             this.m_onGetStatisticReward = new CF_GetStatisticRewardReqHandler(this, 
                                                            m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393314, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GET_STATISTIC_REWARD_RES, 
                                   typeof(FC_GetStatisticRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393314, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GET_STATISTIC_REWARD_RES, 
                                          m_onGetStatisticReward.OnFC_GetStatisticRewardRes);
 
             m_OnCombatTestHandler = new CF_CombatTestReqHandler(this,m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393316,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_COMBAT_TEST_RES,
                                   typeof(FC_CombatTestRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393316,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_COMBAT_TEST_RES,
                                          m_OnCombatTestHandler.OnFC_CombatTestRes);
 
             this.m_avatarMixHandler = new CG_AvatarMixReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327871,
+                .RegisterProtocol(Protocols.P_GAME_GC_AVATAR_MIX_RES,
                                   typeof(GC_AvatarMixRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327871,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_MIX_RES,
                                          this.m_avatarMixHandler.OnGC_AvatarMixRes);
 
             // The feature groups are registered after the core handlers. They all use the same
@@ -2264,7 +2264,7 @@ namespace WeldaNix.ClientHelper
                         // This code reports that the auth-token request could not be sent on a
                         // socket that did connect. It differs from the code used when the socket
                         // itself fails.
-                        m_OnISConnected (3145729, m_connect_callback);
+                        m_OnISConnected (Protocols.E_COMMON_UNKNOWN_ERROR, m_connect_callback);
                     }
                 }
                 
@@ -2307,7 +2307,7 @@ namespace WeldaNix.ClientHelper
                 {
                     // This code reports that the socket could not connect after all retries. It is
                     // passed to OnISConnected together with the caller's callback id.
-                    m_OnISConnected (6291457, m_connect_callback);
+                    m_OnISConnected (Protocols.E_COMMON_SOCKET_ERROR, m_connect_callback);
                 }
             }
         }
@@ -2828,10 +2828,10 @@ namespace WeldaNix.ClientHelper
         {
             m_cfFacebookReward = new CG_FacebookRewardReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327878,
+                .RegisterProtocol (Protocols.P_GAME_GC_FACEBOOK_REWARD_RES,
                                    typeof (GC_FacebookRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler (327878,
+                .RegisterProtocolHandler (Protocols.P_GAME_GC_FACEBOOK_REWARD_RES,
                                           m_cfFacebookReward.OnGC_FacebookRewardRes);
         }
 
@@ -2944,52 +2944,52 @@ namespace WeldaNix.ClientHelper
         {
             m_onTowerCombatHandler = new CG_TowerCombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327994,
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_COMBAT_RES,
                                    typeof (GC_TowerCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327994,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_COMBAT_RES,
                                          m_onTowerCombatHandler.OnGC_TowerCombatRes);
             m_onTowerConsequentCombatHandler = new CG_TowerConsequentCombatReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327996,
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_CONSEQUENT_COMBAT_RES,
                                    typeof (GC_TowerConsequentCombatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327996,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_CONSEQUENT_COMBAT_RES,
                                          m_onTowerConsequentCombatHandler.OnGC_TowerConsequentCombatRes);
             m_onTowerGetRewardHandler = new CG_TowerGetRewardReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (328002,
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_GET_REWARD_RES,
                                    typeof (GC_TowerGetRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(328002,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_GET_REWARD_RES,
                                          m_onTowerGetRewardHandler.OnGC_TowerGetRewardRes);
             m_onTowerQueryFloorInfoHandler = new CG_TowerQueryFloorInfoReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327992, 
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_QUERY_FLOOR_INFO_RES, 
                                    typeof (GC_TowerQueryFloorInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327992,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_QUERY_FLOOR_INFO_RES,
                                          m_onTowerQueryFloorInfoHandler.OnGC_TowerQueryFloorInfoRes);
             m_CGTowerQueryLastWeekRankReqHandler = new CG_TowerQueryLastWeekRankReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (328000,
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_QUERY_LAST_WEEK_RANK_RES,
                                    typeof (GC_TowerQueryLastWeekRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(328000,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_QUERY_LAST_WEEK_RANK_RES,
                                          m_CGTowerQueryLastWeekRankReqHandler.OnGC_TowerQueryLastWeekRankRes);
             m_CGTowerQueryPlayerInfoReqHandler = new CG_TowerQueryPlayerInfoReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327990, 
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_QUERY_PLAYER_INFO_RES, 
                                    typeof (GC_TowerQueryPlayerInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327990,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_QUERY_PLAYER_INFO_RES,
                                          m_CGTowerQueryPlayerInfoReqHandler.OnGC_TowerQueryPlayerInfoRes);
             m_CGTowerQueryThisWeekRankReqHandler = new CG_TowerQueryThisWeekRankReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327998,
+                .RegisterProtocol (Protocols.P_GAME_GC_TOWER_QUERY_THIS_WEEK_RANK_RES,
                                    typeof (GC_TowerQueryThisWeekRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327998,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TOWER_QUERY_THIS_WEEK_RANK_RES,
                                          m_CGTowerQueryThisWeekRankReqHandler.OnGC_TowerQueryThisWeekRankRes);
         }
 
@@ -3065,18 +3065,18 @@ namespace WeldaNix.ClientHelper
             m_noticeHandler = new CG_NoticeReqHandler(this, m_transmitter);
 
             this.getProtoBufferController()
-                .RegisterProtocol(327771, typeof(GC_NoticeRes));
+                .RegisterProtocol(Protocols.P_GAME_GC_NOTICE_RES, typeof(GC_NoticeRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327771, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_NOTICE_RES, 
                                          m_noticeHandler.OnGC_NoticeRes);
 
             m_imgnoticeCheckHandler = new CG_ImgNoticeCheckReqHandler(this, m_transmitter);
 
             this.getProtoBufferController ()
-                .RegisterProtocol (327974, 
+                .RegisterProtocol (Protocols.P_GAME_GC_IMGNOTICE_CHECK_RES, 
                                   typeof(GC_ImgNoticeCheckRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327974,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_IMGNOTICE_CHECK_RES,
                                          m_imgnoticeCheckHandler.OnGC_ImgNoticeCheckRes);
         }
 
@@ -3104,10 +3104,10 @@ namespace WeldaNix.ClientHelper
         {
             this.m_HandBookHandler = new CG_QueryHandBookReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327734, 
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_HANDBOOK_RES, 
                                    typeof(GC_QueryHandBookRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327734, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_HANDBOOK_RES, 
                                          m_HandBookHandler.OnGC_QueryHandBookRes);
         }
 
@@ -3150,19 +3150,19 @@ namespace WeldaNix.ClientHelper
         {
             m_CGChangeMeridianHandler = new CG_ChangeMeridianReqHandler (this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327843,
+                .RegisterProtocol (Protocols.P_GAME_GC_CHANGE_MEIRIDIAN_RES,
                                    typeof(GC_ChangeMeridianRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327843,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CHANGE_MEIRIDIAN_RES,
                                          m_CGChangeMeridianHandler.OnGC_ChangeMeridianRes);
 
             m_CGSaveMeridianHandler = new CG_SaveMeridianReqHandler (this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327845, 
+                .RegisterProtocol (Protocols.P_GAME_GC_SAVE_MERIDIAN_RES, 
                                    typeof(GC_SaveMeridianRes));
             
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327845, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SAVE_MERIDIAN_RES, 
                                          m_CGSaveMeridianHandler.OnGC_SaveMeridianRes);
         }
 
@@ -3215,18 +3215,18 @@ namespace WeldaNix.ClientHelper
         {
             m_CGAvatarChangeNameHandler = new CG_AvatarChangeNameReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327978,
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_CHANGE_NAME_RES,
                                    typeof(GC_AvatarChangeNameRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327978,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_CHANGE_NAME_RES,
                                          m_CGAvatarChangeNameHandler.OnGC_AvatarChangeNameRes);
 
             m_CGAvatarRecoverNameHandler = new CG_AvatarRecoverNameReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327980,
+                .RegisterProtocol (Protocols.P_GAME_GC_AVATAR_RECOVER_NAME_RES,
                                    typeof(GC_AvatarRecoverNameRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327980, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_AVATAR_RECOVER_NAME_RES, 
                                          m_CGAvatarRecoverNameHandler.OnGC_AvatarRecoverNameRes);
         }
 
@@ -3303,34 +3303,34 @@ namespace WeldaNix.ClientHelper
         {
             m_mineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393322,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_MINE_CHANGE_ASSIST_FRIEND_RES,
                                    typeof(FC_MineChangeAssistFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393322, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_MINE_CHANGE_ASSIST_FRIEND_RES, 
                                          m_mineChangeAssistFriendReqHandler.OnFC_MineChangeAssistFriendRes);
 
             m_mineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393324,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_MINE_FETCH_GAME_MONEY_RES,
                                    typeof(FC_MineFetchGameMoneyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393324,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_MINE_FETCH_GAME_MONEY_RES,
                                          m_mineFetchGameMoneyReqHandler.OnFC_MineFetchGameMoneyRes);
 
             m_mineQueryReqHandler = new CF_MineQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393318,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_MINE_QUERY_RES,
                                    typeof(FC_MineQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393318,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_MINE_QUERY_RES,
                                          m_mineQueryReqHandler.OnFC_MineQueryRes);
 
             m_mineRobReqHandler = new CF_MineRobReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393320,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_MINE_ROB_RES,
                                    typeof(FC_MineRobRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393320,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_MINE_ROB_RES,
                                          m_mineRobReqHandler.OnFC_MineRobRes);
         }
 
@@ -3366,36 +3366,36 @@ namespace WeldaNix.ClientHelper
             m_equipBreakthoughtHandler = new CG_EquipBreakthoughtReqHandler (this, 
                                                                              m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327694, 
+                .RegisterProtocol (Protocols.P_GAME_GC_EQUIP_BREAKTHOUGHT_RES, 
                                    typeof(GC_EquipBreakthoughtRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327694,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_BREAKTHOUGHT_RES,
                                          m_equipBreakthoughtHandler.OnGC_EquipBreakthoughtRes);
             
             m_equipChangeHandler = new CG_EquipChangeReqHandler (
                 this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327698, 
+                .RegisterProtocol (Protocols.P_GAME_GC_EQUIP_CHANGE_RES, 
                                    typeof(GC_EquipChangeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327698, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_CHANGE_RES, 
                                          m_equipChangeHandler.OnGC_EquipChangeRes);
 
             m_equipStrengthenHandler = new CG_EquipStrengthenReqHandler (this, 
                                                                          m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327783, 
+                .RegisterProtocol (Protocols.P_GAME_GC_EQUIP_STRENGTHEN_RES, 
                                    typeof(GC_EquipStrengthenRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327783, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_STRENGTHEN_RES, 
                                          m_equipStrengthenHandler.OnGC_EquipStrengthenRes);
 
             m_equipMixHandler = new CG_EquipMixReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327831,
+                .RegisterProtocol (Protocols.P_GAME_GC_EQUIP_MIX_RES,
                                    typeof(GC_EquipMixRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327831,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_EQUIP_MIX_RES,
                                          m_equipMixHandler.OnGC_EquipMixRes);
         }
 
@@ -3474,26 +3474,26 @@ namespace WeldaNix.ClientHelper
         {
             m_cgStoneAttachReqHandler = new CG_StoneAttachReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327984, 
+                .RegisterProtocol (Protocols.P_GAME_GC_STONE_ATTACH_RES, 
                                    typeof(GC_StoneAttachRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327984,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_STONE_ATTACH_RES,
                                          m_cgStoneAttachReqHandler.OnGC_StoneAttachRes);
             
             m_cgStoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327986, 
+                .RegisterProtocol (Protocols.P_GAME_GC_STONE_REMOVE_QUERY_PREVIEW_RES, 
                                    typeof(GC_StoneRemoveQueryPreviewRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327986,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_STONE_REMOVE_QUERY_PREVIEW_RES,
                                          m_cgStoneRemoveQueryPreviewReqHandler.OnGC_StoneRemoveQueryPreviewRes);
 
             m_cgStoneRemoveReqHandler = new CG_StoneRemoveReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327988,
+                .RegisterProtocol (Protocols.P_GAME_GC_STONE_REMOVE_RES,
                                    typeof(GC_StoneRemoveRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327988, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_STONE_REMOVE_RES, 
                                          m_cgStoneRemoveReqHandler.OnGC_StoneRemoveRes);
         }
 
@@ -3562,26 +3562,26 @@ namespace WeldaNix.ClientHelper
         {
             m_CGKongMingLampQueryReqHandler = new CG_KongMingLampQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327853, 
+                .RegisterProtocol (Protocols.P_GAME_GC_KONGMINGDENG_QUERY_RES, 
                                    typeof(GC_KongMingLampQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327853, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_KONGMINGDENG_QUERY_RES, 
                                          m_CGKongMingLampQueryReqHandler.OnGC_KongMingLampQueryRes);
 
             m_CGKongMingLampAnswerReqHandler = new CG_KongMingLampAnswerReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327855, 
+                .RegisterProtocol (Protocols.P_GAME_GC_KONGMINGDENG_ANSWER_RES, 
                                    typeof(GC_KongMingLampAnswerRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327855, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_KONGMINGDENG_ANSWER_RES, 
                                          m_CGKongMingLampAnswerReqHandler.OnGC_KongMingLampAnswerRes);
             
             m_CGKongMingLampFetchReqHandler = new CG_KongMingLampFetchReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327857,
+                .RegisterProtocol (Protocols.P_GAME_GC_KONGMINGDENG_FETCH_RES,
                                    typeof(GC_KongMingLampFetchRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327857,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_KONGMINGDENG_FETCH_RES,
                                          m_CGKongMingLampFetchReqHandler.OnGC_KongMingLampFetchRes);
         }
 
@@ -3621,10 +3621,10 @@ namespace WeldaNix.ClientHelper
         {
             m_CGGetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler(this, m_transmitter);
             this.getProtoBufferController ()          
-                .RegisterProtocol (327803, 
+                .RegisterProtocol (Protocols.P_GAME_GC_GET_LEVELUP_REWARD_RES, 
                                    typeof(GC_GetLevelUpRewardRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327803,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_LEVELUP_REWARD_RES,
                                          m_CGGetLevelUpRewardHandler.OnNotifyLevelUpReward);
         }
 
@@ -3723,52 +3723,52 @@ namespace WeldaNix.ClientHelper
         {
             m_CFSixDoorsQueryReqHandler = new CF_SixDoorsQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393326, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_QUERY_RES, 
                                    typeof(FC_SixDoorsQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393326, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_QUERY_RES, 
                                          m_CFSixDoorsQueryReqHandler.OnFC_SixDoorsQueryRes);
             
             m_CFSixDoorsFetchRewardReqHandler = new CF_SixDoorsFetchRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393328, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_FETCH_REWARD_RES, 
                                    typeof(FC_SixDoorsFetchRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393328,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_FETCH_REWARD_RES,
                                          m_CFSixDoorsFetchRewardReqHandler.OnFC_SixDoorsFetchRewardRes);
             
             m_CFSixDoorsQueryRankReqHandler = new CF_SixDoorsQueryRankReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393330, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_QUERY_RANK_RES, 
                                    typeof(FC_SixDoorsQueryRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393330,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_QUERY_RANK_RES,
                                          m_CFSixDoorsQueryRankReqHandler.OnFC_SixDoorsQueryRankRes);
             
             m_CFSixDoorsLeaveReqHandler = new CF_SixDoorsLeaveReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393332,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_LEAVE_RES,
                                    typeof(FC_SixDoorsLeaveRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393332, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_LEAVE_RES, 
                                          m_CFSixDoorsLeaveReqHandler.OnFC_SixDoorsLeaveRes);
             
             // Server-pushed sync messages get handlers built without the transmitter, since they
             // only receive and never send.
             m_CFSixDoorsSyncHandler = new FC_SixDoorsSyncHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol (393333, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_SYNC_RES, 
                                    typeof(FC_SixDoorsSyncRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393333, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_SYNC_RES, 
                                          m_CFSixDoorsSyncHandler.OnFC_SixDoorsSyncRes);
             
             m_CFSixDoorsTimesSyncHandler = new FC_SixDoorsTimesSyncHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol (393334,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SIX_DOORS_TIMES_SYNC_RES,
                                    typeof(FC_SixDoorsTimesSyncRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393334,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SIX_DOORS_TIMES_SYNC_RES,
                                          m_CFSixDoorsTimesSyncHandler.OnFC_SixDoorsTimesSyncRes);
         }
 
@@ -3813,9 +3813,9 @@ namespace WeldaNix.ClientHelper
         {
             m_CGSignInReqHandler = new CG_SignInReqHandler(this, m_transmitter);
             getProtoBufferController()
-                .RegisterProtocol(327732, typeof(GC_SignInRes));
+                .RegisterProtocol(Protocols.P_GAME_GC_SIGN_IN_RES, typeof(GC_SignInRes));
             getProtoBufferController()
-                .RegisterProtocolHandler(327732, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SIGN_IN_RES, 
                                          m_CGSignInReqHandler.OnGC_SignInRes);
         }
 
@@ -3914,50 +3914,50 @@ namespace WeldaNix.ClientHelper
         {
             m_CFBuyConsignmentReqHandler = new CF_BuyConsignmentReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (393269,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_BUY_CONSIGNMENT_RES,
                                    typeof(FC_BuyConsignmentRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(393269, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_BUY_CONSIGNMENT_RES, 
                                          m_CFBuyConsignmentReqHandler.OnFC_BuyConsignmentRes);
             
             m_CFConsignmentReqHandler = new CF_ConsignmentReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (393265,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_CONSIGNMENT_RES,
                                    typeof(FC_ConsignmentRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(393265,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_CONSIGNMENT_RES,
                                          m_CFConsignmentReqHandler.OnFC_ConsignmentRes);
             
             m_CFDownshelfReqHandler = new CF_DownshelfReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (393267,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_DOWN_SHELF_RES,
                                    typeof(FC_DownshelfRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(393267, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_DOWN_SHELF_RES, 
                                          m_CFDownshelfReqHandler.OnFC_DownshelfRes);
             
             m_CFQueryConsignmentListReqHandler = new CF_QueryConsignmentListReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (393273,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_CONSIGNMENT_LIST_RES,
                                    typeof(FC_QueryConsignmentListRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(393273,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_CONSIGNMENT_LIST_RES,
                                          m_CFQueryConsignmentListReqHandler.OnFC_QueryConsignmentListRes);
             
             m_CFQuerySelfConsignmentReqHandler = new CF_QuerySelfConsignmentReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (393271,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_SELF_CONSIGNMENT_RES,
                                    typeof(FC_QuerySelfConsignmentRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(393271,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_SELF_CONSIGNMENT_RES,
                                          m_CFQuerySelfConsignmentReqHandler.OnFC_QuerySelfConsignmentRes);
 
             m_queryAvatarListHandler = new CF_QueryAvatarListReqHandler(this, m_transmitter);
             m_ProtocolController
-                .RegisterProtocol(393277, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_AVATAR_LIST_RES, 
                                   typeof (FC_QueryAvatarListRes));
             m_ProtocolController
-                .RegisterProtocolHandler(393277,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_AVATAR_LIST_RES,
                                          m_queryAvatarListHandler.OnFC_QueryAvatarListRes);
         }
 
@@ -4076,43 +4076,43 @@ namespace WeldaNix.ClientHelper
         {
             m_deleteEmailHandler = new CF_DeleteEmailReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393254,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_DELETE_EMAIL_RES,
                                    typeof (FC_DeleteEmailRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393254,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_DELETE_EMAIL_RES,
                                          m_deleteEmailHandler.OnFC_DeleteEmailRes);
             
             m_getAttachmentsHandler = new CF_GetAttachmentsReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393260, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_GET_ATTACHMENTS_RES, 
                                    typeof (FC_GetAttachmentsRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393260, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GET_ATTACHMENTS_RES, 
                                          m_getAttachmentsHandler.OnFC_GetAttachmentsRes);
             
             m_OnQueryEmailListInfoHandler = new CF_QueryEmailListInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (393256, 
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_QUERY_EMAILLISTINFO_RES, 
                                    typeof (FC_QueryEmailListInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393256, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_EMAILLISTINFO_RES, 
                                          m_OnQueryEmailListInfoHandler.OnFC_QueryEmailListInfoRes);
             
             // Unread-mail counts are pushed by the server. The handler only receives, so it gets
             // no transmitter.
             m_OnSyncNewEmailCountHandler = new SyncNewEmailCount(this);
             getProtoBufferController ()
-                .RegisterProtocol (393261,
+                .RegisterProtocol (Protocols.P_FUNCTION_FC_SYNC_EMAIL_COUNT,
                                    typeof (FC_SyncEmailCount));
-            m_ProtocolController.RegisterProtocolHandler(393261,
+            m_ProtocolController.RegisterProtocolHandler(Protocols.P_FUNCTION_FC_SYNC_EMAIL_COUNT,
                                                          m_OnSyncNewEmailCountHandler.OnSyncNewEmailCount);
             
             m_querySingleEmailListInfoHandler = new CF_QuerySingleEmailListInfoReqHandler(this, m_transmitter);
             this.m_ProtocolController
-                .RegisterProtocol(393258, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_SINGLEEMAILLISTINFO_RES, 
                                   typeof (FC_QuerySingleEmailListInfoRes));
             this.m_ProtocolController
-                .RegisterProtocolHandler(393258,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_SINGLEEMAILLISTINFO_RES,
                                          m_querySingleEmailListInfoHandler.OnFC_QuerySingleEmailListInfoRes);
         }
 
@@ -4152,10 +4152,10 @@ namespace WeldaNix.ClientHelper
             m_ucVipPickRewardHandler = new CG_UcVipPickRewardReqHandler(this,
                 m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(328004, 
+                .RegisterProtocol(Protocols.P_GAME_GC_UCVIP_PICK_REWARD_RES, 
                                   typeof(GC_UcVipPickRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(328004,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_UCVIP_PICK_REWARD_RES,
                                          m_ucVipPickRewardHandler.OnGC_UcVipPickRewardRes);
         }
         public bool ucVipPicReward(int callback,int type)
@@ -4197,18 +4197,18 @@ namespace WeldaNix.ClientHelper
         {
             m_CGTavernQueryHandler = new CG_TavernQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327775, 
+                .RegisterProtocol(Protocols.P_GAME_GC_TAVERN_QUERY_RES, 
                                   typeof(GC_TavernQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327775,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TAVERN_QUERY_RES,
                                          m_CGTavernQueryHandler.OnGC_TavernQueryRes);
             
             m_CGTavernBuyHandler = new CG_TavernBuyReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327773, 
+                .RegisterProtocol(Protocols.P_GAME_GC_TAVERN_BUY_RES, 
                                   typeof(GC_TavernBuyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327773, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_TAVERN_BUY_RES, 
                                          m_CGTavernBuyHandler.OnGC_TavernBuyRes);
         }
 
@@ -4270,26 +4270,26 @@ namespace WeldaNix.ClientHelper
         {
             m_MysteryShopBuyHandler = new CG_MysteryShopBuyReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327869,
+                .RegisterProtocol (Protocols.P_GAME_GC_MYSTERY_SHOP_BUY_RES,
                                    typeof(GC_MysteryShopBuyRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327869, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MYSTERY_SHOP_BUY_RES, 
                                          m_MysteryShopBuyHandler.OnGC_MysteryShopBuyRes);
             
             m_MysteryShopChangeHandler = new CG_MysteryShopChangeReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327867, 
+                .RegisterProtocol (Protocols.P_GAME_GC_MYSTERY_SHOP_CHANGE_RES, 
                                    typeof(GC_MysteryShopChangeRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327867, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MYSTERY_SHOP_CHANGE_RES, 
                                          m_MysteryShopChangeHandler.OnGC_MysteryShopChangeRes);
             
             m_MysteryShopQueryHandler = new CG_MysteryShopQueryReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327865, 
+                .RegisterProtocol (Protocols.P_GAME_GC_MYSTERY_SHOP_QUERY_RES, 
                                    typeof(GC_MysteryShopQueryRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327865,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MYSTERY_SHOP_QUERY_RES,
                                          m_MysteryShopQueryHandler.OnGC_MysteryShopQueryRes);
         }
 
@@ -4581,18 +4581,18 @@ namespace WeldaNix.ClientHelper
         {
             cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327760, 
+                .RegisterProtocol(Protocols.P_GAME_GC_GET_FIXEDTIME_ACTIVITY_REWARD_RES, 
                                   typeof(GC_GetFixedTimeActivityRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327760, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_FIXEDTIME_ACTIVITY_REWARD_RES, 
                                          cg_GetFixedTimeActivityRewardReqHandler.OnGC_GetFixedTimeActivityRewardRes);
             
             cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327762, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SIGNIN_CONTINUE_ACTIVITY_RES, 
                                   typeof(GC_SignInContinueActivityRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327762, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SIGNIN_CONTINUE_ACTIVITY_RES, 
                                          cg_SignInContinueActivityReqHandler.OnGC_SignInContinueActivityRes);
             
             // Push handler for the sign-in streak count. The message type shares the handler's
@@ -4600,140 +4600,140 @@ namespace WeldaNix.ClientHelper
             gc_SyncSignInContinueActivityCount = 
                 new GC_SyncSignInContinueActivityCount(this);
             getProtoBufferController ()
-                .RegisterProtocol(327763,
+                .RegisterProtocol(Protocols.P_GAME_GC_SYNC_CONTINUE_ACTIVITY_COUNT,
                                   typeof(com.weldanix.corgi.protocol.GC_SyncSignInContinueActivityCount));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327763,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SYNC_CONTINUE_ACTIVITY_COUNT,
                                          gc_SyncSignInContinueActivityCount.OnSyncSignInContinueActivityCount);
             
             
             cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327756,
+                .RegisterProtocol(Protocols.P_GAME_GC_DRAW_LOTTERY_RES,
                                   typeof(GC_DrawLotteryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327756,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_DRAW_LOTTERY_RES,
                                          cg_DrawLotteryReqHandler.OnGC_DrawLotteryRes);
             
             cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393283,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERYTREASUREBOWL_RES,
                                   typeof(FC_QueryTreasureBowlInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393283,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERYTREASUREBOWL_RES,
                                          cf_QueryTreasureBowlInfoReqHandler.OnFC_QueryTreasureBowlInfoRes);
             
             cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393285, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_PAYANDGETREALMONEY_RES, 
                                   typeof(FC_PayAndGetRealMoneyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393285, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_PAYANDGETREALMONEY_RES, 
                                          cf_PayAndGetRealMoneyReqHandler.OnFC_PayAndGetRealMoneyRes);
             
             cg_GetLotteryListHandler = new CG_GetLotteryListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327825,
+                .RegisterProtocol(Protocols.P_GAME_GC_GET_LOTTERY_LIST_RES,
                                   typeof(GC_GetLotteryListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327825,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_LOTTERY_LIST_RES,
                                          cg_GetLotteryListHandler.OnGC_GetLotteryListRes);
             
             cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327851, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PICK_START_SERVER_REWARD_RES, 
                                   typeof(GC_PickStartServerRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327851, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PICK_START_SERVER_REWARD_RES, 
                                          cg_PickStartServerRewardReqHandler.OnGC_PickStartServerRewardRes);
             
             cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327859, 
+                .RegisterProtocol(Protocols.P_GAME_GC_CYCLE_QUERY_INFO_RES, 
                                   typeof(GC_CycleQueryInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327859,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CYCLE_QUERY_INFO_RES,
                                          cg_CycleQueryInfoReqHandler.OnGC_CycleQueryInfoRes);
             
             cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327861, 
+                .RegisterProtocol(Protocols.P_GAME_GC_CYCLE_RANDOM_AND_MOVE_RES, 
                                   typeof(GC_CycleRandomAndMoveRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327861,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_CYCLE_RANDOM_AND_MOVE_RES,
                                          cg_CycleRandomAndMoveReqHandler.OnGC_CycleRandomAndMoveRes);
             
             cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327873, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SINGLPURCHASE_QUERY_RES, 
                                   typeof(GC_SinglePurchaseQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327873, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SINGLPURCHASE_QUERY_RES, 
                                          cg_SinglePurchaseQueryReqHandler.OnGC_SinglePurchaseQueryRes);
             
             cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327875,
+                .RegisterProtocol(Protocols.P_GAME_GC_SINGLPURCHASE_PICK_RES,
                                   typeof(GC_SinglePurchasePickRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327875, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SINGLPURCHASE_PICK_RES, 
                                          cg_SinglePurchasePickReqHandler.OnGC_SinglePurchasePickRes);
             
             // Push-only notice that a single-purchase reward can be claimed.
             gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327876,
+                .RegisterProtocol(Protocols.P_GAME_GC_SINGLPURCHASE_CANPICK_NOTIGY,
                                   typeof(GC_SinglePurchaseCanPickNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327876,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SINGLPURCHASE_CANPICK_NOTIGY,
                                          gc_SinglePurchaseCanPickNotifyHandler.OnSinglePurchaseCanPickNotify);
 
             cg_MonthCardBuyReqHandler = new CG_MonthCardBuyReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327882, 
+                .RegisterProtocol(Protocols.P_GAME_GC_MONTHCARD_BUY_RES, 
                                   typeof(GC_MonthCardBuyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327882, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MONTHCARD_BUY_RES, 
                                          cg_MonthCardBuyReqHandler.OnGC_MonthCardBuyRes);
             
             cg_MonthCardQueryReqHandler = new CG_MonthCardQueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327880, 
+                .RegisterProtocol(Protocols.P_GAME_GC_MONTHCARD_QUERY_RES, 
                                   typeof(GC_MonthCardQueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327880, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MONTHCARD_QUERY_RES, 
                                          cg_MonthCardQueryReqHandler.OnGC_MonthCardQueryRes);
             
             cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327884,
+                .RegisterProtocol(Protocols.P_GAME_GC_MONTHCARD_PICK_REWARD_RES,
                                   typeof(GC_MonthCardPickRewardRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327884,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_MONTHCARD_PICK_REWARD_RES,
                                          cg_MonthCardPickRewardReqHandler.OnGC_MonthCardPickRewardRes);
             
             cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327886, 
+                .RegisterProtocol(Protocols.P_GAME_GC_QUERY_JIANGHU_WELFARE_DATA_RES, 
                                   typeof(GC_QueryJiangHuWelfareDataRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327886, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_JIANGHU_WELFARE_DATA_RES, 
                                          cg_QueryJiangHuWelfareDataReqHandler.OnGC_QueryJiangHuWelfareDataRes);
             
             cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327888,
+                .RegisterProtocol(Protocols.P_GAME_GC_GET_JIANGHU_WELFARE_RES,
                                   typeof(GC_GetJiangHuWelfareRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327888, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_GET_JIANGHU_WELFARE_RES, 
                                          cg_GetJiangHuWelfareReqHandler.OnGC_GetJiangHuWelfareRes);
             
             cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327976,
+                .RegisterProtocol(Protocols.P_GAME_GC_LOTTERY_ACCUMULATE_PICK_RES,
                                   typeof(GC_LotteryAccumulatePickRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327976, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_LOTTERY_ACCUMULATE_PICK_RES, 
                                          cg_LotteryAccumulatePickReqHandler.OnGC_LotteryAccumulatePickRes);
         }
 
@@ -4869,18 +4869,18 @@ namespace WeldaNix.ClientHelper
             // Change Skill
             m_SkillChangeHandler = new CG_SkillChangeReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327702, 
+                .RegisterProtocol (Protocols.P_GAME_GC_SKILL_CHANGE_RES, 
                                    typeof(GC_SkillChangeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327702, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SKILL_CHANGE_RES, 
                                          m_SkillChangeHandler.OnGC_SkillChangeRes);
             
             m_SkillEatHandler = new CG_SkillEatReqHandler (this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol (327700,
+                .RegisterProtocol (Protocols.P_GAME_GC_SKILL_EAT_RES,
                                    typeof(GC_SkillEatRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327700, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SKILL_EAT_RES, 
                                          m_SkillEatHandler.OnGC_SkillEatRes);
         }
 
@@ -4930,18 +4930,18 @@ namespace WeldaNix.ClientHelper
         {
             m_CGSettingExchangeRewardHandler = new CG_SettingExchangeRewardReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol(327767, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SETTING_EXCHANGE_REWARD_RES, 
                                   typeof(GC_SettingExchangeRewardRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327767, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SETTING_EXCHANGE_REWARD_RES, 
                                          m_CGSettingExchangeRewardHandler.OnGC_SettingExchangeRewardRes);
             
             m_CGSettingFeedbackHandler = new CG_SettingFeedbackReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol(327769, 
+                .RegisterProtocol(Protocols.P_GAME_GC_SETTING_FEEDBACK_RES, 
                                   typeof(GC_SettingFeedbackRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327769,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_SETTING_FEEDBACK_RES,
                                          m_CGSettingFeedbackHandler.OnGC_SettingFeedbackRes);
         }
 
@@ -4976,10 +4976,10 @@ namespace WeldaNix.ClientHelper
         {
             m_CGQueryRageAchievementInfoReqHandler = new CG_QueryRageAchievementInfoReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327982,
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_RAGE_ACHIEVEMENT_INFO_RES,
                                    typeof(GC_QueryRageAchievementInfoRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327982,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_RAGE_ACHIEVEMENT_INFO_RES,
                                          m_CGQueryRageAchievementInfoReqHandler.OnGC_QueryRageAchievementInfoRes);
         }
 
@@ -5022,18 +5022,18 @@ namespace WeldaNix.ClientHelper
         {
             m_CGQueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol (327971,
+                .RegisterProtocol (Protocols.P_GAME_GC_QUERY_FEEDBACK_MESSAGE_LIST_RES,
                                    typeof(GC_QueryFeedBackMessageListRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327971,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_FEEDBACK_MESSAGE_LIST_RES,
                                          m_CGQueryFeedBackMessageListReqHandler.OnGC_QueryFeedBackMessageList);
             
             m_GCFeedBackSyncHandler = new GC_FeedBackSyncHandler(this);
             this.getProtoBufferController ()
-                .RegisterProtocol (327972, 
+                .RegisterProtocol (Protocols.P_GAME_GC_FEEDBACK_SYNC_RES, 
                                    typeof(GC_FeedBackSyncRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327972,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_FEEDBACK_SYNC_RES,
                                          m_GCFeedBackSyncHandler.OnGC_FeedBackSyncRes);
         }
 
@@ -5063,10 +5063,10 @@ namespace WeldaNix.ClientHelper
         {
             this.m_changeNameHandler = new CF_ChangeNameReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393336,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_CHNAGE_NAME_RES,
                                   typeof(FC_ChangeNameRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393336,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_CHNAGE_NAME_RES,
                                          m_changeNameHandler.OnFC_ChangeNameRes);
         }
 
@@ -5291,122 +5291,122 @@ namespace WeldaNix.ClientHelper
         {
             m_CGPVEQueryInitHandler = new CG_PVEQueryInitReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327736, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_QUERY_INIT_RES, 
                                   typeof(GC_PVEQueryInitRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327736, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_QUERY_INIT_RES, 
                                          m_CGPVEQueryInitHandler.OnGC_PVEQueryInitRes);
             
             m_CFPVEQueryRankHandler = new CF_PVEQueryRankReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393275,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_PVE_QUERY_RANK_RES,
                                   typeof(FC_PVEQueryRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393275,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_PVE_QUERY_RANK_RES,
                                          m_CFPVEQueryRankHandler.OnFC_PVEQueryRankRes);
             
             m_CGPVEStartHandler = new CG_PVEStartReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327738, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_START_RES, 
                                   typeof(GC_PVEStartRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327738, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_START_RES, 
                                          m_CGPVEStartHandler.OnGC_PVEStartRes);
             
             m_CGPVEGamingPrepareAddAttributeHandler = new CG_PVEGamingPrepareAddAttributeReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327740,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_PREPARE_ADD_ATTRIBUTE_RES,
                                   typeof(GC_PVEGamingPrepareAddAttributeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327740,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_PREPARE_ADD_ATTRIBUTE_RES,
                                          m_CGPVEGamingPrepareAddAttributeHandler.OnGC_PVEGamingPrepareAddAttributeRes);
             
             m_CGPVEGamingMoveHandler = new CG_PVEGamingMoveReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327742, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_MOVE_RES, 
                                   typeof(GC_PVEGamingMoveRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327742, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_MOVE_RES, 
                                          m_CGPVEGamingMoveHandler.OnGC_PVEGamingMoveRes);
             
             m_CGPVEGamingFinishHandler = new CG_PVEGamingFinishReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327744,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_FINISH_RES,
                                   typeof(GC_PVEGamingFinishRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327744, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_FINISH_RES, 
                                          m_CGPVEGamingFinishHandler.OnGC_PVEGamingFinishRes);
             
             m_CGPVEGamingBattleResultHandler = new CG_PVEGamingBattleResultReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327746, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_BATTLE_RESULT_RES, 
                                   typeof(GC_PVEGamingBattleResultRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327746, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_BATTLE_RESULT_RES, 
                                          m_CGPVEGamingBattleResultHandler.OnGC_PVEGamingBattleResultRes);
             
             m_CGPVEGamingBattleAddAttributeHandler = new CG_PVEGamingBattleAddAttributeReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327748,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_BATTLE_ADD_ATTRIBUTE_RES,
                                   typeof(GC_PVEGamingBattleAddAttributeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327748, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_BATTLE_ADD_ATTRIBUTE_RES, 
                                          m_CGPVEGamingBattleAddAttributeHandler.OnGC_PVEGamingBattleAddAttributeRes);
             
             m_CGPVEGamingRewardRandomHandler = new CG_PVEGamingRewardRandomReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327750,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_REWARD_RANDOM_RES,
                                   typeof(GC_PVEGamingRewardRandomRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327750,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_REWARD_RANDOM_RES,
                                          m_CGPVEGamingRewardRandomHandler.OnGC_PVEGamingRewardRandomRes);
             
             m_CGPVEGamingQuickFinishHandler = new CG_PVEGamingQuickFinishReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327752, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_QUICK_FINISH_RES, 
                                   typeof(GC_PVEGamingQuickFinishRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327752, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_QUICK_FINISH_RES, 
                                          m_CGPVEGamingQuickFinishHandler.OnGC_PVEGamingQuickFinishRes);
             
             m_CGPVEGamingSaveRecordHandler = new CG_PVEGamingSaveRecordReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327754,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_SAVE_RECORD_RES,
                                   typeof(GC_PVEGamingSaveRecordRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327754, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_SAVE_RECORD_RES, 
                                          m_CGPVEGamingSaveRecordHandler.OnGC_PVEGamingSaveRecordRes);
             
             m_CGPVEGamingGuessChooseHandler = new CG_PVEGamingGuessChooseReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327821, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_GUESS_CHOOSE_RES, 
                                   typeof(GC_PVEGamingGuessChooseRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327821,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_GUESS_CHOOSE_RES,
                                          m_CGPVEGamingGuessChooseHandler.OnGC_PVEGamingGuessChooseRes);
             
             m_CGPVEGamingGuessResultHandler = new CG_PVEGamingGuessResultReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327823,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_GUESS_RESULT_RES,
                                   typeof(GC_PVEGamingGuessResultRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327823, 
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_GUESS_RESULT_RES, 
                                          m_CGPVEGamingGuessResultHandler.OnGC_PVEGamingGuessResultRes);
             
             m_CGPVEGamingOneKeySweepChooseLevelHandler = new CG_PVEGamingOneKeySweepChooseLevelReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327827,
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_ONE_KEY_SWEEP_CHOOSE_LEVEL_RES,
                                   typeof(GC_PVEGamingOneKeySweepChooseLevelRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327827,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_ONE_KEY_SWEEP_CHOOSE_LEVEL_RES,
                                          m_CGPVEGamingOneKeySweepChooseLevelHandler.OnGC_PVEGamingOneKeySweepChooseLevelRes);
             
             m_CGPVEGamingOneKeySweepAttributeDetailHandler = new CG_PVEGamingOneKeySweepAttributeDetailReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327829, 
+                .RegisterProtocol(Protocols.P_GAME_GC_PVE_GAMING_ONE_KEY_SWEEP_ATTRIBUTE_DETAIL_RES, 
                                   typeof(GC_PVEGamingOneKeySweepAttributeDetailRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327829,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PVE_GAMING_ONE_KEY_SWEEP_ATTRIBUTE_DETAIL_RES,
                                          m_CGPVEGamingOneKeySweepAttributeDetailHandler.OnGC_PVEGamingOneKeySweepAttributeDetailRes);
         }
 
@@ -5627,74 +5627,74 @@ namespace WeldaNix.ClientHelper
         {
             m_CFAddFriendReqHandler = new CF_AddFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393245, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ADD_FRIEND_RES, 
                                   typeof(FC_AddFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393245,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ADD_FRIEND_RES,
                                          m_CFAddFriendReqHandler.OnFC_AddFriendRes);
             
             m_CFAnswerFriendReqHandler = new CF_AnswerFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393244,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ANSWER_FRIEND_RES,
                                   typeof(FC_AnswerFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393244, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ANSWER_FRIEND_RES, 
                                          m_CFAnswerFriendReqHandler.OnFC_AnswerFriendRes);
             
             m_CFDelFriendReqHandler = new CF_DelFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393248,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_DEL_FRIEND_RES,
                                   typeof(FC_DelFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393248, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_DEL_FRIEND_RES, 
                                          m_CFDelFriendReqHandler.OnFC_DelFriendRes);
             
             m_CFInviteFriendReqHandler = new CF_InviteFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393240, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_INVITE_FRIEND_RES, 
                                   typeof(FC_InviteFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393240, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_INVITE_FRIEND_RES, 
                                          m_CFInviteFriendReqHandler.OnFC_InviteFriendRes);
             
             m_CFQueryInitFriendReqHandler = new CF_QueryInitFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393236, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_QUERY_INIT_FRIEND_RES, 
                                   typeof(FC_QueryInitFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393236,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_QUERY_INIT_FRIEND_RES,
                                          m_CFQueryInitFriendReqHandler.OnFC_QueryInitFriendRes);
             
             m_CFRandomFriendReqHandler = new CF_RandomFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393238,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_RANDOM_FRIEND_RES,
                                   typeof(FC_RandomFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393238,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_RANDOM_FRIEND_RES,
                                          m_CFRandomFriendReqHandler.OnFC_RandomFriendRes);
             
             m_CFReceiveInviteFriendReqHandler = new CF_ReceiveInviteFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393241,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_RECEIVE_INVITE_FRIEND_RES,
                                   typeof(FC_ReceiveInviteFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393241,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_RECEIVE_INVITE_FRIEND_RES,
                                          m_CFReceiveInviteFriendReqHandler.OnFC_ReceiveInviteFriendRes);
             
             m_CFRemoveFriendReqHandler = new CF_RemoveFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393247, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_REMOVE_FRIEND_RES, 
                                   typeof(FC_RemoveFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393247,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_REMOVE_FRIEND_RES,
                                          m_CFRemoveFriendReqHandler.OnFC_RemoveFriendRes);
             
             m_CFReceiveRefuseFriendReqHandler = new CF_ReceiveRefuseFriendReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393242,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_RECEIVE_REFUSE_FRIEND_RES,
                                   typeof(FC_ReceiveRefuseFriendRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393242,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_RECEIVE_REFUSE_FRIEND_RES,
                                          m_CFReceiveRefuseFriendReqHandler.OnFC_ReceiveRefuseFriendRes);
         }
 
@@ -6278,316 +6278,316 @@ namespace WeldaNix.ClientHelper
         {
             m_CFGuildDistributeGuildMoneyHandler = new CF_GuildDistributeGuildMoneyHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327932,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_DISTRIBUTE_GUILD_MONEY_RES,
                                   typeof(FC_GuildDistributeGuildMoneyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327932, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_DISTRIBUTE_GUILD_MONEY_RES, 
                                          m_CFGuildDistributeGuildMoneyHandler.OnFC_GuildDistributeGuildMoneyRes);
             
             m_CFGuildQueryRoleCountHandler = new CF_GuildQueryRoleCountHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327930,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_ROLE_COUNT_RES,
                                   typeof(FC_GuildQueryRoleCountRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327930, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_ROLE_COUNT_RES, 
                                          m_CFGuildQueryRoleCountHandler.OnFC_GuildQueryRoleCountRes);
             
             m_CFGuildQueryTotalMoneyHandler = new CF_GuildQueryTotalMoneyHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327936,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_TOTAL_MONEY_RES,
                                   typeof(FC_GuildQueryTotalMoneyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327936, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_TOTAL_MONEY_RES, 
                                          m_CFGuildQueryTotalMoneyHandler.OnFC_GuildQueryTotalMoneyRes);
             
             m_CFGuildSetLastViewInsideAnnouncementTimeHandler = new CF_GuildSetLastViewInsideAnnouncementTimeHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327918, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_LAST_VIEW_INSIDE_ANNOUNCEMENT_TIME_RES, 
                                   typeof(FC_GuildSetLastViewInsideAnnouncementTimeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327918,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_LAST_VIEW_INSIDE_ANNOUNCEMENT_TIME_RES,
                                          m_CFGuildSetLastViewInsideAnnouncementTimeHandler.OnFC_GuildSetLastViewInsideAnnouncementTimeRes);
             
             m_CFGuildSetAnnouncementHandler = new CF_GuildSetAnnouncementHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327916, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_ANNOUNCEMENT_RES, 
                                   typeof(FC_GuildSetAnnouncementRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327916, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_ANNOUNCEMENT_RES, 
                                          m_CFGuildSetAnnouncementHandler.OnFC_GuildSetAnnouncementRes);
             
             m_CFGuildSetIconHandler = new CF_GuildSetIconHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327912, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_ICON_RES, 
                                   typeof(FC_GuildSetIconRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327912,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_ICON_RES,
                                          m_CFGuildSetIconHandler.OnFC_GuildSetIconRes);
             
             m_CFGuildDoTaskHandler = new CF_GuildDoTaskHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327934, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_DO_TASK_RES, 
                                   typeof(FC_GuildDoTaskRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327934, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_DO_TASK_RES, 
                                          m_CFGuildDoTaskHandler.OnFC_GuildDoTaskRes);
             
             m_CFGuildQueryApplyListHandler = new CF_GuildQueryApplyListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327920,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_APPLY_LIST_RES,
                                   typeof(FC_GuildQueryApplyListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327920,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_APPLY_LIST_RES,
                                          m_CFGuildQueryApplyListHandler.OnFC_GuildQueryApplyListRes);
             
             m_CFGuildGetTaskRefreshHandler = new CF_GuildGetTaskRefreshHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327928,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_GET_TASK_REFRESH_RES,
                                   typeof(FC_GuildGetTaskRefreshRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327928,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_GET_TASK_REFRESH_RES,
                                          m_CFGuildGetTaskRefreshHandler.OnFC_GuildGetTaskRefreshRes);
             
             m_CFGuildKickPlayerHandler = new CF_GuildKickPlayerHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327910, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_KICK_PLAYER_RES, 
                                   typeof(FC_GuildKickPlayerRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327910,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_KICK_PLAYER_RES,
                                          m_CFGuildKickPlayerHandler.OnFC_GuildKickPlayerRes);
             
             m_CFGuildSetPlayerRoleHandler = new CF_GuildSetPlayerRoleHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327908,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_PLAYER_ROLE_RES,
                                   typeof(FC_GuildSetPlayerRoleRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327908,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_PLAYER_ROLE_RES,
                                          m_CFGuildSetPlayerRoleHandler.OnFC_GuildSetPlayerRoleRes);
             
             m_CFGuildQueryPlayerListHandler = new CF_GuildQueryPlayerListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327922, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_PLAYER_LIST_RES, 
                                   typeof(FC_GuildQueryPlayerListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327922,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_PLAYER_LIST_RES,
                                          m_CFGuildQueryPlayerListHandler.OnFC_GuildQueryPlayerListRes);
             
             m_CFGuildRefreshTaskHandler = new CF_GuildRefreshTaskHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327926,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_REFRESH_TASK_RES,
                                   typeof(FC_GuildRefreshTaskRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327926,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_REFRESH_TASK_RES,
                                          m_CFGuildRefreshTaskHandler.OnFC_GuildRefreshTaskRes);
             
             m_CFGuildQueryTaskListHandler = new CF_GuildQueryTaskListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327924, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_TASK_LIST_RES, 
                                   typeof(FC_GuildQueryTaskListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327924,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_TASK_LIST_RES,
                                          m_CFGuildQueryTaskListHandler.OnFC_GuildQueryTaskListRes);
             
             m_CFGuildBuildingLevelUpHandler =new CF_GuildBuildingLevelUpHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327914,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_BUILDING_LEVEL_UP_RES,
                                   typeof(FC_GuildBuildingLevelUpRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327914,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_BUILDING_LEVEL_UP_RES,
                                          m_CFGuildBuildingLevelUpHandler.OnFC_GuildBuildingLevelUpRes);
             
             m_CFGuildApplyHandler = new CF_GuildApplyHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327900,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_APPLY_RES,
                                   typeof(FC_GuildApplyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327900,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_APPLY_RES,
                                          m_CFGuildApplyHandler.OnFC_GuildApplyRes);
             
             m_CFGuildCreateHandler = new CF_GuildCreateHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327896, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_CREATE_RES, 
                                   typeof(FC_GuildCreateRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327896,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_CREATE_RES,
                                          m_CFGuildCreateHandler.OnFC_GuildCreateRes);
             
             m_CFGuildInviteHandler = new CF_GuildInviteHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327904, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_INVITE_RES, 
                                   typeof(FC_GuildInviteRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327904, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_INVITE_RES, 
                                          m_CFGuildInviteHandler.OnFC_GuildInviteRes);
             
             m_CFGuildQueryGuildListHandler = new CF_GuildQueryGuildListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327890,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_GUILD_LIST_RES,
                                   typeof(FC_GuildQueryGuildListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327890,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_GUILD_LIST_RES,
                                          m_CFGuildQueryGuildListHandler.OnFC_GuildQueryGuildListRes);
             
             m_CFGuildQueryMyGuildHandler = new CF_GuildQueryMyGuildHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327894, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_MY_GUILD_RES, 
                                   typeof(FC_GuildQueryMyGuildRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327894,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_MY_GUILD_RES,
                                          m_CFGuildQueryMyGuildHandler.OnFC_GuildQueryMyGuildRes);
 
             m_CFGuildQueryRankListHandler = new CF_GuildQueryRankListHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327892,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_RANK_LIST_RES,
                                   typeof(FC_GuildQueryRankListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327892,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_RANK_LIST_RES,
                                          m_CFGuildQueryRankListHandler.OnFC_GuildQueryRankListRes);
             
             m_CFGuildQuitHandler = new CF_GuildQuitHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327898, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUIT_RES, 
                                   typeof(FC_GuildQuitRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327898, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUIT_RES, 
                                          m_CFGuildQuitHandler.OnFC_GuildQuitRes);
 
             m_CFGuildReviewApplyHandler = new CF_GuildReviewApplyHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327902,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_REVIEW_APPLY_RES,
                                   typeof(FC_GuildReviewApplyRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327902,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_REVIEW_APPLY_RES,
                                          m_CFGuildReviewApplyHandler.OnFC_GuildReviewApplyRes);
             
             m_CFGuildReviewInviteHandler = new CF_GuildReviewInviteHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327906,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_REVIEW_INVITE_RES,
                                   typeof(FC_GuildReviewInviteRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327906,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_REVIEW_INVITE_RES,
                                          m_CFGuildReviewInviteHandler.OnFC_GuildReviewInviteRes);
 
             // Guild notify handlers take no transmitter. They only turn server pushes into
             // callbacks.
             m_FCGuildFlexibleInfoNotifyHandler = new FC_GuildFlexibleInfoNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327938,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_FLEXIBLE_INFO_NOTIFY,
                                   typeof(FC_GuildFlexibleInfoNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327938, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_FLEXIBLE_INFO_NOTIFY, 
                                          m_FCGuildFlexibleInfoNotifyHandler.OnGuildFlexibleInfoNotifyRes);
             
             m_FCGuildPlayerInfoNotifyHandler = new FC_GuildPlayerInfoNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327937,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_PLAYER_INFO_NOTIFY,
                                   typeof(FC_GuildPlayerInfoNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327937,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_PLAYER_INFO_NOTIFY,
                                          m_FCGuildPlayerInfoNotifyHandler.OnGuildGuildPlayerInfoNotifyRes);
             
             m_CFGuildQueryGuildRecordHandler = new CF_GuildQueryGuildRecordHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327940,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_GUILD_RECORD_RES,
                                   typeof(FC_GuildQueryGuildRecordRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327940, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_GUILD_RECORD_RES, 
                                          m_CFGuildQueryGuildRecordHandler.OnFC_GuildQueryGuildRecordRes);
 
             m_CFGuildQueryCombatListReqHandler = new CF_GuildQueryCombatListReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327942, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_COMBAT_LIST_RES, 
                                   typeof(FC_GuildQueryCombatListRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327942, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_COMBAT_LIST_RES, 
                                          m_CFGuildQueryCombatListReqHandler.OnFC_GuildQueryCombatListRes);
             
             m_CFGuildQueryDefendInfosReqHandler = new CF_GuildQueryDefendInfosReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327946,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_DEFEND_INFOS_RES,
                                   typeof(FC_GuildQueryDefendInfosRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327946,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_DEFEND_INFOS_RES,
                                          m_CFGuildQueryDefendInfosReqHandler.OnFC_GuildQueryDefendInfosRes);
             
             m_CFGuildOccupyDefendPosReqHandler = new CF_GuildOccupyDefendPosReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327952, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_OCCUPY_DEFENDER_POS_RES, 
                                   typeof(FC_GuildOccupyDefendPosRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327952,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_OCCUPY_DEFENDER_POS_RES,
                                          m_CFGuildOccupyDefendPosReqHandler.OnFC_GuildOccupyDefendPosRes);
             
             m_CFGuildRaiseAttackReqHandler = new CF_GuildRaiseAttackReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327944,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_RAISE_ATTACK_RES,
                                   typeof(FC_GuildRaiseAttackRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327944,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_RAISE_ATTACK_RES,
                                          m_CFGuildRaiseAttackReqHandler.OnFC_GuildRaiseAttackRes);
             
             m_CFGuildSetDefenderReqHandler = new CF_GuildSetDefenderReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327948,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_DEFENDER_RES,
                                   typeof(FC_GuildSetDefenderRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327948,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_DEFENDER_RES,
                                          m_CFGuildSetDefenderReqHandler.OnFC_GuildSetDefenderRes);
             
             m_CFGuildSetInvinceTimeReqHandler = new CF_GuildSetInvinceTimeReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327950, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_SET_INVINCE_TIME_RES, 
                                   typeof(FC_GuildSetInvinceTimeRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327950,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_SET_INVINCE_TIME_RES,
                                          m_CFGuildSetInvinceTimeReqHandler.OnFC_GuildSetInvinceTimeRes);
             
             m_FCGuildOccupyDefendPosResultNotifyHandler = new FC_GuildOccupyDefendPosResultNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327953,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_OCCUPY_DEFENDER_POS_RESULT_NOTIFY,
                                   typeof(FC_GuildOccupyDefendPosResultNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327953,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_OCCUPY_DEFENDER_POS_RESULT_NOTIFY,
                                          m_FCGuildOccupyDefendPosResultNotifyHandler.OnGuildOccupyDefendPosResultNotifyRes);
             
             m_FCGuildBuildingLevelUpNotifyHandler = new FC_GuildBuildingLevelUpNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327954,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_BUILDING_LEVELUP_NOTIFY,
                                   typeof(FC_GuildBuildingLevelUpNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327954,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_BUILDING_LEVELUP_NOTIFY,
                                          m_FCGuildBuildingLevelUpNotifyHandler.OnGuildBuildingLevelUpNotifyRes);
             
             m_FCGuildTaskRefreshNotifyHandler = new FC_GuildTaskRefreshNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327955, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_TASK_REFRESH_NOTIFY, 
                                   typeof(FC_GuildTaskRefreshNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327955,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_TASK_REFRESH_NOTIFY,
                                          m_FCGuildTaskRefreshNotifyHandler.OnGuildTaskRefreshNotifyRes);
             
             m_FCGuildNewsNotifyHandler = new FC_GuildNewsNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327956, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_NEWS_NOTIFY, 
                                   typeof(FC_GuildNewsNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327956,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_NEWS_NOTIFY,
                                          m_FCGuildNewsNotifyHandler.OnGuildNewsNotifyRes);
             
             m_CFGuildQueryAttackDefendPosInfoReqHandler = new CF_GuildQueryAttackDefendPositionInfoReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(327958, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_QUERY_ATTACK_DEFEND_POSITION_INFO_RES, 
                                   typeof(FC_GuildQueryAttackDefendPositionInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327958, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_QUERY_ATTACK_DEFEND_POSITION_INFO_RES, 
                                          m_CFGuildQueryAttackDefendPosInfoReqHandler.OnFC_GuildQueryAttackDefendPosInfoRes);
             
             m_FCGuildWarResultNotifyHandler = new FC_GuildWarResultNotifyHandler(this);
             getProtoBufferController ()
-                .RegisterProtocol(327959,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_GUILD_WAR_RESULT_NOTIFY,
                                   typeof(FC_GuildWarResultNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(327959,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_GUILD_WAR_RESULT_NOTIFY,
                                          m_FCGuildWarResultNotifyHandler.OnGuildWarResultNotifyRes);
         }
 
@@ -6962,98 +6962,98 @@ namespace WeldaNix.ClientHelper
         {
             m_CFWorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393291, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_QUERY_RES, 
                                   typeof(FC_WorldBoss_QueryRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393291, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_QUERY_RES, 
                                          m_CFWorldBoss_QueryReqHandler.OnFC_WorldBoss_QueryRes);
 
             m_CFWorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393293,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_STOP_AUTO_BATTLE_RES,
                                   typeof(FC_WorldBoss_StopAutoBattleRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393293, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_STOP_AUTO_BATTLE_RES, 
                                          m_CFWorldBoss_StopAutoBattleReqHandler.OnFC_WorldBoss_StopAutoBattleRes);
 
             m_CFWorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393295, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_ENTER_VIEW_RES, 
                                   typeof(FC_WorldBoss_EnterViewRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393295,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_ENTER_VIEW_RES,
                                          m_CFWorldBoss_EnterViewReqHandler.OnFC_WorldBoss_EnterViewRes);
 
             m_CFWorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393297, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_LEAVE_VIEW_RES, 
                                   typeof(FC_WorldBoss_LeaveViewRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393297, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_LEAVE_VIEW_RES, 
                                          m_CFWorldBoss_LeaveViewReqHandler.OnFC_WorldBoss_LeaveViewRes);
 
             m_CFWorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393299,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_VIEW_BATTLE_RANK_RES,
                                   typeof(FC_WorldBoss_ViewBattleRankRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393299,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_VIEW_BATTLE_RANK_RES,
                                          m_CFWorldBoss_ViewBattleRankReqHandler.OnFC_WorldBoss_ViewBattleRankRes);
 
             m_CFWorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393300,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_VIEW_BATTLE_NOTIFY,
                                   typeof(FC_WorldBoss_ViewBattleNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393300,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_VIEW_BATTLE_NOTIFY,
                                          m_CFWorldBoss_ViewBattleReqHandler.OnFC_WorldBoss_ViewBattleRes);
 
             m_CFWorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393302, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_EXCITATION_RES, 
                                   typeof(FC_WorldBoss_ExcitationRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393302, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_EXCITATION_RES, 
                                          m_CFWorldBoss_ExcitationReqHandler.OnFC_WorldBoss_ExcitationRes);
 
             m_CFWorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393304, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_BATTLE_RES, 
                                   typeof(FC_WorldBoss_BattleRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393304, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_BATTLE_RES, 
                                          m_CFWorldBoss_BattleReqHandler.OnFC_WorldBoss_BattleRes);
 
             m_CFWorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393305,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_BATTLE_RESULT_NOTIFY,
                                   typeof(FC_WorldBoss_BattleResultNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393305,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_BATTLE_RESULT_NOTIFY,
                                          m_CFWorldBoss_BattleResultReqHandler.OnFC_WorldBoss_BattleResultRes);
 
             m_CFWorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393307, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_RESPAWN_RES, 
                                   typeof(FC_WorldBoss_RespawnRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393307, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_RESPAWN_RES, 
                                          m_CFWorldBoss_RespawnReqHandler.OnFC_WorldBoss_RespawnRes);
 
             m_CFWorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393308, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_ACTIVITY_NOTIFY, 
                                   typeof(FC_WorldBoss_ActivityNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393308, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_ACTIVITY_NOTIFY, 
                                          m_CFWorldBoss_ActivityNotifyReqHandler.OnFC_WorldBoss_ActivityNotifyRes);
 
             m_CFWorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393310,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_WORLD_BOSS_ENTER_OR_LEAVE_MAIN_VIEW_RES,
                                   typeof(FC_WorldBoss_EnterOrLeaveMainViewRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393310,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_WORLD_BOSS_ENTER_OR_LEAVE_MAIN_VIEW_RES,
                                          m_CFWorldBoss_EnterOrLeaveMainViewReqHandler.OnFC_WorldBoss_EnterOrLeaveMainViewRes);
         }
 
@@ -7187,43 +7187,43 @@ namespace WeldaNix.ClientHelper
             m_CFQueryInitRobInfoReqHandler = new CF_QueryInitRobInfoReqHandler(this,
                     m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393223, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ROB_TYPE_QUERY_INIT_INFO_RES, 
                                   typeof(FC_RobType_QueryInitInfoRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393223,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ROB_TYPE_QUERY_INIT_INFO_RES,
                                          m_CFQueryInitRobInfoReqHandler.OnFC_QueryInitRobInfoRes);
             
             m_CFRobSelectSkillReqHandler = new CF_RobSelectSkillReqHandler(this, 
                                                                            m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393225,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ROB_TYPE_SELECT_RES,
                                   typeof(FC_RobType_SelectRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393225,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ROB_TYPE_SELECT_RES,
                                          m_CFRobSelectSkillReqHandler.OnFC_RobSelectSkillRes);
             
             m_CFRobReqHandler = new CF_RobReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393227, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ROB_TYPE_ROB_RES, 
                                   typeof(FC_RobType_RobRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393227,
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ROB_TYPE_ROB_RES,
                                          m_CFRobReqHandler.OnFC_RobRes);
             
             m_CFMixSkillReqHandler = new CF_MixSkillReqHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393230, 
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ROB_TYPE_MIX_RES, 
                                   typeof(FC_RobType_MixRes));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393230, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ROB_TYPE_MIX_RES, 
                                          m_CFMixSkillReqHandler.OnFC_MixSkillRes);
             
             m_CFRobNotifyHandler = new CF_RobNotifyHandler(this, m_transmitter);
             getProtoBufferController ()
-                .RegisterProtocol(393228,
+                .RegisterProtocol(Protocols.P_FUNCTION_FC_ROB_TYPE_NOTIFY,
                                   typeof(FC_RobTypeNotify));
             getProtoBufferController ()
-                .RegisterProtocolHandler(393228, 
+                .RegisterProtocolHandler(Protocols.P_FUNCTION_FC_ROB_TYPE_NOTIFY, 
                                          m_CFRobNotifyHandler.OnFC_RobNotify);
         }
 
@@ -7299,27 +7299,27 @@ namespace WeldaNix.ClientHelper
         {
             m_CGQueryQuestInfoReqHandler = new CG_QueryQuestInfoReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol(327816, 
+                .RegisterProtocol(Protocols.P_GAME_GC_QUERY_QUESTINFO_RES, 
                                   typeof(GC_QueryQuestInfoRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327816,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_QUERY_QUESTINFO_RES,
                                          m_CGQueryQuestInfoReqHandler.OnGC_QueryQuestInfoRes);
             
             m_CGPickQuestRewardReqHandler = new CG_PickQuestRewardReqHandler(this, m_transmitter);
             this.getProtoBufferController ()
-                .RegisterProtocol(327818,
+                .RegisterProtocol(Protocols.P_GAME_GC_PICK_QUEST_REWARD_RES,
                                   typeof(GC_PickQuestRewardRes));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327818,
+                .RegisterProtocolHandler(Protocols.P_GAME_GC_PICK_QUEST_REWARD_RES,
                                          m_CGPickQuestRewardReqHandler.OnGC_PickQuestRewardRes);
             
             // Quest progress is pushed by the server, so no request method exists for it.
             m_QuestInfoHandler = new SyncQuestInfo(this);
             this.getProtoBufferController ()
-                .RegisterProtocol(327819,
+                .RegisterProtocol(Protocols.P_GC_SYNC_QUESTINFO,
                                   typeof(Sync_QuestInfo));
             this.getProtoBufferController ()
-                .RegisterProtocolHandler(327819, 
+                .RegisterProtocolHandler(Protocols.P_GC_SYNC_QUESTINFO, 
                                          m_QuestInfoHandler.OnSyncQuestInfo);
         }
 

@@ -40,7 +40,7 @@ namespace WeldaNix.ClientHelper
             }
             // 327943 is the wire id of this request type; it must match the id the server expects
             // for CF_GuildRaiseAttackReq.
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq>( rev_message, 327943 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_RAISE_ATTACK_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildRaiseAttackRes(Message message)
         {
@@ -89,7 +89,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq>( rev_message, 327925 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_REFRESH_TASK_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildRefreshTaskRes(Message message)
         {
@@ -131,7 +131,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildReviewApplyReq>( rev_message, 327901 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildReviewApplyReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_REVIEW_APPLY_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildReviewApplyRes(Message message)
         {
@@ -168,7 +168,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildReviewInviteReq>( rev_message, 327905 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildReviewInviteReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_REVIEW_INVITE_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildReviewInviteRes(Message message)
         {
@@ -208,7 +208,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq>( rev_message, 327915 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_ANNOUNCEMENT_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetAnnouncementRes(Message message)
         {
@@ -247,7 +247,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetDefenderReq>( rev_message, 327947 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetDefenderReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_DEFENDER_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetDefenderRes(Message message)
         {
@@ -286,7 +286,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetIconReq>( rev_message, 327911 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetIconReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_ICON_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetIconRes(Message message)
         {
@@ -325,7 +325,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetInvinceTimeReq>( rev_message, 327949 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetInvinceTimeReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_INVINCE_TIME_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetInvinceTimeRes(Message message)
         {
@@ -359,7 +359,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq>( rev_message, 327917 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_LAST_VIEW_INSIDE_ANNOUNCEMENT_TIME_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetLastViewInsideAnnouncementTimeRes(Message message)
         {
@@ -392,7 +392,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetPlayerRoleReq>( rev_message, 327907 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_GuildSetPlayerRoleReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GUILD_SET_PLAYER_ROLE_REQ );
         }
         public WeldaNix.HandlerAction OnFC_GuildSetPlayerRoleRes(Message message)
         {

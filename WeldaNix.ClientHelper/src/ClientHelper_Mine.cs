@@ -27,7 +27,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq>( rev_message, 393321 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_MINE_CHANGE_ASSIST_FRIEND_REQ );
         }
         public WeldaNix.HandlerAction OnFC_MineChangeAssistFriendRes(Message message)
         {
@@ -55,7 +55,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq>( rev_message, 393323 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_MINE_FETCH_GAME_MONEY_REQ );
         }
         public WeldaNix.HandlerAction OnFC_MineFetchGameMoneyRes(Message message)
         {
@@ -102,7 +102,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineQueryReq>( rev_message, 393317 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineQueryReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_MINE_QUERY_REQ );
         }
         public WeldaNix.HandlerAction OnFC_MineQueryRes(Message message)
         {
@@ -153,7 +153,7 @@ namespace WeldaNix.ClientHelper
             {
                  rev_message.callback = MessageStatistic.curTimeMS();
             }
-            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineRobReq>( rev_message, 393319 );
+            return OnTransmit. Send<com.weldanix.corgi.protocol.CF_MineRobReq>( rev_message, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_MINE_ROB_REQ );
         }
         public WeldaNix.HandlerAction OnFC_MineRobRes(Message message)
         {

@@ -36,7 +36,7 @@ namespace WeldaNix.ClientHelper
 
             // The number is the message id this request is sent under; it has to match what the
             // server expects for this request type.
-            return _transmitter.Send<CG_PVEGamingGuessChooseReq>(req, 327820);
+            return _transmitter.Send<CG_PVEGamingGuessChooseReq>(req, Protocols.P_GAME_CG_PVE_GAMING_GUESS_CHOOSE_REQ);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingGuessResultReq>(req, 327822);
+            return _transmitter.Send<CG_PVEGamingGuessResultReq>(req, Protocols.P_GAME_CG_PVE_GAMING_GUESS_RESULT_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingGuessResultRes(Message message)
@@ -133,7 +133,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingMoveReq>(req, 327741);
+            return _transmitter.Send<CG_PVEGamingMoveReq>(req, Protocols.P_GAME_CG_PVE_GAMING_MOVE_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingMoveRes(Message message)
@@ -172,7 +172,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingOneKeySweepAttributeDetailReq>(req, 327828);
+            return _transmitter.Send<CG_PVEGamingOneKeySweepAttributeDetailReq>(req, Protocols.P_GAME_CG_PVE_GAMING_ONE_KEY_SWEEP_ATTRIBUTE_DETAIL_REQ);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingOneKeySweepChooseLevelReq>(req, 327826);
+            return _transmitter.Send<CG_PVEGamingOneKeySweepChooseLevelReq>(req, Protocols.P_GAME_CG_PVE_GAMING_ONE_KEY_SWEEP_CHOOSE_LEVEL_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingOneKeySweepChooseLevelRes(Message message)
@@ -268,7 +268,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingPrepareAddAttributeReq>(req, 327739);
+            return _transmitter.Send<CG_PVEGamingPrepareAddAttributeReq>(req, Protocols.P_GAME_CG_PVE_GAMING_PREPARE_ADD_ATTRIBUTE_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingPrepareAddAttributeRes(Message message)
@@ -307,7 +307,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingQuickFinishReq>(req, 327751);
+            return _transmitter.Send<CG_PVEGamingQuickFinishReq>(req, Protocols.P_GAME_CG_PVE_GAMING_QUICK_FINISH_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingQuickFinishRes(Message message)
@@ -342,7 +342,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingRewardRandomReq>(req, 327749);
+            return _transmitter.Send<CG_PVEGamingRewardRandomReq>(req, Protocols.P_GAME_CG_PVE_GAMING_REWARD_RANDOM_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingRewardRandomRes(Message message)
@@ -381,7 +381,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEGamingSaveRecordReq>(req, 327753);
+            return _transmitter.Send<CG_PVEGamingSaveRecordReq>(req, Protocols.P_GAME_CG_PVE_GAMING_SAVE_RECORD_REQ);
         }
 
         public HandlerAction OnGC_PVEGamingSaveRecordRes(Message message)
@@ -420,7 +420,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEQueryInitReq>(req, 327735);
+            return _transmitter.Send<CG_PVEQueryInitReq>(req, Protocols.P_GAME_CG_PVE_QUERY_INIT_REQ);
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace WeldaNix.ClientHelper
             if (MessageStatistic.isOpen)
                 req.callback = MessageStatistic.curTimeMS();
 
-            return _transmitter.Send<CG_PVEStartReq>(req, 327737);
+            return _transmitter.Send<CG_PVEStartReq>(req, Protocols.P_GAME_CG_PVE_START_REQ);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ public class NetworkTests
 		Socket server = listener.AcceptSocket();
 		Pump(connection, polling, () => connected == SocketError.Success);
 
-		byte[] frame = Frame(393315, 123456);
+		byte[] frame = Frame(Protocols.P_FUNCTION_CF_COMBAT_TEST_REQ, 123456);
 		Assert.True(connection.Send(frame, 0, frame.Length));
 		byte[] echo = new byte[frame.Length];
 		for (int n = 0; n < echo.Length; )
@@ -85,7 +85,7 @@ public class NetworkTests
 		Socket server = listener.AcceptSocket();
 		server.NoDelay = true;
 
-		byte[] a = Frame(393315, 1), b = Frame(393315, 300000);
+		byte[] a = Frame(Protocols.P_FUNCTION_CF_COMBAT_TEST_REQ, 1), b = Frame(Protocols.P_FUNCTION_CF_COMBAT_TEST_REQ, 300000);
 		server.Send(a, 0, 3, SocketFlags.None);
 		Thread.Sleep(100);
 		server.Send(a.Skip(3).Concat(b).ToArray());

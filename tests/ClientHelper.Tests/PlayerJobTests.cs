@@ -53,7 +53,7 @@ public class PlayerJobTests
 			Assert.True(h.changeName(18, "Trinity"));
 			s.Pump(() => got.Count == 18);
 
-			Assert.Equal(new object[] { Session.Ok(327682) }, got[1]);
+			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_QUERY_INITINFO_RES) }, got[1]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_TRAIN_AVATAR_RES), "a1", 7 }, got[2]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_SAVE_TRAINED_AVATAR_RES) }, got[3]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_UNSAVE_TRAINED_AVATAR_RES), "a1" }, got[4]);
@@ -62,7 +62,7 @@ public class PlayerJobTests
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_AVATAR_CHANGE_RES), 2, "off", "on" }, got[7]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_CHEER_AVATAR_CHANGE_RES), 3, "old", "new" }, got[8]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_CHEER_POSITION_ACTIVE_RES), 4 }, got[9]);
-			Assert.Equal(new object[] { Session.Ok(327779) }, got[10]);
+			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_CHANGE_POSITION_RES) }, got[10]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_AVATAR_MIX_RES) }, got[11]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_GIVE_FIVE_STARS_EVALUATE_RES) }, got[12]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_SEND_NOTIFICATION_TOKEN_RES) }, got[13]);
@@ -70,7 +70,7 @@ public class PlayerJobTests
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_RESET_PLAYER_INFO_RES) }, got[15]);
 			Assert.Equal(new object[] { Session.Ok(Protocols.P_GAME_GC_AVATAR_CHANGE_NAME_RES) }, got[16]);
 			Assert.Equal(new object[] { (Action_Warning)Session.Ok(Protocols.P_GAME_GC_AVATAR_RECOVER_NAME_RES) }, got[17]);
-			Assert.Equal(new object[] { Session.Ok(393336), "Trinity" }, got[18]);
+			Assert.Equal(new object[] { Session.Ok(Protocols.P_FUNCTION_FC_CHNAGE_NAME_RES), "Trinity" }, got[18]);
 		}
 	}
 }

@@ -18,7 +18,7 @@ public class SetupJobTests
 			Assert.Equal(!polling, SpinWait.SpinUntil(() => callback != 0, polling ? 300 : 5000));
 			s.Pump(() => callback != 0);
 			Assert.Equal(61, callback);
-			Assert.Equal(Session.Ok(327682), result);
+			Assert.Equal(Session.Ok(com.weldanix.corgi.protocol.Protocols.P_GAME_GC_QUERY_INITINFO_RES), result);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 393233);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_ARENA_COMBAT_REQ);
         }
 
         public HandlerAction OnFC_ArenaCombatRes(Message message)

@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 393335);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_CHNAGE_NAME_REQ);
         }
 
         public HandlerAction OnFC_ChangeNameRes(Message message)

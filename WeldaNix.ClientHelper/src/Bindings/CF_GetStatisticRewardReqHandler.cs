@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 393313);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_GET_STATISTIC_REWARD_REQ);
         }
 
         public HandlerAction OnFC_GetStatisticRewardRes(Message message)

@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 393231);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_QUERY_ARENA_RANK_REQ);
         }
 
         public HandlerAction OnFC_QueryArenaRankRes(Message message)

@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 393286);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_FUNCTION_CF_QUERY_GRADE_POINT_REQ);
         }
 
         public HandlerAction OnFC_QueryGradePointRes(Message message)

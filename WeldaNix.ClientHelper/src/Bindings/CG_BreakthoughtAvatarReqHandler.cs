@@ -31,7 +31,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327691);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_BREAKTHOUGHT_AVATAR_REQ);
         }
 
         public HandlerAction OnGC_BreakthoughtAvatarRes(Message message)

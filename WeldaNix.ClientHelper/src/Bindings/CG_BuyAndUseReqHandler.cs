@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327784);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_BUY_AND_USE_REQ);
         }
 
         public HandlerAction OnGC_BuyAndUseRes(Message message)

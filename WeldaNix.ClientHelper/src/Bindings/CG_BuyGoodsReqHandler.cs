@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327707);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_BUY_GOODS_REQ);
         }
 
         public HandlerAction OnGC_BuyGoodsRes(Message message)

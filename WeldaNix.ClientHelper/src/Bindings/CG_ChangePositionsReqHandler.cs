@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327778);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CHANGE_POSITION_REQ);
         }
 
         public HandlerAction OnGC_ChangePositionsRes(Message message)

@@ -26,7 +26,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327807);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CHEER_AVATAR_CHANGE_REQ);
         }
 
         public HandlerAction OnGC_CheerAvatarChangeRes(Message message)

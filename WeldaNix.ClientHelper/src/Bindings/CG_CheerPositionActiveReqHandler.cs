@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327809);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CHEER_POSITION_ACTIVE_REQ);
         }
 
         public HandlerAction OnGC_CheerPositionActiveRes(Message message)

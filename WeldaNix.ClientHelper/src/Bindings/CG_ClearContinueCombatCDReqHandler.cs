@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327848);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CLEAR_CONTINUE_COMBAT_CD_REQ);
         }
 
         public HandlerAction OnGC_ClearContinueCombatCDRes(Message message)

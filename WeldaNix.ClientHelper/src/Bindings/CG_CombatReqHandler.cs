@@ -26,7 +26,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327713);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_COMBAT_REQ);
         }
 
         public HandlerAction OnGC_CombatRes(Message message)

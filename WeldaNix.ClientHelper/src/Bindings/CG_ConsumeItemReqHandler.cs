@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327709);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CONSUME_ITEM_REQ);
         }
 
         public HandlerAction OnGC_ConsumeItemRes(Message message)

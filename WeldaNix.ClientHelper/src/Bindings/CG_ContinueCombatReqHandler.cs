@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327846);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_CONTINUE_COMBAT_REQ);
         }
 
         public HandlerAction OnGC_ContinueCombatRes(Message message)

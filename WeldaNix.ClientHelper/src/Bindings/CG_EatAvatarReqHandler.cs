@@ -29,7 +29,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327689);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_EAT_AVATAR_REQ);
         }
 
         public HandlerAction OnGC_EatAvatarRes(Message message)

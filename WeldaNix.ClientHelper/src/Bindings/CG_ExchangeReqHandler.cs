@@ -31,7 +31,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327836);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_EXCHANGE_REQ);
         }
 
         public HandlerAction OnGC_ExchangeRes(Message message)

@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327877);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_FACEBOOK_REWARD_REQ);
         }
 
         public HandlerAction OnGC_FacebookRewardRes(Message message)

@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327840);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_FIRST_GET_REWARD_REQ);
         }
 
         public HandlerAction OnGC_FirstGetRewardRes(Message message)

@@ -23,7 +23,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327813);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_GET_AUTH_CODE_REQ);
         }
 
         public HandlerAction OnGC_GetAuthCodeRes(Message message)

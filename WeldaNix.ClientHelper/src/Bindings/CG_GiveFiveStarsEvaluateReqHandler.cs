@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327862);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_GIVE_FIVE_STARS_EVALUATE_REQ);
         }
 
         public HandlerAction OnGC_GiveFiveStarsEvaluateRes(Message message)

@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327786);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_LEVELREWARD_GET_REWARDS_REQ);
         }
 
         public HandlerAction OnGC_LevelRewardGetRewardRes(Message message)

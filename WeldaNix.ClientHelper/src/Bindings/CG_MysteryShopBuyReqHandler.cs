@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327868);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_MYSTERY_SHOP_BUY_REQ);
         }
 
         public HandlerAction OnGC_MysteryShopBuyRes(Message message)

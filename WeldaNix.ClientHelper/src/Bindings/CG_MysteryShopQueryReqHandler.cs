@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327864);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_MYSTERY_SHOP_QUERY_REQ);
         }
 
         public HandlerAction OnGC_MysteryShopQueryRes(Message message)

@@ -23,7 +23,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327711);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_QUERY_DUNGEON_LIST_REQ);
         }
 
         public HandlerAction OnGC_QueryDungeonListRes(Message message)

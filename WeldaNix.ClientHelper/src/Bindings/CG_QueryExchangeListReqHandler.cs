@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327834);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_QUERY_EXCHANGE_LIST_REQ);
         }
 
         public HandlerAction OnGC_QueryExchangeListRes(Message message)

@@ -23,7 +23,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327838);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_QUERY_FIRST_GET_LIST_REQ);
         }
 
         public HandlerAction OnGC_QueryFirstGetListRes(Message message)

@@ -23,7 +23,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327705);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_QUERY_GOODS_LIST_REQ);
         }
 
         public HandlerAction OnGC_QueryGoodsListRes(Message message)

@@ -23,7 +23,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327788);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_QUERY_LEVELREWARD_REQ);
         }
 
         public HandlerAction OnGC_QueryLevelRewardRes(Message message)

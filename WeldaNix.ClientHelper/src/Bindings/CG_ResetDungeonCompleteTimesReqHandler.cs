@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327800);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_RESET_DUNGEON_COMPLETE_TIMES_REQ);
         }
 
         public HandlerAction OnGC_ResetDungeonCompleteTimesRes(Message message)

@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327811);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_RESET_PLAYER_INFO_REQ);
         }
 
         public HandlerAction OnGC_ResetPlayerInfoRes(Message message)

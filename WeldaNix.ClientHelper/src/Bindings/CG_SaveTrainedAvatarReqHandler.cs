@@ -24,7 +24,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327685);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SAVE_TRAINED_AVATAR_REQ);
         }
 
         public HandlerAction OnGC_SaveTrainedAvatarRes(Message message)

@@ -29,7 +29,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327703);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SELL_ITEM_REQ);
         }
 
         public HandlerAction OnGC_SellItemRes(Message message)

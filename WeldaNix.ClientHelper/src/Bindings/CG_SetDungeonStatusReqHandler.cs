@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327792);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SET_DUNGEON_STATUS_REQ);
         }
 
         public HandlerAction OnGC_SetDungeonStatusRes(Message message)

@@ -25,7 +25,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327790);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_SET_ZONE_STATUS_REQ);
         }
 
         public HandlerAction OnGC_SetZoneStatusRes(Message message)

@@ -28,7 +28,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327995);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TOWER_CONSEQUENT_COMBAT_REQ);
         }
 
         public HandlerAction OnGC_TowerConsequentCombatRes(Message message)

@@ -27,7 +27,7 @@ namespace Bindings
             {
                 request.callback = MessageStatistic.curTimeMS();
             }
-            return transmitter.Send(request, 327683);
+            return transmitter.Send(request, com.weldanix.corgi.protocol.Protocols.P_GAME_CG_TRAIN_AVATAR_REQ);
         }
 
         public HandlerAction OnGC_TrainAvatarRes(Message message)

@@ -98,7 +98,7 @@ namespace WeldaNix.ClientHelper
 			}
 			// Wire id for CG_AvatarChangeNameReq. The name is sent unchecked. The server rejects
 			// duplicates (-1100), bad characters (-1101) and overlong names (-1103).
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarChangeNameReq>(request, 327977);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarChangeNameReq>(request, Protocols.P_GAME_CG_AVATAR_CHANGE_NAME_REQ);
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Bindings
 			{
 				request.callback = MessageStatistic.curTimeMS();
 			}
-			return this.transmitter_.Send(request, 327695);
+			return this.transmitter_.Send(request, Protocols.P_GAME_CG_AVATAR_CHANGE_REQ);
 		}
 
 		public HandlerAction OnGC_AvatarChangeRes(WeldaNix.ClientHelper.Message message)
@@ -230,7 +230,7 @@ namespace WeldaNix.ClientHelper
 				request.callback = MessageStatistic.curTimeMS();
 			}
 			// Wire id for CG_AvatarMixReq.
-			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarMixReq>(request, 327870);
+			return this.transmitter_.Send<com.weldanix.corgi.protocol.CG_AvatarMixReq>(request, Protocols.P_GAME_CG_AVATAR_MIX_REQ);
 		}
 
 		/// <summary>
