@@ -133,12 +133,12 @@ namespace WeldaNix.ClientHelper
           req.callback = MessageStatistic.curTimeMS();
         }
         // A failed send is reported with the caller's original callback, not the timestamp.
-        if (!m_Transmitter.Send(connection, req, (int)com.weldanix.corgi.protocol.Protocols.P_AUTH_CA_QUICK_LOGIN_REQ))
+        if (!m_Transmitter.Send(connection, req, com.weldanix.corgi.protocol.Protocols.P_AUTH_CA_QUICK_LOGIN_REQ))
         {
           if (m_ClientHelper != null && m_ClientHelper.OnLogin != null)
           {
             List<Area> areas = new List<Area>();
-            m_ClientHelper.OnLogin((int)com.weldanix.corgi.protocol.Protocols.E_COMMON_SOCKET_ERROR,
+            m_ClientHelper.OnLogin(com.weldanix.corgi.protocol.Protocols.E_COMMON_SOCKET_ERROR,
                                      1,
                                      areas,
                                      "",
@@ -166,7 +166,7 @@ namespace WeldaNix.ClientHelper
           if (m_ClientHelper != null && m_ClientHelper.OnLogin != null)
           {
             List<Area> areas = new List<Area>();
-            m_ClientHelper.OnLogin((int)com.weldanix.corgi.protocol.Protocols.E_COMMON_SOCKET_ERROR,
+            m_ClientHelper.OnLogin(com.weldanix.corgi.protocol.Protocols.E_COMMON_SOCKET_ERROR,
                                      1,
                                      areas,
                                      "",
@@ -189,7 +189,7 @@ namespace WeldaNix.ClientHelper
       int protocolType = 0;
       object protocol = m_ClientHelper.getSerializer().Deserialize(message, begin, length, ref protocolType);
 
-      if (protocolType != (int)com.weldanix.corgi.protocol.Protocols.P_AUTH_AC_LOGIN_RES)
+      if (protocolType != com.weldanix.corgi.protocol.Protocols.P_AUTH_AC_LOGIN_RES)
       {
         Logger.Error("Unhandled message:{0}", protocolType);
         return;
@@ -205,7 +205,7 @@ namespace WeldaNix.ClientHelper
       List<Area> areas = new List<Area>();
       if (protocol == null)
       {
-        m_ClientHelper.OnLogin.Invoke((int)com.weldanix.corgi.protocol.Protocols.E_AUTH_QUERY_AREALIST_FAILED,
+        m_ClientHelper.OnLogin.Invoke(com.weldanix.corgi.protocol.Protocols.E_AUTH_QUERY_AREALIST_FAILED,
                                         1,
                                         areas,
                                         "",
@@ -218,7 +218,7 @@ namespace WeldaNix.ClientHelper
       else
       {
         // 如果成功，记录token和account id
-        if (loginRes.result == (int)com.weldanix.corgi.protocol.Protocols.E_AUTH_QUICK_LOGIN_SUCCESS)
+        if (loginRes.result == com.weldanix.corgi.protocol.Protocols.E_AUTH_QUICK_LOGIN_SUCCESS)
         {
           // The stored token is the random seed followed by the server token, while OnLogin
           // receives the server token alone.

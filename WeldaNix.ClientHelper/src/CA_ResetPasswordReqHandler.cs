@@ -95,14 +95,14 @@ namespace WeldaNix.ClientHelper
         }
         // A failed send reports ERROR_RESET_PASSWORD_FAILED, unlike a failed connect, which
         // reports NET_CONNECT_FAILED.
-        if (!m_Transmitter.Send(connection, req, (int)Protocols.P_AUTH_CA_RESET_PASSWORD_REQ))
+        if (!m_Transmitter.Send(connection, req, Protocols.P_AUTH_CA_RESET_PASSWORD_REQ))
         {
           if (m_ClientHelper != null)
           {
             if (m_ClientHelper.OnResetPassword != null)
             {
               m_ClientHelper.OnResetPassword(
-                (int)Protocols.E_AUTH_RESET_PASSWORD_FAILED,
+                Protocols.E_AUTH_RESET_PASSWORD_FAILED,
                  callback);
             }
           }
@@ -125,7 +125,7 @@ namespace WeldaNix.ClientHelper
             if (m_ClientHelper.OnResetPassword != null)
             {
               m_ClientHelper.OnResetPassword(
-                (int)Protocols.E_COMMON_SOCKET_ERROR,
+                Protocols.E_COMMON_SOCKET_ERROR,
                  callback);
             }
           }
@@ -142,7 +142,7 @@ namespace WeldaNix.ClientHelper
       int protocolType = 0;
       object protocol = m_ClientHelper.getSerializer().Deserialize(message, begin, length, ref protocolType);
 
-      if (protocolType != (int)Protocols.P_AUTH_AC_RESET_PASSWORD_RES)
+      if (protocolType != Protocols.P_AUTH_AC_RESET_PASSWORD_RES)
       {
         Logger.Error("Unhandled message:{0}", protocolType);
         return;
@@ -158,7 +158,7 @@ namespace WeldaNix.ClientHelper
       if (protocol == null)
       {
         m_ClientHelper.OnResetPassword(
-          (int)Protocols.E_AUTH_QUERY_AREALIST_FAILED,
+          Protocols.E_AUTH_QUERY_AREALIST_FAILED,
           callback);
       }
       else

@@ -33,7 +33,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_AnswerFriendReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_AnswerFriendReq, (int)Protocols.P_FUNCTION_CF_ANSWER_FRIEND_REQ);
+      return m_Transmitter.Send(CF_AnswerFriendReq, Protocols.P_FUNCTION_CF_ANSWER_FRIEND_REQ);
     }
 
     public HandlerAction OnFC_AnswerFriendRes(Message message)

@@ -42,7 +42,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_BuyConsignmentReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_BuyConsignmentReq, (int)Protocols.P_FUNCTION_CF_BUY_CONSIGNMENT_REQ);
+      return m_Transmitter.Send(CF_BuyConsignmentReq, Protocols.P_FUNCTION_CF_BUY_CONSIGNMENT_REQ);
     }
 
     public HandlerAction OnFC_BuyConsignmentRes(Message message)

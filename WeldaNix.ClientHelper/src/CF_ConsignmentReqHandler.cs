@@ -37,7 +37,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_ConsignmentReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_ConsignmentReq, (int)Protocols.P_FUNCTION_CF_CONSIGNMENT_REQ);
+      return m_Transmitter.Send(CF_ConsignmentReq, Protocols.P_FUNCTION_CF_CONSIGNMENT_REQ);
     }
 
     public HandlerAction OnFC_ConsignmentRes(Message message)

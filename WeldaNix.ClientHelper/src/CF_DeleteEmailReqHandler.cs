@@ -34,7 +34,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_DeleteEmailReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_DeleteEmailReq, (int)Protocols.P_FUNCTION_CF_DELETE_EMAIL_REQ);
+      return m_Transmitter.Send(CF_DeleteEmailReq, Protocols.P_FUNCTION_CF_DELETE_EMAIL_REQ);
     }
 
     public HandlerAction OnFC_DeleteEmailRes(Message message)

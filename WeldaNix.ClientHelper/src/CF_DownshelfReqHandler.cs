@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_DownshelfReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_DownshelfReq, (int)Protocols.P_FUNCTION_CF_DOWN_SHELF_REQ);
+      return m_Transmitter.Send(CF_DownshelfReq, Protocols.P_FUNCTION_CF_DOWN_SHELF_REQ);
     }
 
     public HandlerAction OnFC_DownshelfRes(Message message)

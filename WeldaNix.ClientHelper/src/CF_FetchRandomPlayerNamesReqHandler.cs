@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper
         FC_FetchRandomPlayerNamesReq.callback = MessageStatistic.curTimeMS();
       }
 
-      return m_Transmitter.Send(FC_FetchRandomPlayerNamesReq, (int)Protocols.P_FUNCTION_CF_FETCH_RANDOM_PLAYERNAMES_REQ);
+      return m_Transmitter.Send(FC_FetchRandomPlayerNamesReq, Protocols.P_FUNCTION_CF_FETCH_RANDOM_PLAYERNAMES_REQ);
     }
 
     public HandlerAction OnFC_FetchRandomPlayerNamesRes(Message message)

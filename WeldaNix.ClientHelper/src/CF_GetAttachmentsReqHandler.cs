@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_GetAttachmentsReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_GetAttachmentsReq, (int)Protocols.P_FUNCTION_CF_GET_ATTACHMENTS_REQ);
+      return m_Transmitter.Send(CF_GetAttachmentsReq, Protocols.P_FUNCTION_CF_GET_ATTACHMENTS_REQ);
     }
 
     public HandlerAction OnFC_GetAttachmentsRes(Message message)

@@ -31,7 +31,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_GuildApplyReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_GuildApplyReq, (int)Protocols.P_FUNCTION_CF_GUILD_APPLY_REQ);
+      return m_Transmitter.Send(CF_GuildApplyReq, Protocols.P_FUNCTION_CF_GUILD_APPLY_REQ);
     }
 
     public HandlerAction OnFC_GuildApplyRes(Message message)

@@ -32,7 +32,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_GuildBuildingLevelUpReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_GuildBuildingLevelUpReq, (int)Protocols.P_FUNCTION_CF_GUILD_BUILDING_LEVEL_UP_REQ);
+      return m_Transmitter.Send(CF_GuildBuildingLevelUpReq, Protocols.P_FUNCTION_CF_GUILD_BUILDING_LEVEL_UP_REQ);
     }
 
     public HandlerAction OnFC_GuildBuildingLevelUpRes(Message message)

@@ -32,7 +32,7 @@ namespace WeldaNix.ClientHelper
       {
         CF_GuildCreateReq.callback = MessageStatistic.curTimeMS();
       }
-      return m_Transmitter.Send(CF_GuildCreateReq, (int)Protocols.P_FUNCTION_CF_GUILD_CREATE_REQ);
+      return m_Transmitter.Send(CF_GuildCreateReq, Protocols.P_FUNCTION_CF_GUILD_CREATE_REQ);
     }
 
     public HandlerAction OnFC_GuildCreateRes(Message message)
