@@ -107,23 +107,23 @@ namespace WeldaNix.ClientHelper
         // otherwise LocalQuickLoginReq is sent without them.
         if (this.klsso != "")
         {
-          com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq req2 = new com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
-          req2.klsso = klsso;
-          req2.randomSeed = random_seed;
-          req2.version = version;
-          req2.channelID = channelID;
-          req2.deviceInfo = deviceInfo.ToProtobuf();
-          req2.email = email;
-          req.seltenorQuickLoginReq = req2;
+          com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq seltenorReq = new com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
+          seltenorReq.klsso = klsso;
+          seltenorReq.randomSeed = random_seed;
+          seltenorReq.version = version;
+          seltenorReq.channelID = channelID;
+          seltenorReq.deviceInfo = deviceInfo.ToProtobuf();
+          seltenorReq.email = email;
+          req.seltenorQuickLoginReq = seltenorReq;
         }
         else
         {
-          com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq req2 = new com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq();
-          req2.randomSeed = random_seed;
-          req2.version = version;
-          req2.channelID = channelID;
-          req2.deviceInfo = deviceInfo.ToProtobuf();
-          req.localQuickLoginReq = req2;
+          com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq localReq = new com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq();
+          localReq.randomSeed = random_seed;
+          localReq.version = version;
+          localReq.channelID = channelID;
+          localReq.deviceInfo = deviceInfo.ToProtobuf();
+          req.localQuickLoginReq = localReq;
         }
 
         // With statistics on, the callback field carries a send timestamp in ms instead of the

@@ -81,12 +81,12 @@ namespace WeldaNix.ClientHelper
         m_RetryTimes = 0;
         com.weldanix.corgi.protocol.CA_ResetPasswordReq req = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
         req.callback = callback;
-        CA_ResetPasswordReq.LocalResetPasswordReq req2 = new CA_ResetPasswordReq.LocalResetPasswordReq();
+        CA_ResetPasswordReq.LocalResetPasswordReq localReq = new CA_ResetPasswordReq.LocalResetPasswordReq();
 
-        req2.email = this.email;
-        req2.oldPassword = this.oldPassword;
-        req2.newPassword = this.newPassword;
-        req.localResetPasswordReq = req2;
+        localReq.email = this.email;
+        localReq.oldPassword = this.oldPassword;
+        localReq.newPassword = this.newPassword;
+        req.localResetPasswordReq = localReq;
 
         // With statistics on, the sent callback is a timestamp in ms.
         if (MessageStatistic.isOpen)

@@ -59,7 +59,7 @@ namespace WeldaNix.ClientHelper
                     WeldaNix.ClientClass.PropertyModifier temp = new WeldaNix.ClientClass.PropertyModifier();
                     // The list receives the instance FromProtobuf was called on, not its return
                     // value.
-                    WeldaNix.ClientClass.PropertyModifier temp2 = temp.FromProtobuf(modifier);
+                    temp.FromProtobuf(modifier);
                     newModifier.Add(temp);
                 }
             }

@@ -63,7 +63,7 @@ namespace WeldaNix.ClientHelper
             LevelAttrib levelAttrib = new LevelAttrib();
             if (null != response.levelAttrib)
             {
-                LevelAttrib temp99 = levelAttrib.FromProtobuf(response.levelAttrib);
+                levelAttrib.FromProtobuf(response.levelAttrib);
             }
 
             logic.OnSkillEat(response.callback, response.result, response.skillGUID, destroySkillGUIDs, levelAttrib);
