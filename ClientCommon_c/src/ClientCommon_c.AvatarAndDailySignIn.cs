@@ -21,7 +21,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             // Registers an object created here with the reader before any of its
@@ -36,7 +36,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -46,7 +46,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -74,7 +74,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -97,7 +97,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -107,7 +107,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -117,7 +117,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -126,7 +126,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new ClientServerCommon.DailySignInConfig();
                 ProtoReader.NoteObject(instance, source);
@@ -136,7 +136,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             source.AppendExtensionData(instance);
         }
         // Reached with a null instance only when the message had no fields.
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new ClientServerCommon.DailySignInConfig();
             ProtoReader.NoteObject(instance, source);
@@ -203,7 +203,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig.StepReward();
                             ProtoReader.NoteObject(instance, source);
@@ -213,7 +213,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.DailySignInConfig.StepReward();
                             ProtoReader.NoteObject(instance, source);
@@ -237,14 +237,14 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new ClientServerCommon.DailySignInConfig.StepReward();
                 ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new ClientServerCommon.DailySignInConfig.StepReward();
             ProtoReader.NoteObject(instance, source);
@@ -412,7 +412,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         // This is a single nested message, not a list. Null writes nothing, and the reader then
         // leaves the member as it was.
         ClientServerCommon.AvatarConfig.TrainingProportion trainingProportion = instance.trainingProportion;
-        if ((object)trainingProportion == null)
+        if (trainingProportion == null)
         {
 
         }
@@ -452,7 +452,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -476,7 +476,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -499,7 +499,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -522,7 +522,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -538,7 +538,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -552,7 +552,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -566,7 +566,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -580,7 +580,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 8:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -603,7 +603,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 9:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -626,7 +626,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 10:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -642,7 +642,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         // This assignment attaches a TrainingProportion that the nested Read
                         // created because the member was null. A null result keeps the current
                         // value.
-                        if ((object)value != null)
+                        if (value != null)
                         {
                             instance.trainingProportion = value;
                         }
@@ -650,7 +650,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 11:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig();
                             ProtoReader.NoteObject(instance, source);
@@ -663,7 +663,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new ClientServerCommon.AvatarConfig();
                 ProtoReader.NoteObject(instance, source);
@@ -672,7 +672,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             source.AppendExtensionData(instance);
         }
         // Reached with a null instance only when the message had no fields.
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new ClientServerCommon.AvatarConfig();
             ProtoReader.NoteObject(instance, source);
@@ -769,7 +769,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -779,7 +779,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -789,7 +789,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -799,7 +799,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -809,7 +809,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -819,7 +819,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -845,7 +845,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -855,7 +855,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                 case 8:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                             ProtoReader.NoteObject(instance, source);
@@ -864,7 +864,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         continue;
                     }
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
                 ProtoReader.NoteObject(instance, source);
@@ -872,7 +872,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             // Keeps unknown TrainingSetting fields so the matching Write can emit them again.
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new ClientServerCommon.AvatarConfig.TrainingSetting();
             ProtoReader.NoteObject(instance, source);

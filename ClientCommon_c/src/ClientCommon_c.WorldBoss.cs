@@ -43,7 +43,7 @@ private static global::ClientServerCommon.WorldBossConfig.MaxInspire Read(global
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.Inspire obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.Inspire)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.Inspire), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.Inspire)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.Inspire), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.Inspire Read(global::ClientServerCommon.WorldBossConfig.Inspire obj, global::ProtoBuf.ProtoReader source)
@@ -64,7 +64,7 @@ private static global::ClientServerCommon.WorldBossConfig.Inspire Read(global::C
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.FlowMsgConfig Read(global::ClientServerCommon.WorldBossConfig.FlowMsgConfig obj, global::ProtoBuf.ProtoReader source)
@@ -85,7 +85,7 @@ private static global::ClientServerCommon.WorldBossConfig.FlowMsgConfig Read(glo
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.BeforeBoss obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.BeforeBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.BeforeBoss), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.BeforeBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.BeforeBoss), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.BeforeBoss Read(global::ClientServerCommon.WorldBossConfig.BeforeBoss obj, global::ProtoBuf.ProtoReader source)
@@ -106,7 +106,7 @@ private static global::ClientServerCommon.WorldBossConfig.BeforeBoss Read(global
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.Bossing obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.Bossing)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.Bossing), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.Bossing)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.Bossing), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.Bossing Read(global::ClientServerCommon.WorldBossConfig.Bossing obj, global::ProtoBuf.ProtoReader source)
@@ -127,7 +127,7 @@ private static global::ClientServerCommon.WorldBossConfig.Bossing Read(global::C
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.LeftHPMsg obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.LeftHPMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.LeftHPMsg), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.LeftHPMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.LeftHPMsg), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.LeftHPMsg Read(global::ClientServerCommon.WorldBossConfig.LeftHPMsg obj, global::ProtoBuf.ProtoReader source)
@@ -148,7 +148,7 @@ private static global::ClientServerCommon.WorldBossConfig.LeftHPMsg Read(global:
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.AfterBoss obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.AfterBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.AfterBoss), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.AfterBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.AfterBoss), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.AfterBoss Read(global::ClientServerCommon.WorldBossConfig.AfterBoss obj, global::ProtoBuf.ProtoReader source)
@@ -169,7 +169,7 @@ private static global::ClientServerCommon.WorldBossConfig.AfterBoss Read(global:
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.LuckyRewards obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.LuckyRewards)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.LuckyRewards), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.LuckyRewards)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.LuckyRewards), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::ClientServerCommon.WorldBossConfig.LuckyRewards Read(global::ClientServerCommon.WorldBossConfig.LuckyRewards obj, global::ProtoBuf.ProtoReader source)
@@ -190,7 +190,7 @@ private static global::ClientServerCommon.WorldBossConfig.LuckyRewards Read(glob
 }
 private static void Write(global::ClientServerCommon.WorldBossConfig.BossNPCConfig obj, global::ProtoBuf.ProtoWriter dest)
 {
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.BossNPCConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.BossNPCConfig), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.BossNPCConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.BossNPCConfig), obj.GetType());
     do { // Scope to protect temp variables
         int tmpInt32 = obj.npcId;
         if (tmpInt32 != default(int))

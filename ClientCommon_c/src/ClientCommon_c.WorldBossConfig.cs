@@ -13,7 +13,7 @@ public sealed partial class ClientCommon_c : TypeModel
     {
         // Requires an exact type match. Only the fields known here would be written for a
         // subclass, so a subclass is rejected with an exception before any byte is written.
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig), obj.GetType());
+        if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig), obj.GetType());
         do { // Scope to protect temp variables
             int tmpInt32 = obj.activityId;
             if (tmpInt32 != default(int))
@@ -610,7 +610,7 @@ public sealed partial class ClientCommon_c : TypeModel
 private static void Write(global::ClientServerCommon.WorldBossConfig.RankReward obj, global::ProtoBuf.ProtoWriter dest)
 {
     // Same exact-type rule as for WorldBossConfig: a subclass throws before anything is written.
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.RankReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.RankReward), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.RankReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.RankReward), obj.GetType());
     do { // Scope to protect temp variables
         int tmpInt32 = obj.from;
         if (tmpInt32 != default(int))
@@ -696,7 +696,7 @@ private static global::ClientServerCommon.WorldBossConfig.RankReward Read(global
 private static void Write(global::ClientServerCommon.WorldBossConfig.MaxInspire obj, global::ProtoBuf.ProtoWriter dest)
 {
     // Exact type match required, as above.
-    if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.WorldBossConfig.MaxInspire)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.MaxInspire), obj.GetType());
+    if(obj.GetType() != typeof(global::ClientServerCommon.WorldBossConfig.MaxInspire)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.WorldBossConfig.MaxInspire), obj.GetType());
     do { // Scope to protect temp variables
         global::ClientServerCommon.Cost tmpMsg = obj.firstCost as global::ClientServerCommon.Cost;
         if (tmpMsg != null)

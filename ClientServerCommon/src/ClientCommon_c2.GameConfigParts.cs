@@ -95,8 +95,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ClientServerCommon.GameConfig.CombatMusic obj, global::ProtoBuf.ProtoWriter dest) {
         // The exact-type check rejects derived types. This overload writes only this class's own
         // fields, and no subtype information is recorded.
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.CombatMusic)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.CombatMusic), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.CombatMusic)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.CombatMusic), obj.GetType());
         }
         string combatWin = obj.combatWin;
         // Null and "" are both left out. On read the field is then absent and the property keeps
@@ -167,8 +167,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(global::ClientServerCommon.GameConfig.UIShowSetting obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.UIShowSetting)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.UIShowSetting), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.UIShowSetting)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.UIShowSetting), obj.GetType());
         }
         int maxCountItemInUI = obj.maxCountItemInUI;
         // Zero is the implied default and is skipped. A value of 0 and a missing field read back
@@ -233,8 +233,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// either of these leaves the constructed value in place.
     /// </summary>
     private static void Write(global::ClientServerCommon.GameConfig.Exchange obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.Exchange)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.Exchange), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.Exchange)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.Exchange), obj.GetType());
         }
         string type = obj.type;
         if (type != null && type != "") {
@@ -295,8 +295,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// each exchange are written within that exchange's own sub-item.
     /// </summary>
     private static void Write(global::ClientServerCommon.GameConfig.ExchangeReward obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.ExchangeReward)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.ExchangeReward), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.ExchangeReward)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.ExchangeReward), obj.GetType());
         }
         // Each element is written under field 1 as its own length-delimited sub-message. A null
         // list writes nothing, and an empty list also writes nothing.
@@ -361,8 +361,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(global::ClientServerCommon.GameConfig.ContinueCombat obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.ContinueCombat)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.ContinueCombat), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.ContinueCombat)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.ContinueCombat), obj.GetType());
         }
         int maxContinueCombatCount = obj.maxContinueCombatCount;
         if (maxContinueCombatCount != 0) {
@@ -451,8 +451,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(global::ClientServerCommon.GameConfig.WuXiaFengYunContinueLoginReward obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.WuXiaFengYunContinueLoginReward)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.WuXiaFengYunContinueLoginReward), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.WuXiaFengYunContinueLoginReward)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.WuXiaFengYunContinueLoginReward), obj.GetType());
         }
         int rewardSetId = obj.rewardSetId;
         if (rewardSetId != 0) {
@@ -496,8 +496,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(global::ClientServerCommon.GameConfig.AndroidEscapeKey obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.GameConfig.AndroidEscapeKey)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.AndroidEscapeKey), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.GameConfig.AndroidEscapeKey)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GameConfig.AndroidEscapeKey), obj.GetType());
         }
         bool open = obj.open;
         // False is the default and is left out. True is written as the two bytes 08 01.
@@ -581,8 +581,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// ascending order. An id of 0 is not written, so 0 and absent read back the same.
     /// </summary>
     private static void Write(global::ClientServerCommon.SceneConfig obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof(global::ClientServerCommon.SceneConfig)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SceneConfig), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::ClientServerCommon.SceneConfig)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SceneConfig), obj.GetType());
         }
         global::System.Collections.Generic.List<global::ClientServerCommon.SceneConfig.Scene> scenes = obj.scenes;
         if (scenes != null) {

@@ -26,7 +26,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         // case, including default, repeats this check, so whichever field comes
                         // first creates it. Removing the check from any one case would dereference
                         // null when that field leads the message.
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             // Registers the new instance with the reader before any of its fields
@@ -52,7 +52,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var result = read;
                         // The sub-object is assigned only when the nested read produced something.
                         // A null result leaves the previous value in place instead of clearing it.
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.combatSetting = result;
                         }
@@ -60,7 +60,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -74,7 +74,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -89,7 +89,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -101,7 +101,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -113,7 +113,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 6:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -125,7 +125,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 7:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -137,7 +137,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 8:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -149,7 +149,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 9:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -161,7 +161,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 10:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -173,7 +173,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 11:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -185,7 +185,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 12:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -197,7 +197,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 13:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -209,7 +209,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 14:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -247,7 +247,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 15:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -259,7 +259,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 16:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -270,7 +270,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(setting, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.setting = result;
                         }
@@ -278,7 +278,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 17:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -289,7 +289,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(friendConfig, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.friendConfig = result;
                         }
@@ -297,7 +297,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 18:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -308,7 +308,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(worldChatCfg, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.worldChatCfg = result;
                         }
@@ -316,7 +316,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 19:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -329,7 +329,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(campaignBattleScore, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.campaignBattleScore = result;
                         }
@@ -337,7 +337,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 20:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -348,7 +348,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(otherBattleScore, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.otherBattleScore = result;
                         }
@@ -356,7 +356,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 21:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -369,7 +369,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(robSkillConfig, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.robSkillConfig = result;
                         }
@@ -377,7 +377,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 22:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -388,7 +388,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(recoveryConfig, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.recoveryConfig = result;
                         }
@@ -397,7 +397,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 // Field 23 uses the same merge-into-existing pattern as the other sub-messages.
                 case 23:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -408,7 +408,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(initAvatarConfig, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.initAvatarConfig = result;
                         }
@@ -416,7 +416,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 24:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -427,7 +427,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(combatMusic, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.combatMusic = result;
                         }
@@ -435,7 +435,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 25:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -447,7 +447,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 26:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -458,7 +458,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(robEquipConfig, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.robEquipConfig = result;
                         }
@@ -466,7 +466,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 27:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -478,7 +478,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 28:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -490,7 +490,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 29:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -501,7 +501,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(uiShowSetting, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.uiShowSetting = result;
                         }
@@ -511,7 +511,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 // kept as extension data instead of being dropped.
                 case 31:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -539,7 +539,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 32:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -550,7 +550,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(continueCombat, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.continueCombat = result;
                         }
@@ -558,7 +558,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 33:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -569,7 +569,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(wuXiaLoginReward, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.wuXiaLoginReward = result;
                         }
@@ -577,7 +577,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 34:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -605,7 +605,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 35:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -629,7 +629,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 36:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -643,7 +643,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 37:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -656,7 +656,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(facebookShareReward, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.facebookShareReward = result;
                         }
@@ -664,7 +664,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 38:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -675,7 +675,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(facebookInviteReward, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.facebookInviteReward = result;
                         }
@@ -683,7 +683,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 39:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -696,7 +696,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 40:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -708,7 +708,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 41:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -720,7 +720,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 42:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -732,7 +732,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 43:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -744,7 +744,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     };
                 case 44:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -755,7 +755,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         var read = Read(androidEscapeKey, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         var result = read;
-                        if ((object)result != null)
+                        if (result != null)
                         {
                             obj.androidEscapeKey = result;
                         }
@@ -763,7 +763,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     }
                 case 45:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -783,7 +783,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 // somewhere to be stored.
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var created = new ClientServerCommon.GameConfig();
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -801,7 +801,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         // Covers an empty message and a message ending before any field created the object.
         // Because of this block the method never returns null, and callers can use the result
         // without checking it.
-        if ((object)obj == null)
+        if (obj == null)
         {
             var created = new ClientServerCommon.GameConfig();
             ProtoBuf.ProtoReader.NoteObject(created, reader);

@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : TypeModel
 {
     private static void Write(P.CI_AuthTokenReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CI_AuthTokenReq))
-            ThrowUnexpectedSubtype(typeof(P.CI_AuthTokenReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CI_AuthTokenReq))
+            ThrowUnexpectedSubtype(typeof(P.CI_AuthTokenReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -76,8 +76,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.IC_AuthTokenRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.IC_AuthTokenRes))
-            ThrowUnexpectedSubtype(typeof(P.IC_AuthTokenRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.IC_AuthTokenRes))
+            ThrowUnexpectedSubtype(typeof(P.IC_AuthTokenRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         if (obj.callback != default(int))
@@ -128,8 +128,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ClientDisconnect obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ClientDisconnect))
-            ThrowUnexpectedSubtype(typeof(P.ClientDisconnect), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ClientDisconnect))
+            ThrowUnexpectedSubtype(typeof(P.ClientDisconnect), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -183,8 +183,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_Rank obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_Rank))
-            ThrowUnexpectedSubtype(typeof(P.PVE_Rank), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_Rank))
+            ThrowUnexpectedSubtype(typeof(P.PVE_Rank), obj.GetType());
         if (obj.maxRankNum != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -256,8 +256,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_Grid obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_Grid))
-            ThrowUnexpectedSubtype(typeof(P.PVE_Grid), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_Grid))
+            ThrowUnexpectedSubtype(typeof(P.PVE_Grid), obj.GetType());
         if (obj.grid_type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -407,8 +407,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_AddAttributeDesc obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_AddAttributeDesc))
-            ThrowUnexpectedSubtype(typeof(P.PVE_AddAttributeDesc), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_AddAttributeDesc))
+            ThrowUnexpectedSubtype(typeof(P.PVE_AddAttributeDesc), obj.GetType());
         if (obj.costPvePoint != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -488,8 +488,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_PropertyModifier obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_PropertyModifier))
-            ThrowUnexpectedSubtype(typeof(P.PVE_PropertyModifier), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_PropertyModifier))
+            ThrowUnexpectedSubtype(typeof(P.PVE_PropertyModifier), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -569,8 +569,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_PropertyModifierSet obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_PropertyModifierSet))
-            ThrowUnexpectedSubtype(typeof(P.PVE_PropertyModifierSet), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_PropertyModifierSet))
+            ThrowUnexpectedSubtype(typeof(P.PVE_PropertyModifierSet), obj.GetType());
         List<P.PVE_PropertyModifier> listValue = obj.modifiers;
         if (listValue != null)
         {
@@ -629,8 +629,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_LevelRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_LevelRecord))
-            ThrowUnexpectedSubtype(typeof(P.PVE_LevelRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_LevelRecord))
+            ThrowUnexpectedSubtype(typeof(P.PVE_LevelRecord), obj.GetType());
         if (obj.level != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -849,8 +849,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_PlayerData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_PlayerData))
-            ThrowUnexpectedSubtype(typeof(P.PVE_PlayerData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_PlayerData))
+            ThrowUnexpectedSubtype(typeof(P.PVE_PlayerData), obj.GetType());
         if (obj.pveLeftCountResetTime != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1140,8 +1140,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PVE_GamingData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PVE_GamingData))
-            ThrowUnexpectedSubtype(typeof(P.PVE_GamingData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PVE_GamingData))
+            ThrowUnexpectedSubtype(typeof(P.PVE_GamingData), obj.GetType());
         if (obj.pveSubState != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2013,8 +2013,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2433,8 +2433,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.LocalLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.LocalLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.LocalLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.LocalLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.LocalLoginReq), obj.GetType());
         if (obj.email != null && obj.email != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -2548,8 +2548,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.SeltenorLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.SeltenorLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.SeltenorLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.SeltenorLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.SeltenorLoginReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -2577,8 +2577,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Area91LoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Area91LoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Area91LoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Area91LoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Area91LoginReq), obj.GetType());
         if (obj.sessionID != null && obj.sessionID != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -2718,8 +2718,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.DuokuLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.DuokuLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.DuokuLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.DuokuLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.DuokuLoginReq), obj.GetType());
         if (obj.sessionID != null && obj.sessionID != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -2859,8 +2859,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.DownJoyLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.DownJoyLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.DownJoyLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.DownJoyLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.DownJoyLoginReq), obj.GetType());
         if (obj.token != null && obj.token != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3000,8 +3000,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.QiHu360LoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.QiHu360LoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.QiHu360LoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.QiHu360LoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.QiHu360LoginReq), obj.GetType());
         if (obj.authorizationCode != null && obj.authorizationCode != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3128,8 +3128,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.XiaoMiLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.XiaoMiLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.XiaoMiLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.XiaoMiLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.XiaoMiLoginReq), obj.GetType());
         if (obj.session != null && obj.session != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3269,8 +3269,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.WanDouJiaLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.WanDouJiaLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.WanDouJiaLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.WanDouJiaLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.WanDouJiaLoginReq), obj.GetType());
         if (obj.token != null && obj.token != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3410,8 +3410,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.OppoLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.OppoLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.OppoLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.OppoLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.OppoLoginReq), obj.GetType());
         if (obj.id != null && obj.id != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3551,8 +3551,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.UCLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.UCLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.UCLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.UCLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.UCLoginReq), obj.GetType());
         if (obj.sid != null && obj.sid != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3679,8 +3679,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.MengXiangLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.MengXiangLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.MengXiangLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.MengXiangLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.MengXiangLoginReq), obj.GetType());
         if (obj.sign != null && obj.sign != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3833,8 +3833,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.JinSanLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.JinSanLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.JinSanLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.JinSanLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.JinSanLoginReq), obj.GetType());
         if (obj.mutk != null && obj.mutk != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -3961,8 +3961,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.KuaiBoLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.KuaiBoLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.KuaiBoLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.KuaiBoLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.KuaiBoLoginReq), obj.GetType());
         if (obj.sid != null && obj.sid != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4089,8 +4089,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.AnZhiLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.AnZhiLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.AnZhiLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.AnZhiLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.AnZhiLoginReq), obj.GetType());
         if (obj.sid != null && obj.sid != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4217,8 +4217,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Seltenor_TW_AndroidLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Seltenor_TW_AndroidLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Seltenor_TW_AndroidLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Seltenor_TW_AndroidLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Seltenor_TW_AndroidLoginReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -4246,8 +4246,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Seltenor_TW_IOSLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Seltenor_TW_IOSLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Seltenor_TW_IOSLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Seltenor_TW_IOSLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Seltenor_TW_IOSLoginReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -4275,8 +4275,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.XXWan_M_LoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.XXWan_M_LoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.XXWan_M_LoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.XXWan_M_LoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.XXWan_M_LoginReq), obj.GetType());
         if (obj.sign != null && obj.sign != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4442,8 +4442,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Lemon_TH_LoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Lemon_TH_LoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Lemon_TH_LoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Lemon_TH_LoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Lemon_TH_LoginReq), obj.GetType());
         if (obj.token != null && obj.token != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4583,8 +4583,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_QuickLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_QuickLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_QuickLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4667,8 +4667,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_QuickLoginReq.LocalQuickLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_QuickLoginReq.LocalQuickLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq.LocalQuickLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_QuickLoginReq.LocalQuickLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq.LocalQuickLoginReq), obj.GetType());
         if (obj.randomSeed != null && obj.randomSeed != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4756,8 +4756,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_QuickLoginReq.SeltenorQuickLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_QuickLoginReq.SeltenorQuickLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq.SeltenorQuickLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_QuickLoginReq.SeltenorQuickLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_QuickLoginReq.SeltenorQuickLoginReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -4871,8 +4871,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_LoginRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_LoginRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_LoginRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_LoginRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_LoginRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5043,8 +5043,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_LoginRes.ChannelMessage obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_LoginRes.ChannelMessage))
-            ThrowUnexpectedSubtype(typeof(P.AC_LoginRes.ChannelMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_LoginRes.ChannelMessage))
+            ThrowUnexpectedSubtype(typeof(P.AC_LoginRes.ChannelMessage), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5072,8 +5072,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_CreateAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_CreateAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_CreateAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5156,8 +5156,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_CreateAccountReq.LocalCreateAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_CreateAccountReq.LocalCreateAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq.LocalCreateAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_CreateAccountReq.LocalCreateAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq.LocalCreateAccountReq), obj.GetType());
         if (obj.email != null && obj.email != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -5258,8 +5258,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_CreateAccountReq.SeltenorCreateAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_CreateAccountReq.SeltenorCreateAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq.SeltenorCreateAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_CreateAccountReq.SeltenorCreateAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_CreateAccountReq.SeltenorCreateAccountReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -5373,8 +5373,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_CreateAccountRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_CreateAccountRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_CreateAccountRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_CreateAccountRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_CreateAccountRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5428,8 +5428,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_QueryManifestReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_QueryManifestReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_QueryManifestReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_QueryManifestReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_QueryManifestReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.resourceVersion != default(int))
@@ -5527,8 +5527,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_QueryManifestRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_QueryManifestRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_QueryManifestRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_QueryManifestRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_QueryManifestRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5712,8 +5712,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_ResetPasswordReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_ResetPasswordReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_ResetPasswordReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_ResetPasswordReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_ResetPasswordReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         P.CA_ResetPasswordReq.LocalResetPasswordReq subitemValue = obj.localResetPasswordReq;
@@ -5772,8 +5772,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_ResetPasswordReq.LocalResetPasswordReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_ResetPasswordReq.LocalResetPasswordReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_ResetPasswordReq.LocalResetPasswordReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_ResetPasswordReq.LocalResetPasswordReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_ResetPasswordReq.LocalResetPasswordReq), obj.GetType());
         if (obj.email != null && obj.email != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -5840,8 +5840,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_ResetPasswordRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_ResetPasswordRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_ResetPasswordRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_ResetPasswordRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_ResetPasswordRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5895,8 +5895,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_BindAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_BindAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_BindAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5979,8 +5979,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_BindAccountReq.LocalBindAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_BindAccountReq.LocalBindAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq.LocalBindAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_BindAccountReq.LocalBindAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq.LocalBindAccountReq), obj.GetType());
         if (obj.email != null && obj.email != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -6068,8 +6068,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_BindAccountReq.SeltenorBindAccountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_BindAccountReq.SeltenorBindAccountReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq.SeltenorBindAccountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_BindAccountReq.SeltenorBindAccountReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountReq.SeltenorBindAccountReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -6170,8 +6170,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_BindAccountRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_BindAccountRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_BindAccountRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_BindAccountRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_BindAccountRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6225,8 +6225,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_BindAccountCheckEmailReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_BindAccountCheckEmailReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountCheckEmailReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_BindAccountCheckEmailReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountCheckEmailReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6254,8 +6254,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_BindAccountCheckEmailReq.LocalBindAccountCheckEmailReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_BindAccountCheckEmailReq.LocalBindAccountCheckEmailReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountCheckEmailReq.LocalBindAccountCheckEmailReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_BindAccountCheckEmailReq.LocalBindAccountCheckEmailReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_BindAccountCheckEmailReq.LocalBindAccountCheckEmailReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6283,8 +6283,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_BindAccountCheckEmailRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_BindAccountCheckEmailRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_BindAccountCheckEmailRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_BindAccountCheckEmailRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_BindAccountCheckEmailRes), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6312,8 +6312,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_AuthActivityCodeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_AuthActivityCodeReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_AuthActivityCodeReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6375,8 +6375,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_AuthActivityCodeReq.LocalAuthActivityCodeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_AuthActivityCodeReq.LocalAuthActivityCodeReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.LocalAuthActivityCodeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_AuthActivityCodeReq.LocalAuthActivityCodeReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.LocalAuthActivityCodeReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6404,8 +6404,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6433,8 +6433,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_AuthActivityCodeReq.AuthActivityCodeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_AuthActivityCodeReq.AuthActivityCodeReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.AuthActivityCodeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_AuthActivityCodeReq.AuthActivityCodeReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_AuthActivityCodeReq.AuthActivityCodeReq), obj.GetType());
         if (obj.token != null && obj.token != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -6561,8 +6561,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_AuthActivityCodeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_AuthActivityCodeRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_AuthActivityCodeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_AuthActivityCodeRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_AuthActivityCodeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6616,8 +6616,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_QueryAreaListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_QueryAreaListReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_QueryAreaListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_QueryAreaListReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_QueryAreaListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6692,8 +6692,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AC_QueryAreaListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AC_QueryAreaListRes))
-            ThrowUnexpectedSubtype(typeof(P.AC_QueryAreaListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AC_QueryAreaListRes))
+            ThrowUnexpectedSubtype(typeof(P.AC_QueryAreaListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6791,8 +6791,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RankReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RankReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6833,8 +6833,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RankRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RankRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RankRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         if (obj.callback != default(int))
@@ -6916,8 +6916,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RobType_QueryInitInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RobType_QueryInitInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RobType_QueryInitInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RobType_QueryInitInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RobType_QueryInitInfoReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.robType != default(int))
@@ -6968,8 +6968,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RobType_QueryInitInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RobType_QueryInitInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RobType_QueryInitInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RobType_QueryInitInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RobType_QueryInitInfoRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -7092,8 +7092,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RobType_SelectReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RobType_SelectReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RobType_SelectReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RobType_SelectReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RobType_SelectReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.someId != default(int))
@@ -7157,8 +7157,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RobType_SelectRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RobType_SelectRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RobType_SelectRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RobType_SelectRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RobType_SelectRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -7281,8 +7281,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RobType_RobReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RobType_RobReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RobType_RobReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RobType_RobReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RobType_RobReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.playerId != default(int))
@@ -7359,8 +7359,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RobType_RobRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RobType_RobRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RobType_RobRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RobType_RobRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RobType_RobRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -7515,8 +7515,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RobTypeNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RobTypeNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_RobTypeNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RobTypeNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_RobTypeNotify), obj.GetType());
         P.Reward subitemValue = obj.reward;
         if (subitemValue != null)
         {
@@ -7578,8 +7578,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RobType_MixReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RobType_MixReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RobType_MixReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RobType_MixReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RobType_MixReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.someId != default(int))
@@ -7643,8 +7643,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RobType_MixRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RobType_MixRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RobType_MixRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RobType_MixRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RobType_MixRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -7783,8 +7783,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_ChatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_ChatReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_ChatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_ChatReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_ChatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7846,8 +7846,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ChatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ChatRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ChatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ChatRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ChatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7943,8 +7943,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.SyncWorldChatAndFlowMessages obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.SyncWorldChatAndFlowMessages))
-            ThrowUnexpectedSubtype(typeof(P.SyncWorldChatAndFlowMessages), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.SyncWorldChatAndFlowMessages))
+            ThrowUnexpectedSubtype(typeof(P.SyncWorldChatAndFlowMessages), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8016,8 +8016,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryPrivateMessageListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryPrivateMessageListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryPrivateMessageListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryPrivateMessageListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryPrivateMessageListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8058,8 +8058,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryPrivateMessageListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryPrivateMessageListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryPrivateMessageListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryPrivateMessageListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryPrivateMessageListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8144,8 +8144,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryArenaRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryArenaRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryArenaRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryArenaRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryArenaRankReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -8183,8 +8183,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryArenaRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryArenaRankRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryArenaRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryArenaRankRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryArenaRankRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -8398,8 +8398,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryPlayerInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryPlayerInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryPlayerInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerInfoReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -8447,8 +8447,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryPlayerInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryPlayerInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryPlayerInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerInfoRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -8517,8 +8517,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_ArenaCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_ArenaCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_ArenaCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_ArenaCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_ArenaCombatReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.rank != default(int))
@@ -8569,8 +8569,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ArenaCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ArenaCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ArenaCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ArenaCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ArenaCombatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8624,8 +8624,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QuerySingleEmailListInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QuerySingleEmailListInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QuerySingleEmailListInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QuerySingleEmailListInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QuerySingleEmailListInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8679,8 +8679,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QuerySingleEmailListInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QuerySingleEmailListInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QuerySingleEmailListInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QuerySingleEmailListInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QuerySingleEmailListInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8778,8 +8778,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryEmailListInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryEmailListInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryEmailListInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryEmailListInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryEmailListInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8820,8 +8820,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryEmailListInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryEmailListInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryEmailListInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryEmailListInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryEmailListInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8906,8 +8906,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_DeleteEmailReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_DeleteEmailReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_DeleteEmailReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_DeleteEmailReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_DeleteEmailReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8985,8 +8985,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_DeleteEmailRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_DeleteEmailRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_DeleteEmailRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_DeleteEmailRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_DeleteEmailRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9040,8 +9040,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SyncEmailCount obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SyncEmailCount))
-            ThrowUnexpectedSubtype(typeof(P.FC_SyncEmailCount), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SyncEmailCount))
+            ThrowUnexpectedSubtype(typeof(P.FC_SyncEmailCount), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9108,8 +9108,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GetAttachmentsReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GetAttachmentsReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GetAttachmentsReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GetAttachmentsReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GetAttachmentsReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9164,8 +9164,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GetAttachmentsRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GetAttachmentsRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GetAttachmentsRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GetAttachmentsRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GetAttachmentsRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9253,8 +9253,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryInitFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryInitFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryInitFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryInitFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryInitFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9295,8 +9295,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryInitFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryInitFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryInitFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryInitFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryInitFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9381,8 +9381,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RandomFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RandomFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RandomFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RandomFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RandomFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9423,8 +9423,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RandomFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RandomFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RandomFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RandomFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RandomFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9509,8 +9509,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_InviteFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_InviteFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_InviteFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_InviteFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_InviteFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9577,8 +9577,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_InviteFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_InviteFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_InviteFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_InviteFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_InviteFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9632,8 +9632,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ReceiveInviteFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ReceiveInviteFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ReceiveInviteFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ReceiveInviteFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ReceiveInviteFriendRes), obj.GetType());
         if (obj.activePlayerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9700,8 +9700,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ReceiveRefuseFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ReceiveRefuseFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ReceiveRefuseFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ReceiveRefuseFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ReceiveRefuseFriendRes), obj.GetType());
         if (obj.passivePlayerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9768,8 +9768,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_AnswerFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_AnswerFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_AnswerFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_AnswerFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_AnswerFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9862,8 +9862,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_AnswerFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_AnswerFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_AnswerFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_AnswerFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_AnswerFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9969,8 +9969,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_AddFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_AddFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_AddFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_AddFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_AddFriendRes), obj.GetType());
         P.PlayerRecord subitemValue = obj.playerRecord;
         if (subitemValue != null)
         {
@@ -10019,8 +10019,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_RemoveFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_RemoveFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_RemoveFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_RemoveFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_RemoveFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10074,8 +10074,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_RemoveFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_RemoveFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_RemoveFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_RemoveFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_RemoveFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10129,8 +10129,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_DelFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_DelFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_DelFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_DelFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_DelFriendRes), obj.GetType());
         if (obj.delPlayerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10171,8 +10171,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryPlayerNameReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryPlayerNameReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryPlayerNameReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerNameReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.playerName != null && obj.playerName != "")
@@ -10223,8 +10223,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryPlayerNameRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryPlayerNameRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryPlayerNameRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerNameRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10303,8 +10303,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryPlayerAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryPlayerAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryPlayerAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryPlayerAvatarReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.playerId != default(int))
@@ -10368,8 +10368,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryPlayerAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryPlayerAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryPlayerAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryPlayerAvatarRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10438,8 +10438,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_ConsignmentReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_ConsignmentReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_ConsignmentReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_ConsignmentReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_ConsignmentReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.guid != null && obj.guid != "")
@@ -10521,8 +10521,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ConsignmentRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ConsignmentRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ConsignmentRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ConsignmentRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ConsignmentRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10596,8 +10596,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_DownshelfReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_DownshelfReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_DownshelfReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_DownshelfReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_DownshelfReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.consignmentIdx != default(long))
@@ -10648,8 +10648,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_DownshelfRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_DownshelfRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_DownshelfRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_DownshelfRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_DownshelfRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10716,8 +10716,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_BuyConsignmentReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_BuyConsignmentReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_BuyConsignmentReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_BuyConsignmentReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_BuyConsignmentReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.consignmentIdx != default(long))
@@ -10799,8 +10799,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_BuyConsignmentRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_BuyConsignmentRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_BuyConsignmentRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_BuyConsignmentRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_BuyConsignmentRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10910,8 +10910,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QuerySelfConsignmentReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QuerySelfConsignmentReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QuerySelfConsignmentReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QuerySelfConsignmentReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QuerySelfConsignmentReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -10949,8 +10949,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QuerySelfConsignmentRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QuerySelfConsignmentRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QuerySelfConsignmentRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QuerySelfConsignmentRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QuerySelfConsignmentRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -11029,8 +11029,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryConsignmentListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryConsignmentListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryConsignmentListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryConsignmentListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryConsignmentListReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.type != default(int))
@@ -11120,8 +11120,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryConsignmentListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryConsignmentListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryConsignmentListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryConsignmentListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryConsignmentListRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -11213,8 +11213,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryAvatarListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryAvatarListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryAvatarListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryAvatarListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryAvatarListReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.type != default(int))
@@ -11265,8 +11265,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryAvatarListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryAvatarListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryAvatarListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryAvatarListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryAvatarListRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -11363,8 +11363,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_PVEQueryRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_PVEQueryRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_PVEQueryRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_PVEQueryRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_PVEQueryRankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11405,8 +11405,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_PVEQueryRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_PVEQueryRankRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_PVEQueryRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_PVEQueryRankRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_PVEQueryRankRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11481,8 +11481,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryRankInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryRankInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryRankInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryRankInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryRankInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11523,8 +11523,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryRankInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryRankInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryRankInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryRankInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryRankInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : TypeModel
 {
     private static void Write(P.GC_AvatarChangeSkillAndEquipRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarChangeSkillAndEquipRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeSkillAndEquipRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarChangeSkillAndEquipRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeSkillAndEquipRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -89,8 +89,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CheerAvatarChangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CheerAvatarChangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CheerAvatarChangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CheerAvatarChangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CheerAvatarChangeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -170,8 +170,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CheerAvatarChangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CheerAvatarChangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CheerAvatarChangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CheerAvatarChangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CheerAvatarChangeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -264,8 +264,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CheerPositionActiveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CheerPositionActiveReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CheerPositionActiveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CheerPositionActiveReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CheerPositionActiveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -319,8 +319,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CheerPositionActiveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CheerPositionActiveRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CheerPositionActiveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CheerPositionActiveRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CheerPositionActiveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -408,8 +408,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CheerPositionStrengthReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CheerPositionStrengthReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CheerPositionStrengthReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CheerPositionStrengthReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CheerPositionStrengthReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -463,8 +463,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CheerPositionStrengthRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CheerPositionStrengthRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CheerPositionStrengthRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CheerPositionStrengthRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CheerPositionStrengthRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -573,8 +573,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipMixReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipMixReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipMixReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipMixReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipMixReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -628,8 +628,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipMixRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipMixRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipMixRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipMixRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipMixRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -704,8 +704,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipEatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipEatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipEatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipEatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipEatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -785,8 +785,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipEatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipEatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipEatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipEatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipEatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -840,8 +840,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipStrengthenReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipStrengthenReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipStrengthenReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipStrengthenReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipStrengthenReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -908,8 +908,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipStrengthenRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipStrengthenRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipStrengthenRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipStrengthenRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipStrengthenRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1023,8 +1023,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipBreakthoughtReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipBreakthoughtReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipBreakthoughtReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipBreakthoughtReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipBreakthoughtReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1117,8 +1117,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipBreakthoughtRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipBreakthoughtRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipBreakthoughtRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipBreakthoughtRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipBreakthoughtRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1258,8 +1258,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipSellReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipSellReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipSellReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipSellReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipSellReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1326,8 +1326,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipSellRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipSellRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipSellRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipSellRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipSellRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1464,8 +1464,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipChangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipChangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipChangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipChangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipChangeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1545,8 +1545,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipChangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipChangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipChangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipChangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipChangeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1652,8 +1652,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipOnReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipOnReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipOnReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipOnReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipOnReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1720,8 +1720,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipOnRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipOnRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipOnRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipOnRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipOnRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1853,8 +1853,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipOffReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipOffReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipOffReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipOffReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipOffReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1921,8 +1921,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipOffRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipOffRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipOffRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipOffRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipOffRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2002,8 +2002,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SkillEatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SkillEatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SkillEatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SkillEatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SkillEatReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.skillGUID != null && obj.skillGUID != "")
@@ -2080,8 +2080,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SkillEatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SkillEatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SkillEatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SkillEatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SkillEatRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -2189,8 +2189,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SkillChangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SkillChangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SkillChangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SkillChangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SkillChangeReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.avatarGUID != null && obj.avatarGUID != "")
@@ -2280,8 +2280,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SkillChangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SkillChangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SkillChangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SkillChangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SkillChangeRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -2407,8 +2407,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryGoodsListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryGoodsListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryGoodsListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryGoodsListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryGoodsListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2449,8 +2449,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryGoodsListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryGoodsListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryGoodsListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryGoodsListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryGoodsListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2504,8 +2504,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_BuyGoodsReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_BuyGoodsReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_BuyGoodsReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_BuyGoodsReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_BuyGoodsReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2593,8 +2593,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_BuyGoodsRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_BuyGoodsRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_BuyGoodsRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_BuyGoodsRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_BuyGoodsRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -2684,8 +2684,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SellItemReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SellItemReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SellItemReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SellItemReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SellItemReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         List<P.Cost> listValue = obj.items;
@@ -2754,8 +2754,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SellItemRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SellItemRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SellItemRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SellItemRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SellItemRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2809,8 +2809,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ConsumeItemReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ConsumeItemReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ConsumeItemReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ConsumeItemReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ConsumeItemReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.itemID != default(int))
@@ -2900,8 +2900,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ConsumeItemRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ConsumeItemRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ConsumeItemRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ConsumeItemRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ConsumeItemRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2955,8 +2955,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryDungeonListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryDungeonListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryDungeonListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryDungeonListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryDungeonListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2997,8 +2997,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryDungeonListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryDungeonListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryDungeonListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryDungeonListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryDungeonListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3052,8 +3052,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryLastCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryLastCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryLastCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryLastCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryLastCombatReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -3091,8 +3091,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryLastCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryLastCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryLastCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryLastCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryLastCombatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3146,8 +3146,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CombatReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.zoneId != default(int))
@@ -3224,8 +3224,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CombatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3279,8 +3279,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CompleteShowingReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CompleteShowingReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CompleteShowingReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CompleteShowingReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CompleteShowingReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.completeCombatTimes != default(int))
@@ -3331,8 +3331,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CompleteShowingRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CompleteShowingRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CompleteShowingRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CompleteShowingRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CompleteShowingRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3386,8 +3386,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SetZoneStatusReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SetZoneStatusReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SetZoneStatusReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SetZoneStatusReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SetZoneStatusReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.zoneId != default(int))
@@ -3451,8 +3451,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SetZoneStatusRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SetZoneStatusRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SetZoneStatusRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SetZoneStatusRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SetZoneStatusRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -3526,8 +3526,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SetDungeonStatusReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SetDungeonStatusReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SetDungeonStatusReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SetDungeonStatusReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SetDungeonStatusReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.zoneId != default(int))
@@ -3617,8 +3617,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SetDungeonStatusRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SetDungeonStatusRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SetDungeonStatusRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SetDungeonStatusRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SetDungeonStatusRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -3718,8 +3718,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_DungeonGetRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_DungeonGetRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_DungeonGetRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_DungeonGetRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_DungeonGetRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3786,8 +3786,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_DungeonGetRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_DungeonGetRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_DungeonGetRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_DungeonGetRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_DungeonGetRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3841,8 +3841,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SetDungeonDialogStateReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SetDungeonDialogStateReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SetDungeonDialogStateReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SetDungeonDialogStateReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SetDungeonDialogStateReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3935,8 +3935,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SetDungeonDialogStateRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SetDungeonDialogStateRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SetDungeonDialogStateRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SetDungeonDialogStateRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SetDungeonDialogStateRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -4036,8 +4036,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryHandBookReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryHandBookReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryHandBookReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryHandBookReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryHandBookReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4078,8 +4078,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryHandBookRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryHandBookRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryHandBookRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryHandBookRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryHandBookRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4169,8 +4169,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SignInReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SignInReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SignInReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SignInReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SignInReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.signType != default(int))
@@ -4221,8 +4221,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SignInRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SignInRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SignInRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SignInRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SignInRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4373,8 +4373,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEQueryInitReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEQueryInitReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEQueryInitReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEQueryInitReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEQueryInitReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4415,8 +4415,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEQueryInitRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEQueryInitRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEQueryInitRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEQueryInitRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEQueryInitRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4512,8 +4512,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEStartReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEStartReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEStartReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEStartReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEStartReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4554,8 +4554,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEStartRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEStartRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEStartRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEStartRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEStartRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4630,8 +4630,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingPrepareAddAttributeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingPrepareAddAttributeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingPrepareAddAttributeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingPrepareAddAttributeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingPrepareAddAttributeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4685,8 +4685,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingPrepareAddAttributeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingPrepareAddAttributeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingPrepareAddAttributeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingPrepareAddAttributeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingPrepareAddAttributeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4761,8 +4761,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingMoveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingMoveReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingMoveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingMoveReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingMoveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4816,8 +4816,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingMoveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingMoveRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingMoveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingMoveRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingMoveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4892,8 +4892,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingFinishReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingFinishReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingFinishReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingFinishReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingFinishReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4934,8 +4934,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingFinishRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingFinishRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingFinishRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingFinishRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingFinishRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5031,8 +5031,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingOneKeySweepChooseLevelReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingOneKeySweepChooseLevelReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingOneKeySweepChooseLevelReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingOneKeySweepChooseLevelReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingOneKeySweepChooseLevelReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5086,8 +5086,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingOneKeySweepChooseLevelRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingOneKeySweepChooseLevelRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingOneKeySweepChooseLevelRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingOneKeySweepChooseLevelRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingOneKeySweepChooseLevelRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5162,8 +5162,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingOneKeySweepAttributeDetailReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingOneKeySweepAttributeDetailReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingOneKeySweepAttributeDetailReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingOneKeySweepAttributeDetailReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingOneKeySweepAttributeDetailReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5204,8 +5204,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingOneKeySweepAttributeDetailRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingOneKeySweepAttributeDetailRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingOneKeySweepAttributeDetailRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingOneKeySweepAttributeDetailRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingOneKeySweepAttributeDetailRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5301,8 +5301,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingQuickFinishReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingQuickFinishReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingQuickFinishReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingQuickFinishReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingQuickFinishReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5343,8 +5343,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingQuickFinishRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingQuickFinishRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingQuickFinishRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingQuickFinishRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingQuickFinishRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5440,8 +5440,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingSaveRecordReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingSaveRecordReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingSaveRecordReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingSaveRecordReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingSaveRecordReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5495,8 +5495,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingSaveRecordRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingSaveRecordRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingSaveRecordRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingSaveRecordRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingSaveRecordRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5571,8 +5571,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingBattleResultReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingBattleResultReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingBattleResultReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingBattleResultReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingBattleResultReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5613,8 +5613,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingBattleResultRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingBattleResultRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingBattleResultRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingBattleResultRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingBattleResultRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5689,8 +5689,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingBattleAddAttributeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingBattleAddAttributeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingBattleAddAttributeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingBattleAddAttributeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingBattleAddAttributeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5744,8 +5744,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingBattleAddAttributeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingBattleAddAttributeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingBattleAddAttributeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingBattleAddAttributeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingBattleAddAttributeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5820,8 +5820,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingRewardRandomReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingRewardRandomReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingRewardRandomReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingRewardRandomReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingRewardRandomReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5862,8 +5862,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingRewardRandomRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingRewardRandomRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingRewardRandomRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingRewardRandomRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingRewardRandomRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5959,8 +5959,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingGuessChooseReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingGuessChooseReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingGuessChooseReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingGuessChooseReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingGuessChooseReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6014,8 +6014,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingGuessChooseRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingGuessChooseRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingGuessChooseRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingGuessChooseRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingGuessChooseRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6090,8 +6090,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PVEGamingGuessResultReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PVEGamingGuessResultReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingGuessResultReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PVEGamingGuessResultReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PVEGamingGuessResultReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6132,8 +6132,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PVEGamingGuessResultRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PVEGamingGuessResultRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingGuessResultRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PVEGamingGuessResultRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PVEGamingGuessResultRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6208,8 +6208,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetLotteryListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetLotteryListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetLotteryListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetLotteryListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetLotteryListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6250,8 +6250,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetLotteryListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetLotteryListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetLotteryListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetLotteryListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetLotteryListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6398,8 +6398,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_DrawLotteryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_DrawLotteryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_DrawLotteryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_DrawLotteryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_DrawLotteryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6453,8 +6453,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_DrawLotteryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_DrawLotteryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_DrawLotteryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_DrawLotteryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_DrawLotteryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6563,8 +6563,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetFixedTimeActivityRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetFixedTimeActivityRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetFixedTimeActivityRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetFixedTimeActivityRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetFixedTimeActivityRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6605,8 +6605,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetFixedTimeActivityRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetFixedTimeActivityRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetFixedTimeActivityRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetFixedTimeActivityRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetFixedTimeActivityRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6702,8 +6702,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SignInContinueActivityReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SignInContinueActivityReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SignInContinueActivityReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SignInContinueActivityReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SignInContinueActivityReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6744,8 +6744,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SignInContinueActivityRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SignInContinueActivityRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SignInContinueActivityRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SignInContinueActivityRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SignInContinueActivityRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6841,8 +6841,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SyncSignInContinueActivityCount obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SyncSignInContinueActivityCount))
-            ThrowUnexpectedSubtype(typeof(P.GC_SyncSignInContinueActivityCount), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SyncSignInContinueActivityCount))
+            ThrowUnexpectedSubtype(typeof(P.GC_SyncSignInContinueActivityCount), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6896,8 +6896,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SyncValidActivityIds obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SyncValidActivityIds))
-            ThrowUnexpectedSubtype(typeof(P.GC_SyncValidActivityIds), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SyncValidActivityIds))
+            ThrowUnexpectedSubtype(typeof(P.GC_SyncValidActivityIds), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6969,8 +6969,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SettingExchangeRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SettingExchangeRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SettingExchangeRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SettingExchangeRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SettingExchangeRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7024,8 +7024,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SettingExchangeRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SettingExchangeRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SettingExchangeRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SettingExchangeRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SettingExchangeRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7079,8 +7079,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SettingFeedbackReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SettingFeedbackReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SettingFeedbackReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SettingFeedbackReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SettingFeedbackReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7147,8 +7147,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SettingFeedbackRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SettingFeedbackRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SettingFeedbackRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SettingFeedbackRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SettingFeedbackRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7202,8 +7202,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_NoticeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_NoticeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_NoticeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_NoticeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_NoticeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7244,8 +7244,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_NoticeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_NoticeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_NoticeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_NoticeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_NoticeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7330,8 +7330,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TavernBuyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TavernBuyReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TavernBuyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TavernBuyReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TavernBuyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7385,8 +7385,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TavernBuyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TavernBuyRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TavernBuyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TavernBuyRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TavernBuyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7516,8 +7516,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TavernQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TavernQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TavernQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TavernQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TavernQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7571,8 +7571,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TavernQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TavernQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TavernQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TavernQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TavernQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7702,8 +7702,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ChangePositionsReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ChangePositionsReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ChangePositionsReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ChangePositionsReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ChangePositionsReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7765,8 +7765,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ChangePositionsRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ChangePositionsRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ChangePositionsRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ChangePositionsRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ChangePositionsRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7924,8 +7924,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ApplePurchaseReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ApplePurchaseReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ApplePurchaseReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ApplePurchaseReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ApplePurchaseReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8005,8 +8005,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ApplePurchaseRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ApplePurchaseRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ApplePurchaseRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ApplePurchaseRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ApplePurchaseRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8060,8 +8060,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SendNotificationTokenReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SendNotificationTokenReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SendNotificationTokenReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SendNotificationTokenReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SendNotificationTokenReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8115,8 +8115,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SendNotificationTokenRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SendNotificationTokenRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SendNotificationTokenRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SendNotificationTokenRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SendNotificationTokenRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8170,8 +8170,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryLevelRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryLevelRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryLevelRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryLevelRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryLevelRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8212,8 +8212,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryLevelRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryLevelRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryLevelRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryLevelRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryLevelRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8267,8 +8267,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_LevelRewardGetRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_LevelRewardGetRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_LevelRewardGetRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_LevelRewardGetRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_LevelRewardGetRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8322,8 +8322,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_LevelRewardGetRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_LevelRewardGetRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_LevelRewardGetRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_LevelRewardGetRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_LevelRewardGetRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8377,8 +8377,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_BuyAndUseReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_BuyAndUseReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_BuyAndUseReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_BuyAndUseReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_BuyAndUseReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8458,8 +8458,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_BuyAndUseRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_BuyAndUseRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_BuyAndUseRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_BuyAndUseRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_BuyAndUseRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -8549,8 +8549,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetTutorialAvatarAndSetPlayerNameReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetTutorialAvatarAndSetPlayerNameReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetTutorialAvatarAndSetPlayerNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetTutorialAvatarAndSetPlayerNameReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetTutorialAvatarAndSetPlayerNameReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8630,8 +8630,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetTutorialAvatarAndSetPlayerNameRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetTutorialAvatarAndSetPlayerNameRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetTutorialAvatarAndSetPlayerNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetTutorialAvatarAndSetPlayerNameRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetTutorialAvatarAndSetPlayerNameRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8706,8 +8706,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CompleteTutorialReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CompleteTutorialReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CompleteTutorialReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CompleteTutorialReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CompleteTutorialReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8761,8 +8761,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CompleteTutorialRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CompleteTutorialRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CompleteTutorialRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CompleteTutorialRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CompleteTutorialRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8816,8 +8816,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_NoviceCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_NoviceCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_NoviceCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_NoviceCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_NoviceCombatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8858,8 +8858,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_NoviceCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_NoviceCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_NoviceCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_NoviceCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_NoviceCombatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8913,8 +8913,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ResetDungeonCompleteTimesReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ResetDungeonCompleteTimesReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ResetDungeonCompleteTimesReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ResetDungeonCompleteTimesReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ResetDungeonCompleteTimesReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8981,8 +8981,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ResetDungeonCompleteTimesRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ResetDungeonCompleteTimesRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ResetDungeonCompleteTimesRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ResetDungeonCompleteTimesRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ResetDungeonCompleteTimesRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9036,8 +9036,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetLevelUpRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetLevelUpRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetLevelUpRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetLevelUpRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetLevelUpRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9091,8 +9091,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetLevelUpRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetLevelUpRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetLevelUpRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetLevelUpRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetLevelUpRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9201,8 +9201,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ReturnExceptionCallback obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ReturnExceptionCallback))
-            ThrowUnexpectedSubtype(typeof(P.ReturnExceptionCallback), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ReturnExceptionCallback))
+            ThrowUnexpectedSubtype(typeof(P.ReturnExceptionCallback), obj.GetType());
         if (obj.exceptionCallback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9256,8 +9256,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryRageAchievementInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryRageAchievementInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryRageAchievementInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryRageAchievementInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryRageAchievementInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9298,8 +9298,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryRageAchievementInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryRageAchievementInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryRageAchievementInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryRageAchievementInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryRageAchievementInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9410,8 +9410,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryQuestInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryQuestInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryQuestInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryQuestInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryQuestInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9452,8 +9452,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryQuestInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryQuestInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryQuestInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryQuestInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryQuestInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9559,8 +9559,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PickQuestRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PickQuestRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PickQuestRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PickQuestRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PickQuestRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9614,8 +9614,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PickQuestRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PickQuestRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PickQuestRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PickQuestRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PickQuestRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9755,8 +9755,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Sync_QuestInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Sync_QuestInfo))
-            ThrowUnexpectedSubtype(typeof(P.Sync_QuestInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Sync_QuestInfo))
+            ThrowUnexpectedSubtype(typeof(P.Sync_QuestInfo), obj.GetType());
         List<P.Quest> listValue = obj.changedQuests;
         if (listValue != null)
         {
@@ -9836,8 +9836,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryExchangeListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryExchangeListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryExchangeListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryExchangeListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryExchangeListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9891,8 +9891,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryExchangeListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryExchangeListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryExchangeListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryExchangeListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryExchangeListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9946,8 +9946,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ExchangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ExchangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ExchangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ExchangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ExchangeReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.exchangeId != default(int))
@@ -10042,8 +10042,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ExchangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ExchangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ExchangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ExchangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ExchangeRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10138,8 +10138,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryFirstGetListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryFirstGetListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryFirstGetListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryFirstGetListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryFirstGetListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10180,8 +10180,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryFirstGetListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryFirstGetListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryFirstGetListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryFirstGetListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryFirstGetListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10235,8 +10235,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_FirstGetRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_FirstGetRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_FirstGetRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_FirstGetRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_FirstGetRewardReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.firstGetId != default(int))
@@ -10287,8 +10287,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_FirstGetRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_FirstGetRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_FirstGetRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_FirstGetRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_FirstGetRewardRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10383,8 +10383,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ChangeMeridianReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ChangeMeridianReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ChangeMeridianReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ChangeMeridianReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ChangeMeridianReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10451,8 +10451,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ChangeMeridianRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ChangeMeridianRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ChangeMeridianRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ChangeMeridianRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ChangeMeridianRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10571,8 +10571,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SaveMeridianReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SaveMeridianReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SaveMeridianReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SaveMeridianReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SaveMeridianReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10652,8 +10652,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SaveMeridianRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SaveMeridianRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SaveMeridianRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SaveMeridianRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SaveMeridianRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10738,8 +10738,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ContinueCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ContinueCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ContinueCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ContinueCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ContinueCombatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10806,8 +10806,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ContinueCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ContinueCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ContinueCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ContinueCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ContinueCombatRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10861,8 +10861,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ClearContinueCombatCDReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ClearContinueCombatCDReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ClearContinueCombatCDReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ClearContinueCombatCDReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ClearContinueCombatCDReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10903,8 +10903,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ClearContinueCombatCDRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ClearContinueCombatCDRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ClearContinueCombatCDRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ClearContinueCombatCDRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ClearContinueCombatCDRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10992,8 +10992,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_PickStartServerRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_PickStartServerRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_PickStartServerRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_PickStartServerRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_PickStartServerRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11047,8 +11047,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_PickStartServerRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_PickStartServerRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_PickStartServerRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_PickStartServerRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_PickStartServerRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11123,8 +11123,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_KongMingLampQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_KongMingLampQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_KongMingLampQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampQueryReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -11162,8 +11162,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_KongMingLampQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_KongMingLampQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_KongMingLampQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11238,8 +11238,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_KongMingLampAnswerReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_KongMingLampAnswerReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampAnswerReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_KongMingLampAnswerReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampAnswerReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.chooseIndex != default(int))
@@ -11290,8 +11290,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_KongMingLampAnswerRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_KongMingLampAnswerRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampAnswerRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_KongMingLampAnswerRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampAnswerRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11366,8 +11366,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_KongMingLampFetchReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_KongMingLampFetchReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampFetchReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_KongMingLampFetchReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_KongMingLampFetchReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -11405,8 +11405,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_KongMingLampFetchRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_KongMingLampFetchRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampFetchRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_KongMingLampFetchRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_KongMingLampFetchRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11502,8 +11502,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_FacebookRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_FacebookRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_FacebookRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_FacebookRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_FacebookRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11557,8 +11557,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_FacebookRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_FacebookRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_FacebookRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_FacebookRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_FacebookRewardRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -11648,8 +11648,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CycleQueryInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CycleQueryInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CycleQueryInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CycleQueryInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CycleQueryInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11690,8 +11690,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CycleQueryInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CycleQueryInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CycleQueryInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CycleQueryInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CycleQueryInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11766,8 +11766,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_CycleRandomAndMoveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_CycleRandomAndMoveReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_CycleRandomAndMoveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_CycleRandomAndMoveReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_CycleRandomAndMoveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11808,8 +11808,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_CycleRandomAndMoveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_CycleRandomAndMoveRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_CycleRandomAndMoveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_CycleRandomAndMoveRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_CycleRandomAndMoveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11939,8 +11939,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GiveFiveStarsEvaluateReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GiveFiveStarsEvaluateReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GiveFiveStarsEvaluateReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GiveFiveStarsEvaluateReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GiveFiveStarsEvaluateReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : TypeModel
 {
     private static void Write(P.GC_GiveFiveStarsEvaluateRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GiveFiveStarsEvaluateRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GiveFiveStarsEvaluateRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GiveFiveStarsEvaluateRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GiveFiveStarsEvaluateRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -63,8 +63,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MysteryShopQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MysteryShopQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MysteryShopQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -118,8 +118,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MysteryShopQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MysteryShopQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MysteryShopQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -173,8 +173,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MysteryShopChangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MysteryShopChangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopChangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MysteryShopChangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopChangeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -228,8 +228,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MysteryShopChangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MysteryShopChangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopChangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MysteryShopChangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopChangeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -283,8 +283,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MysteryShopBuyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MysteryShopBuyReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopBuyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MysteryShopBuyReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MysteryShopBuyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -351,8 +351,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MysteryShopBuyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MysteryShopBuyRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopBuyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MysteryShopBuyRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MysteryShopBuyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -406,8 +406,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SinglePurchaseQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SinglePurchaseQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SinglePurchaseQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SinglePurchaseQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SinglePurchaseQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -448,8 +448,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SinglePurchaseQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SinglePurchaseQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchaseQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SinglePurchaseQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchaseQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -547,8 +547,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SinglePurchasePickReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SinglePurchasePickReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SinglePurchasePickReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SinglePurchasePickReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SinglePurchasePickReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -602,8 +602,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SinglePurchasePickRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SinglePurchasePickRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchasePickRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SinglePurchasePickRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchasePickRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -712,8 +712,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SinglePurchaseCanPickNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SinglePurchaseCanPickNotify))
-            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchaseCanPickNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SinglePurchaseCanPickNotify))
+            ThrowUnexpectedSubtype(typeof(P.GC_SinglePurchaseCanPickNotify), obj.GetType());
         if (obj.result != default(bool))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -754,8 +754,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MonthCardPickRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MonthCardPickRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardPickRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MonthCardPickRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardPickRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -809,8 +809,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MonthCardPickRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MonthCardPickRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardPickRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MonthCardPickRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardPickRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -906,8 +906,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MonthCardQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MonthCardQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MonthCardQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -948,8 +948,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MonthCardQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MonthCardQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MonthCardQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1016,8 +1016,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_MonthCardBuyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_MonthCardBuyReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardBuyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_MonthCardBuyReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_MonthCardBuyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1071,8 +1071,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_MonthCardBuyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_MonthCardBuyRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardBuyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_MonthCardBuyRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_MonthCardBuyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1168,8 +1168,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryJiangHuWelfareDataReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryJiangHuWelfareDataReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryJiangHuWelfareDataReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryJiangHuWelfareDataReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryJiangHuWelfareDataReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1210,8 +1210,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryJiangHuWelfareDataRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryJiangHuWelfareDataRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryJiangHuWelfareDataRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryJiangHuWelfareDataRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryJiangHuWelfareDataRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1307,8 +1307,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetJiangHuWelfareReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetJiangHuWelfareReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetJiangHuWelfareReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetJiangHuWelfareReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetJiangHuWelfareReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1362,8 +1362,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetJiangHuWelfareRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetJiangHuWelfareRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetJiangHuWelfareRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetJiangHuWelfareRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetJiangHuWelfareRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1451,8 +1451,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipQueryDismantlingResultReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipQueryDismantlingResultReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipQueryDismantlingResultReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipQueryDismantlingResultReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipQueryDismantlingResultReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1519,8 +1519,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipQueryDismantlingResultRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipQueryDismantlingResultRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipQueryDismantlingResultRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipQueryDismantlingResultRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipQueryDismantlingResultRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1605,8 +1605,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EquipDismantlingReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EquipDismantlingReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EquipDismantlingReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EquipDismantlingReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EquipDismantlingReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1673,8 +1673,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EquipDismantlingRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EquipDismantlingRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EquipDismantlingRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EquipDismantlingRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EquipDismantlingRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1749,8 +1749,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarQueryReviveResultReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarQueryReviveResultReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarQueryReviveResultReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarQueryReviveResultReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarQueryReviveResultReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1804,8 +1804,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarQueryReviveResultRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarQueryReviveResultRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarQueryReviveResultRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarQueryReviveResultRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarQueryReviveResultRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1890,8 +1890,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarReviveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarReviveReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarReviveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarReviveReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarReviveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1945,8 +1945,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarReviveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarReviveRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarReviveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarReviveRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarReviveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2021,8 +2021,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_IntegrationWelfarePickReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_IntegrationWelfarePickReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_IntegrationWelfarePickReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_IntegrationWelfarePickReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_IntegrationWelfarePickReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2089,8 +2089,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_IntegrationWelfarePickRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_IntegrationWelfarePickRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_IntegrationWelfarePickRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_IntegrationWelfarePickRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_IntegrationWelfarePickRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2186,8 +2186,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_FeedBackSyncRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_FeedBackSyncRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_FeedBackSyncRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_FeedBackSyncRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_FeedBackSyncRes), obj.GetType());
         P.FeedBackMiniInfo subitemValue = obj.feedBackMiniInfo;
         if (subitemValue != null)
         {
@@ -2236,8 +2236,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryFeedBackMessageListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryFeedBackMessageListReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryFeedBackMessageListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryFeedBackMessageListReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryFeedBackMessageListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2278,8 +2278,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryFeedBackMessageListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryFeedBackMessageListRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryFeedBackMessageListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryFeedBackMessageListRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryFeedBackMessageListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2364,8 +2364,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ImgNoticeCheckReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ImgNoticeCheckReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ImgNoticeCheckReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ImgNoticeCheckReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ImgNoticeCheckReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2419,8 +2419,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ImgNoticeCheckRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ImgNoticeCheckRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ImgNoticeCheckRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ImgNoticeCheckRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ImgNoticeCheckRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2474,8 +2474,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_LotteryAccumulatePickReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_LotteryAccumulatePickReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_LotteryAccumulatePickReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_LotteryAccumulatePickReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_LotteryAccumulatePickReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2529,8 +2529,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_LotteryAccumulatePickRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_LotteryAccumulatePickRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_LotteryAccumulatePickRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_LotteryAccumulatePickRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_LotteryAccumulatePickRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2618,8 +2618,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarChangeNameReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarChangeNameReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarChangeNameReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeNameReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2686,8 +2686,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarChangeNameRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarChangeNameRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarChangeNameRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeNameRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2762,8 +2762,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarRecoverNameReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarRecoverNameReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarRecoverNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarRecoverNameReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarRecoverNameReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2817,8 +2817,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarRecoverNameRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarRecoverNameRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarRecoverNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarRecoverNameRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarRecoverNameRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2872,8 +2872,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_StoneAttachReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_StoneAttachReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_StoneAttachReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_StoneAttachReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_StoneAttachReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2999,8 +2999,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_StoneAttachRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_StoneAttachRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_StoneAttachRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_StoneAttachRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_StoneAttachRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3132,8 +3132,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_StoneRemoveQueryPreviewReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_StoneRemoveQueryPreviewReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_StoneRemoveQueryPreviewReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_StoneRemoveQueryPreviewReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_StoneRemoveQueryPreviewReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3187,8 +3187,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_StoneRemoveQueryPreviewRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_StoneRemoveQueryPreviewRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_StoneRemoveQueryPreviewRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_StoneRemoveQueryPreviewRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_StoneRemoveQueryPreviewRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3273,8 +3273,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_StoneRemoveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_StoneRemoveReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_StoneRemoveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_StoneRemoveReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_StoneRemoveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3328,8 +3328,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_StoneRemoveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_StoneRemoveRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_StoneRemoveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_StoneRemoveRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_StoneRemoveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3461,8 +3461,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerQueryPlayerInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerQueryPlayerInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryPlayerInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerQueryPlayerInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryPlayerInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3503,8 +3503,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerQueryPlayerInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerQueryPlayerInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryPlayerInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerQueryPlayerInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryPlayerInfoRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -3573,8 +3573,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerQueryFloorInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerQueryFloorInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryFloorInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerQueryFloorInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryFloorInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3628,8 +3628,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerQueryFloorInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerQueryFloorInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryFloorInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerQueryFloorInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryFloorInfoRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -3750,8 +3750,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerCombatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3818,8 +3818,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerCombatRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -3987,8 +3987,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerConsequentCombatReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerConsequentCombatReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerConsequentCombatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerConsequentCombatReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerConsequentCombatReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4068,8 +4068,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerConsequentCombatRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerConsequentCombatRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerConsequentCombatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerConsequentCombatRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerConsequentCombatRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -4257,8 +4257,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerQueryThisWeekRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerQueryThisWeekRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryThisWeekRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerQueryThisWeekRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryThisWeekRankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4299,8 +4299,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerQueryThisWeekRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerQueryThisWeekRankRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryThisWeekRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerQueryThisWeekRankRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryThisWeekRankRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -4431,8 +4431,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerQueryLastWeekRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerQueryLastWeekRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryLastWeekRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerQueryLastWeekRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerQueryLastWeekRankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4473,8 +4473,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerQueryLastWeekRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerQueryLastWeekRankRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryLastWeekRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerQueryLastWeekRankRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerQueryLastWeekRankRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -4592,8 +4592,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TowerGetRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TowerGetRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TowerGetRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TowerGetRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TowerGetRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4634,8 +4634,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TowerGetRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TowerGetRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TowerGetRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TowerGetRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TowerGetRewardRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -4725,8 +4725,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_UcVipPickRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_UcVipPickRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_UcVipPickRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_UcVipPickRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_UcVipPickRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4780,8 +4780,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_UcVipPickRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_UcVipPickRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_UcVipPickRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_UcVipPickRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_UcVipPickRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4877,8 +4877,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CombatPlayer obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CombatPlayer))
-            ThrowUnexpectedSubtype(typeof(P.CombatPlayer), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CombatPlayer))
+            ThrowUnexpectedSubtype(typeof(P.CombatPlayer), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -4906,8 +4906,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.SkillData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.SkillData))
-            ThrowUnexpectedSubtype(typeof(P.SkillData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.SkillData))
+            ThrowUnexpectedSubtype(typeof(P.SkillData), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4961,8 +4961,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Modifier obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Modifier))
-            ThrowUnexpectedSubtype(typeof(P.Modifier), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Modifier))
+            ThrowUnexpectedSubtype(typeof(P.Modifier), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5029,8 +5029,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ModifierSet obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ModifierSet))
-            ThrowUnexpectedSubtype(typeof(P.ModifierSet), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ModifierSet))
+            ThrowUnexpectedSubtype(typeof(P.ModifierSet), obj.GetType());
         List<P.Modifier> listValue = obj.modifiers;
         if (listValue != null)
         {
@@ -5089,8 +5089,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CombatAvatarData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CombatAvatarData))
-            ThrowUnexpectedSubtype(typeof(P.CombatAvatarData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CombatAvatarData))
+            ThrowUnexpectedSubtype(typeof(P.CombatAvatarData), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5118,8 +5118,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.EventTargetRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.EventTargetRecord))
-            ThrowUnexpectedSubtype(typeof(P.EventTargetRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.EventTargetRecord))
+            ThrowUnexpectedSubtype(typeof(P.EventTargetRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5147,8 +5147,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.EventRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.EventRecord))
-            ThrowUnexpectedSubtype(typeof(P.EventRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.EventRecord))
+            ThrowUnexpectedSubtype(typeof(P.EventRecord), obj.GetType());
         if (obj.eventIdx != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5220,8 +5220,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ActionRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ActionRecord))
-            ThrowUnexpectedSubtype(typeof(P.ActionRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ActionRecord))
+            ThrowUnexpectedSubtype(typeof(P.ActionRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5249,8 +5249,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.TurnRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.TurnRecord))
-            ThrowUnexpectedSubtype(typeof(P.TurnRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.TurnRecord))
+            ThrowUnexpectedSubtype(typeof(P.TurnRecord), obj.GetType());
         if (obj.avatarIndex != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5322,8 +5322,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.RoundRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.RoundRecord))
-            ThrowUnexpectedSubtype(typeof(P.RoundRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.RoundRecord))
+            ThrowUnexpectedSubtype(typeof(P.RoundRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5351,8 +5351,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CombatRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CombatRecord))
-            ThrowUnexpectedSubtype(typeof(P.CombatRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CombatRecord))
+            ThrowUnexpectedSubtype(typeof(P.CombatRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5380,8 +5380,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AvatarResult obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AvatarResult))
-            ThrowUnexpectedSubtype(typeof(P.AvatarResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AvatarResult))
+            ThrowUnexpectedSubtype(typeof(P.AvatarResult), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5409,8 +5409,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.TeamRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.TeamRecord))
-            ThrowUnexpectedSubtype(typeof(P.TeamRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.TeamRecord))
+            ThrowUnexpectedSubtype(typeof(P.TeamRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5438,8 +5438,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.BattleRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.BattleRecord))
-            ThrowUnexpectedSubtype(typeof(P.BattleRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.BattleRecord))
+            ThrowUnexpectedSubtype(typeof(P.BattleRecord), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5467,8 +5467,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CombatResultAndReward obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CombatResultAndReward))
-            ThrowUnexpectedSubtype(typeof(P.CombatResultAndReward), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CombatResultAndReward))
+            ThrowUnexpectedSubtype(typeof(P.CombatResultAndReward), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5496,8 +5496,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.NetUID obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.NetUID))
-            ThrowUnexpectedSubtype(typeof(P.NetUID), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.NetUID))
+            ThrowUnexpectedSubtype(typeof(P.NetUID), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5525,8 +5525,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.DeviceInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.DeviceInfo))
-            ThrowUnexpectedSubtype(typeof(P.DeviceInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.DeviceInfo))
+            ThrowUnexpectedSubtype(typeof(P.DeviceInfo), obj.GetType());
         if (obj.OSType != null && obj.OSType != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -5619,8 +5619,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.RankInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.RankInfo))
-            ThrowUnexpectedSubtype(typeof(P.RankInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.RankInfo))
+            ThrowUnexpectedSubtype(typeof(P.RankInfo), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.rank, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -5691,8 +5691,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Area obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Area))
-            ThrowUnexpectedSubtype(typeof(P.Area), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Area))
+            ThrowUnexpectedSubtype(typeof(P.Area), obj.GetType());
         if (obj.areaID != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5759,8 +5759,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.SystemMessage obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.SystemMessage))
-            ThrowUnexpectedSubtype(typeof(P.SystemMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.SystemMessage))
+            ThrowUnexpectedSubtype(typeof(P.SystemMessage), obj.GetType());
         if (obj.priviledge != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5827,8 +5827,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Notice obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Notice))
-            ThrowUnexpectedSubtype(typeof(P.Notice), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Notice))
+            ThrowUnexpectedSubtype(typeof(P.Notice), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -5856,8 +5856,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.TavernInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.TavernInfo))
-            ThrowUnexpectedSubtype(typeof(P.TavernInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.TavernInfo))
+            ThrowUnexpectedSubtype(typeof(P.TavernInfo), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5989,8 +5989,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.TavernInfoList obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.TavernInfoList))
-            ThrowUnexpectedSubtype(typeof(P.TavernInfoList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.TavernInfoList))
+            ThrowUnexpectedSubtype(typeof(P.TavernInfoList), obj.GetType());
         List<P.TavernInfo> listValue = obj.infos;
         if (listValue != null)
         {
@@ -6049,8 +6049,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Attribute obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Attribute))
-            ThrowUnexpectedSubtype(typeof(P.Attribute), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Attribute))
+            ThrowUnexpectedSubtype(typeof(P.Attribute), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -6078,8 +6078,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MeridianData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MeridianData))
-            ThrowUnexpectedSubtype(typeof(P.MeridianData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MeridianData))
+            ThrowUnexpectedSubtype(typeof(P.MeridianData), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6164,8 +6164,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Player obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Player))
-            ThrowUnexpectedSubtype(typeof(P.Player), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Player))
+            ThrowUnexpectedSubtype(typeof(P.Player), obj.GetType());
         if (obj.playerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7203,8 +7203,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.UcVipRewardPickState obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.UcVipRewardPickState))
-            ThrowUnexpectedSubtype(typeof(P.UcVipRewardPickState), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.UcVipRewardPickState))
+            ThrowUnexpectedSubtype(typeof(P.UcVipRewardPickState), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7271,8 +7271,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MineOccupyData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MineOccupyData))
-            ThrowUnexpectedSubtype(typeof(P.MineOccupyData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MineOccupyData))
+            ThrowUnexpectedSubtype(typeof(P.MineOccupyData), obj.GetType());
         if (obj.mineOccupyCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7352,8 +7352,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.StartServerRewardInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.StartServerRewardInfo))
-            ThrowUnexpectedSubtype(typeof(P.StartServerRewardInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.StartServerRewardInfo))
+            ThrowUnexpectedSubtype(typeof(P.StartServerRewardInfo), obj.GetType());
         List<int> listValue = obj.unPickIds;
         if (listValue != null)
         {
@@ -7430,8 +7430,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.TavernQuick obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.TavernQuick))
-            ThrowUnexpectedSubtype(typeof(P.TavernQuick), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.TavernQuick))
+            ThrowUnexpectedSubtype(typeof(P.TavernQuick), obj.GetType());
         if (obj.sumTavernFreeCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7498,8 +7498,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ActivityData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ActivityData))
-            ThrowUnexpectedSubtype(typeof(P.ActivityData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ActivityData))
+            ThrowUnexpectedSubtype(typeof(P.ActivityData), obj.GetType());
         P.PlayerContinueActivityInfo subitemValue = obj.continueActivityInfo;
         if (subitemValue != null)
         {
@@ -7659,8 +7659,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerPurchaseAccumulateActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerPurchaseAccumulateActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerPurchaseAccumulateActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerPurchaseAccumulateActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerPurchaseAccumulateActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7676,8 +7676,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerCostAccumulateActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerCostAccumulateActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerCostAccumulateActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerCostAccumulateActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerCostAccumulateActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7693,8 +7693,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerExchangeActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerExchangeActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerExchangeActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerExchangeActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerExchangeActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7710,8 +7710,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerActivityExchangeActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerActivityExchangeActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerActivityExchangeActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerActivityExchangeActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerActivityExchangeActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7727,8 +7727,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerFirstGetActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerFirstGetActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerFirstGetActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerFirstGetActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerFirstGetActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7744,8 +7744,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerDrawLotteryActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerDrawLotteryActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerDrawLotteryActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerDrawLotteryActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerDrawLotteryActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7793,8 +7793,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.LotteryTypeInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.LotteryTypeInfo))
-            ThrowUnexpectedSubtype(typeof(P.LotteryTypeInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.LotteryTypeInfo))
+            ThrowUnexpectedSubtype(typeof(P.LotteryTypeInfo), obj.GetType());
         if (obj.lotteryIndex != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7810,8 +7810,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerFixedTimeActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerFixedTimeActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerFixedTimeActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerFixedTimeActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerFixedTimeActivityInfo), obj.GetType());
         if (obj.lastGetTime != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
@@ -7832,8 +7832,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerContinueActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerContinueActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerContinueActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerContinueActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerContinueActivityInfo), obj.GetType());
         if (obj.signInContinueActivityCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7864,8 +7864,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerTreasureBowlActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerTreasureBowlActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerTreasureBowlActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerTreasureBowlActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerTreasureBowlActivityInfo), obj.GetType());
         if (obj.leftCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7886,8 +7886,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBossInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBossInfo))
-            ThrowUnexpectedSubtype(typeof(P.WorldBossInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBossInfo))
+            ThrowUnexpectedSubtype(typeof(P.WorldBossInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8095,8 +8095,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.EmailPlayer obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.EmailPlayer))
-            ThrowUnexpectedSubtype(typeof(P.EmailPlayer), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.EmailPlayer))
+            ThrowUnexpectedSubtype(typeof(P.EmailPlayer), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8124,8 +8124,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.EmailGroup obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.EmailGroup))
-            ThrowUnexpectedSubtype(typeof(P.EmailGroup), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.EmailGroup))
+            ThrowUnexpectedSubtype(typeof(P.EmailGroup), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8153,8 +8153,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Attachment obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Attachment))
-            ThrowUnexpectedSubtype(typeof(P.Attachment), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Attachment))
+            ThrowUnexpectedSubtype(typeof(P.Attachment), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8182,8 +8182,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.SignData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.SignData))
-            ThrowUnexpectedSubtype(typeof(P.SignData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.SignData))
+            ThrowUnexpectedSubtype(typeof(P.SignData), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8211,8 +8211,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Consignment obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Consignment))
-            ThrowUnexpectedSubtype(typeof(P.Consignment), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Consignment))
+            ThrowUnexpectedSubtype(typeof(P.Consignment), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8240,8 +8240,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ActivityConfig obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ActivityConfig))
-            ThrowUnexpectedSubtype(typeof(P.ActivityConfig), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ActivityConfig))
+            ThrowUnexpectedSubtype(typeof(P.ActivityConfig), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8269,8 +8269,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerInfoForGameserver obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerInfoForGameserver))
-            ThrowUnexpectedSubtype(typeof(P.PlayerInfoForGameserver), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerInfoForGameserver))
+            ThrowUnexpectedSubtype(typeof(P.PlayerInfoForGameserver), obj.GetType());
         if (obj.newCombatEmailCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8413,8 +8413,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerRankRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerRankRecord))
-            ThrowUnexpectedSubtype(typeof(P.PlayerRankRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerRankRecord))
+            ThrowUnexpectedSubtype(typeof(P.PlayerRankRecord), obj.GetType());
         if (obj.playerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8533,8 +8533,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Quest obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Quest))
-            ThrowUnexpectedSubtype(typeof(P.Quest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Quest))
+            ThrowUnexpectedSubtype(typeof(P.Quest), obj.GetType());
         if (obj.questId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8601,8 +8601,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.QuestQuick obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.QuestQuick))
-            ThrowUnexpectedSubtype(typeof(P.QuestQuick), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.QuestQuick))
+            ThrowUnexpectedSubtype(typeof(P.QuestQuick), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8630,8 +8630,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.QuestEvent obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.QuestEvent))
-            ThrowUnexpectedSubtype(typeof(P.QuestEvent), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.QuestEvent))
+            ThrowUnexpectedSubtype(typeof(P.QuestEvent), obj.GetType());
         if (obj.playerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8729,8 +8729,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.KvPair obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.KvPair))
-            ThrowUnexpectedSubtype(typeof(P.KvPair), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.KvPair))
+            ThrowUnexpectedSubtype(typeof(P.KvPair), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8784,8 +8784,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Exchange obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Exchange))
-            ThrowUnexpectedSubtype(typeof(P.Exchange), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Exchange))
+            ThrowUnexpectedSubtype(typeof(P.Exchange), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -8813,8 +8813,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CostAsset obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CostAsset))
-            ThrowUnexpectedSubtype(typeof(P.CostAsset), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CostAsset))
+            ThrowUnexpectedSubtype(typeof(P.CostAsset), obj.GetType());
         if (obj.iconId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8907,8 +8907,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FirstGet obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FirstGet))
-            ThrowUnexpectedSubtype(typeof(P.FirstGet), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FirstGet))
+            ThrowUnexpectedSubtype(typeof(P.FirstGet), obj.GetType());
         if (obj.firstGetId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9040,8 +9040,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Excitation obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Excitation))
-            ThrowUnexpectedSubtype(typeof(P.Excitation), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Excitation))
+            ThrowUnexpectedSubtype(typeof(P.Excitation), obj.GetType());
         if (obj.times != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9113,8 +9113,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Accumulate obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Accumulate))
-            ThrowUnexpectedSubtype(typeof(P.Accumulate), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Accumulate))
+            ThrowUnexpectedSubtype(typeof(P.Accumulate), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -9142,8 +9142,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PropertyModifier obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PropertyModifier))
-            ThrowUnexpectedSubtype(typeof(P.PropertyModifier), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PropertyModifier))
+            ThrowUnexpectedSubtype(typeof(P.PropertyModifier), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9223,8 +9223,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Question obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Question))
-            ThrowUnexpectedSubtype(typeof(P.Question), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Question))
+            ThrowUnexpectedSubtype(typeof(P.Question), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9250,8 +9250,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.KongMingInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.KongMingInfo))
-            ThrowUnexpectedSubtype(typeof(P.KongMingInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.KongMingInfo))
+            ThrowUnexpectedSubtype(typeof(P.KongMingInfo), obj.GetType());
         if (obj.finishCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9293,8 +9293,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerKongMingLampActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerKongMingLampActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerKongMingLampActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerKongMingLampActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerKongMingLampActivityInfo), obj.GetType());
         P.MiniKongMingInfo subitemValue = obj.miniInfo;
         if (subitemValue != null)
         {
@@ -9316,8 +9316,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MiniKongMingInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MiniKongMingInfo))
-            ThrowUnexpectedSubtype(typeof(P.MiniKongMingInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MiniKongMingInfo))
+            ThrowUnexpectedSubtype(typeof(P.MiniKongMingInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9343,8 +9343,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerCycleActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerCycleActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerCycleActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerCycleActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerCycleActivityInfo), obj.GetType());
         P.MiniCycleInfo subitemValue = obj.miniInfo;
         if (subitemValue != null)
         {
@@ -9366,8 +9366,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MiniCycleInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MiniCycleInfo))
-            ThrowUnexpectedSubtype(typeof(P.MiniCycleInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MiniCycleInfo))
+            ThrowUnexpectedSubtype(typeof(P.MiniCycleInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9388,8 +9388,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CycleInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CycleInfo))
-            ThrowUnexpectedSubtype(typeof(P.CycleInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CycleInfo))
+            ThrowUnexpectedSubtype(typeof(P.CycleInfo), obj.GetType());
         if (obj.currentCycle != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9442,8 +9442,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.AvatarPosInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.AvatarPosInfo))
-            ThrowUnexpectedSubtype(typeof(P.AvatarPosInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.AvatarPosInfo))
+            ThrowUnexpectedSubtype(typeof(P.AvatarPosInfo), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -9471,8 +9471,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MysteryShopInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MysteryShopInfo))
-            ThrowUnexpectedSubtype(typeof(P.MysteryShopInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MysteryShopInfo))
+            ThrowUnexpectedSubtype(typeof(P.MysteryShopInfo), obj.GetType());
         List<P.MysteryGoodInfo> listValue = obj.goods;
         if (listValue != null)
         {
@@ -9583,8 +9583,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MysteryGoodInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MysteryGoodInfo))
-            ThrowUnexpectedSubtype(typeof(P.MysteryGoodInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MysteryGoodInfo))
+            ThrowUnexpectedSubtype(typeof(P.MysteryGoodInfo), obj.GetType());
         if (obj.goodId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9638,8 +9638,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.MineInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.MineInfo))
-            ThrowUnexpectedSubtype(typeof(P.MineInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.MineInfo))
+            ThrowUnexpectedSubtype(typeof(P.MineInfo), obj.GetType());
         if (obj.mineId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9758,8 +9758,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.PlayerSixDoorsActivityInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.PlayerSixDoorsActivityInfo))
-            ThrowUnexpectedSubtype(typeof(P.PlayerSixDoorsActivityInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.PlayerSixDoorsActivityInfo))
+            ThrowUnexpectedSubtype(typeof(P.PlayerSixDoorsActivityInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9786,8 +9786,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildMiniInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildMiniInfo))
-            ThrowUnexpectedSubtype(typeof(P.GuildMiniInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildMiniInfo))
+            ThrowUnexpectedSubtype(typeof(P.GuildMiniInfo), obj.GetType());
         if (obj.guildMoney != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10067,8 +10067,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildBuildingInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildBuildingInfo))
-            ThrowUnexpectedSubtype(typeof(P.GuildBuildingInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildBuildingInfo))
+            ThrowUnexpectedSubtype(typeof(P.GuildBuildingInfo), obj.GetType());
         if (obj.buildingType != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10122,8 +10122,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildInfo))
-            ThrowUnexpectedSubtype(typeof(P.GuildInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildInfo))
+            ThrowUnexpectedSubtype(typeof(P.GuildInfo), obj.GetType());
         if (obj.guildId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10450,8 +10450,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildApply obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildApply))
-            ThrowUnexpectedSubtype(typeof(P.GuildApply), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildApply))
+            ThrowUnexpectedSubtype(typeof(P.GuildApply), obj.GetType());
         P.PlayerRecord subitemValue = obj.playerRecord;
         if (subitemValue != null)
         {
@@ -10513,8 +10513,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildRecord obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildRecord))
-            ThrowUnexpectedSubtype(typeof(P.GuildRecord), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildRecord))
+            ThrowUnexpectedSubtype(typeof(P.GuildRecord), obj.GetType());
         if (obj.guildId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10693,8 +10693,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildTask obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildTask))
-            ThrowUnexpectedSubtype(typeof(P.GuildTask), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildTask))
+            ThrowUnexpectedSubtype(typeof(P.GuildTask), obj.GetType());
         if (obj.taskId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10797,8 +10797,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildCombatData obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildCombatData))
-            ThrowUnexpectedSubtype(typeof(P.GuildCombatData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildCombatData))
+            ThrowUnexpectedSubtype(typeof(P.GuildCombatData), obj.GetType());
         if (obj.invinceTimeEnd != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10943,8 +10943,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildDefendPositionInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildDefendPositionInfo))
-            ThrowUnexpectedSubtype(typeof(P.GuildDefendPositionInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildDefendPositionInfo))
+            ThrowUnexpectedSubtype(typeof(P.GuildDefendPositionInfo), obj.GetType());
         if (obj.posId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11027,8 +11027,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildNews obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildNews))
-            ThrowUnexpectedSubtype(typeof(P.GuildNews), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildNews))
+            ThrowUnexpectedSubtype(typeof(P.GuildNews), obj.GetType());
         if (obj.guildId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11108,8 +11108,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.JiangHuWelfareInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.JiangHuWelfareInfo))
-            ThrowUnexpectedSubtype(typeof(P.JiangHuWelfareInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.JiangHuWelfareInfo))
+            ThrowUnexpectedSubtype(typeof(P.JiangHuWelfareInfo), obj.GetType());
         if (obj.claimGoodId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11207,8 +11207,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.JiangHuWelfareMiniInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.JiangHuWelfareMiniInfo))
-            ThrowUnexpectedSubtype(typeof(P.JiangHuWelfareMiniInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.JiangHuWelfareMiniInfo))
+            ThrowUnexpectedSubtype(typeof(P.JiangHuWelfareMiniInfo), obj.GetType());
         if (obj.activityId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11249,8 +11249,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GuildIdPlayerIdInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GuildIdPlayerIdInfo))
-            ThrowUnexpectedSubtype(typeof(P.GuildIdPlayerIdInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GuildIdPlayerIdInfo))
+            ThrowUnexpectedSubtype(typeof(P.GuildIdPlayerIdInfo), obj.GetType());
         if (obj.playerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11304,8 +11304,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.IntegrationWelfareInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.IntegrationWelfareInfo))
-            ThrowUnexpectedSubtype(typeof(P.IntegrationWelfareInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.IntegrationWelfareInfo))
+            ThrowUnexpectedSubtype(typeof(P.IntegrationWelfareInfo), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11326,8 +11326,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.IntegrationWelfareInfoList obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.IntegrationWelfareInfoList))
-            ThrowUnexpectedSubtype(typeof(P.IntegrationWelfareInfoList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.IntegrationWelfareInfoList))
+            ThrowUnexpectedSubtype(typeof(P.IntegrationWelfareInfoList), obj.GetType());
         List<P.IntegrationWelfareInfo> listValue = obj.infos;
         if (listValue != null)
         {
@@ -11345,8 +11345,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.SimpleGuildMember obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.SimpleGuildMember))
-            ThrowUnexpectedSubtype(typeof(P.SimpleGuildMember), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.SimpleGuildMember))
+            ThrowUnexpectedSubtype(typeof(P.SimpleGuildMember), obj.GetType());
         if (obj.playerId != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11491,8 +11491,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.KunlunLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.KunlunLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.KunlunLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.KunlunLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.KunlunLoginReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -11619,8 +11619,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Kunlun_TW_AndroidLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Kunlun_TW_AndroidLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Kunlun_TW_AndroidLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Kunlun_TW_AndroidLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Kunlun_TW_AndroidLoginReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -11747,8 +11747,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CA_LoginReq.Kunlun_TW_IOSLoginReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CA_LoginReq.Kunlun_TW_IOSLoginReq))
-            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Kunlun_TW_IOSLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CA_LoginReq.Kunlun_TW_IOSLoginReq))
+            ThrowUnexpectedSubtype(typeof(P.CA_LoginReq.Kunlun_TW_IOSLoginReq), obj.GetType());
         if (obj.klsso != null && obj.klsso != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);

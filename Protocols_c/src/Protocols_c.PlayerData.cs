@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : TypeModel
 {
     private static void Write(P.LevelAttrib obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.LevelAttrib))
-            ThrowUnexpectedSubtype(typeof(P.LevelAttrib), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.LevelAttrib))
+            ThrowUnexpectedSubtype(typeof(P.LevelAttrib), obj.GetType());
         if (obj.level != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -63,8 +63,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Avatar obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Avatar))
-            ThrowUnexpectedSubtype(typeof(P.Avatar), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Avatar))
+            ThrowUnexpectedSubtype(typeof(P.Avatar), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -92,8 +92,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Equipment obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Equipment))
-            ThrowUnexpectedSubtype(typeof(P.Equipment), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Equipment))
+            ThrowUnexpectedSubtype(typeof(P.Equipment), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -121,8 +121,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Skill obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Skill))
-            ThrowUnexpectedSubtype(typeof(P.Skill), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Skill))
+            ThrowUnexpectedSubtype(typeof(P.Skill), obj.GetType());
         if (obj.guid != null && obj.guid != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -805,8 +805,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Consumable obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Consumable))
-            ThrowUnexpectedSubtype(typeof(P.Consumable), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Consumable))
+            ThrowUnexpectedSubtype(typeof(P.Consumable), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -899,8 +899,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Cost obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Cost))
-            ThrowUnexpectedSubtype(typeof(P.Cost), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Cost))
+            ThrowUnexpectedSubtype(typeof(P.Cost), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -980,8 +980,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.Reward obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.Reward))
-            ThrowUnexpectedSubtype(typeof(P.Reward), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.Reward))
+            ThrowUnexpectedSubtype(typeof(P.Reward), obj.GetType());
         List<P.Equipment> listValue = obj.equips;
         if (listValue != null)
         {
@@ -1059,8 +1059,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.ChatMessage obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.ChatMessage))
-            ThrowUnexpectedSubtype(typeof(P.ChatMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.ChatMessage))
+            ThrowUnexpectedSubtype(typeof(P.ChatMessage), obj.GetType());
         if (obj.time != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1101,8 +1101,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.LevelReward obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.LevelReward))
-            ThrowUnexpectedSubtype(typeof(P.LevelReward), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.LevelReward))
+            ThrowUnexpectedSubtype(typeof(P.LevelReward), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

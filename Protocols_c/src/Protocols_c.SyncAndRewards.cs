@@ -176,8 +176,8 @@ using P = com.weldanix.corgi.protocol;
         {
             // This writer knows only SyncInfo's own fields, so a subclass would lose its extra
             // members. It throws instead of writing part of the object.
-            if (((object)obj).GetType() != typeof(P.SyncInfo))
-                ThrowUnexpectedSubtype(typeof(P.SyncInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.SyncInfo))
+                ThrowUnexpectedSubtype(typeof(P.SyncInfo), obj.GetType());
             // A zero value is not written. The reader then leaves the field at its initial value,
             // so zero and absent look the same on the wire.
             if (obj.syncType != default(int))
@@ -244,8 +244,8 @@ using P = com.weldanix.corgi.protocol;
         /// </summary>
         private static void Write(P.SyncInfoList obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(P.SyncInfoList))
-                ThrowUnexpectedSubtype(typeof(P.SyncInfoList), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.SyncInfoList))
+                ThrowUnexpectedSubtype(typeof(P.SyncInfoList), obj.GetType());
             List<P.SyncInfo> listValue = obj.infos;
             // A null list writes nothing, and an empty list writes nothing as well. Both therefore
             // read back the same way.
@@ -311,8 +311,8 @@ using P = com.weldanix.corgi.protocol;
         /// </summary>
         private static void Write(P.StrengthenData obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(P.StrengthenData))
-                ThrowUnexpectedSubtype(typeof(P.StrengthenData), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.StrengthenData))
+                ThrowUnexpectedSubtype(typeof(P.StrengthenData), obj.GetType());
             if (obj.cheerPositionId != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -379,8 +379,8 @@ using P = com.weldanix.corgi.protocol;
         /// </summary>
         private static void Write(P.CostAndRewardAndSync obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(P.CostAndRewardAndSync))
-                ThrowUnexpectedSubtype(typeof(P.CostAndRewardAndSync), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.CostAndRewardAndSync))
+                ThrowUnexpectedSubtype(typeof(P.CostAndRewardAndSync), obj.GetType());
             List<P.Cost> listValue = obj.costs;
             if (listValue != null)
             {
@@ -567,8 +567,8 @@ using P = com.weldanix.corgi.protocol;
         /// </summary>
         private static void Write(P.FacebookInfo obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(P.FacebookInfo))
-                ThrowUnexpectedSubtype(typeof(P.FacebookInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.FacebookInfo))
+                ThrowUnexpectedSubtype(typeof(P.FacebookInfo), obj.GetType());
             if (obj.sharetime != default(long))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -631,8 +631,8 @@ using P = com.weldanix.corgi.protocol;
         /// </summary>
         private static void Write(P.Goods obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(P.Goods))
-                ThrowUnexpectedSubtype(typeof(P.Goods), ((object)obj).GetType());
+            if (obj.GetType() != typeof(P.Goods))
+                ThrowUnexpectedSubtype(typeof(P.Goods), obj.GetType());
             if (obj.goodsID != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

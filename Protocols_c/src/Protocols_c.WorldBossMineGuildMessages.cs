@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : TypeModel
 {
     private static void Write(P.CF_QueryTreasureBowlInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryTreasureBowlInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryTreasureBowlInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryTreasureBowlInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryTreasureBowlInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -50,8 +50,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryTreasureBowlInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryTreasureBowlInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryTreasureBowlInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryTreasureBowlInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryTreasureBowlInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -152,8 +152,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_PayAndGetRealMoneyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_PayAndGetRealMoneyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_PayAndGetRealMoneyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_PayAndGetRealMoneyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_PayAndGetRealMoneyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -194,8 +194,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_PayAndGetRealMoneyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_PayAndGetRealMoneyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_PayAndGetRealMoneyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_PayAndGetRealMoneyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_PayAndGetRealMoneyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -291,8 +291,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryGradePointReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryGradePointReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryGradePointReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryGradePointReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryGradePointReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -333,8 +333,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryGradePointRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryGradePointRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryGradePointRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryGradePointRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryGradePointRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -429,8 +429,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_FetchRandomPlayerNamesReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_FetchRandomPlayerNamesReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_FetchRandomPlayerNamesReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_FetchRandomPlayerNamesReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_FetchRandomPlayerNamesReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -471,8 +471,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_FetchRandomPlayerNamesRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_FetchRandomPlayerNamesRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_FetchRandomPlayerNamesRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_FetchRandomPlayerNamesRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_FetchRandomPlayerNamesRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -552,8 +552,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_QueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_QueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_QueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_QueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_QueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -594,8 +594,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_QueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_QueryRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_QueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_QueryRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_QueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -670,8 +670,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_StopAutoBattleReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_StopAutoBattleReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_StopAutoBattleReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_StopAutoBattleReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_StopAutoBattleReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -725,8 +725,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_StopAutoBattleRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_StopAutoBattleRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_StopAutoBattleRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_StopAutoBattleRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_StopAutoBattleRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -793,8 +793,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_EnterViewReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_EnterViewReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_EnterViewReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_EnterViewReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_EnterViewReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -835,8 +835,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_EnterViewRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_EnterViewRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_EnterViewRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_EnterViewRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_EnterViewRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -945,8 +945,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_LeaveViewReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_LeaveViewReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_LeaveViewReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_LeaveViewReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_LeaveViewReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -987,8 +987,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_LeaveViewRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_LeaveViewRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_LeaveViewRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_LeaveViewRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_LeaveViewRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1042,8 +1042,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_EnterOrLeaveMainViewReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_EnterOrLeaveMainViewReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_EnterOrLeaveMainViewReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_EnterOrLeaveMainViewReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_EnterOrLeaveMainViewReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1097,8 +1097,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_EnterOrLeaveMainViewRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_EnterOrLeaveMainViewRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_EnterOrLeaveMainViewRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_EnterOrLeaveMainViewRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_EnterOrLeaveMainViewRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1152,8 +1152,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_ViewBattleRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_ViewBattleRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_ViewBattleRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_ViewBattleRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_ViewBattleRankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1194,8 +1194,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_ViewBattleRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_ViewBattleRankRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ViewBattleRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_ViewBattleRankRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ViewBattleRankRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1270,8 +1270,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_ViewBattleNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_ViewBattleNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ViewBattleNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_ViewBattleNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ViewBattleNotify), obj.GetType());
         if (obj.hp != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1390,8 +1390,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_ExcitationReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_ExcitationReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_ExcitationReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_ExcitationReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_ExcitationReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1445,8 +1445,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_ExcitationRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_ExcitationRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ExcitationRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_ExcitationRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ExcitationRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1597,8 +1597,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_BattleReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_BattleReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_BattleReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_BattleReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_BattleReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1639,8 +1639,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_BattleRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_BattleRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_BattleRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_BattleRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_BattleRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1754,8 +1754,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_BattleResultNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_BattleResultNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_BattleResultNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_BattleResultNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_BattleResultNotify), obj.GetType());
         P.WorldBoss_ActiveState_ViewResult subitemValue = obj.viewResult;
         if (subitemValue != null)
         {
@@ -1804,8 +1804,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_WorldBoss_RespawnReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_WorldBoss_RespawnReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_RespawnReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_WorldBoss_RespawnReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_WorldBoss_RespawnReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1846,8 +1846,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_RespawnRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_RespawnRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_RespawnRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_RespawnRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_RespawnRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1943,8 +1943,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_WorldBoss_ActivityNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_WorldBoss_ActivityNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ActivityNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_WorldBoss_ActivityNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_WorldBoss_ActivityNotify), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2024,8 +2024,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_QueryStatisticRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_QueryStatisticRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_QueryStatisticRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_QueryStatisticRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_QueryStatisticRewardReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.type != default(int))
@@ -2076,8 +2076,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_QueryStatisticRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_QueryStatisticRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_QueryStatisticRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_QueryStatisticRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_QueryStatisticRewardRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -2195,8 +2195,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GetStatisticRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GetStatisticRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GetStatisticRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GetStatisticRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GetStatisticRewardReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.type != default(int))
@@ -2260,8 +2260,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GetStatisticRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GetStatisticRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GetStatisticRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GetStatisticRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GetStatisticRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2315,8 +2315,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_CombatTestReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_CombatTestReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_CombatTestReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_CombatTestReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_CombatTestReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2370,8 +2370,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_CombatTestRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_CombatTestRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_CombatTestRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_CombatTestRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_CombatTestRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2425,8 +2425,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_MineQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_MineQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_MineQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_MineQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_MineQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2480,8 +2480,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_MineQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_MineQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_MineQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_MineQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_MineQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2602,8 +2602,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_MineRobReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_MineRobReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_MineRobReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_MineRobReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_MineRobReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2670,8 +2670,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_MineRobRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_MineRobRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_MineRobRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_MineRobRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_MineRobRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2788,8 +2788,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_MineChangeAssistFriendReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_MineChangeAssistFriendReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_MineChangeAssistFriendReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_MineChangeAssistFriendReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_MineChangeAssistFriendReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2856,8 +2856,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_MineChangeAssistFriendRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_MineChangeAssistFriendRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_MineChangeAssistFriendRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_MineChangeAssistFriendRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_MineChangeAssistFriendRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2911,8 +2911,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_MineFetchGameMoneyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_MineFetchGameMoneyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_MineFetchGameMoneyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_MineFetchGameMoneyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_MineFetchGameMoneyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -2953,8 +2953,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_MineFetchGameMoneyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_MineFetchGameMoneyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_MineFetchGameMoneyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_MineFetchGameMoneyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_MineFetchGameMoneyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3050,8 +3050,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_SixDoorsQueryReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_SixDoorsQueryReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsQueryReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_SixDoorsQueryReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsQueryReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3092,8 +3092,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsQueryRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsQueryRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsQueryRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsQueryRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsQueryRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3168,8 +3168,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_SixDoorsFetchRewardReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_SixDoorsFetchRewardReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsFetchRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_SixDoorsFetchRewardReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsFetchRewardReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3223,8 +3223,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsFetchRewardRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsFetchRewardRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsFetchRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsFetchRewardRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsFetchRewardRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3299,8 +3299,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_SixDoorsQueryRankReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_SixDoorsQueryRankReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsQueryRankReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_SixDoorsQueryRankReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsQueryRankReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3341,8 +3341,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsQueryRankRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsQueryRankRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsQueryRankRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsQueryRankRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsQueryRankRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3461,8 +3461,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_SixDoorsLeaveReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_SixDoorsLeaveReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsLeaveReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_SixDoorsLeaveReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_SixDoorsLeaveReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3503,8 +3503,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsLeaveRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsLeaveRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsLeaveRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsLeaveRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsLeaveRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3558,8 +3558,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsSyncRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsSyncRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsSyncRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsSyncRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsSyncRes), obj.GetType());
         P.SixDoorsInfo subitemValue = obj.sixDoorsInfo;
         if (subitemValue != null)
         {
@@ -3608,8 +3608,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_SixDoorsTimesSyncRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_SixDoorsTimesSyncRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsTimesSyncRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_SixDoorsTimesSyncRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_SixDoorsTimesSyncRes), obj.GetType());
         P.SixDoorsTimes subitemValue = obj.sixDoorsTimes;
         if (subitemValue != null)
         {
@@ -3658,8 +3658,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryGuildListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryGuildListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryGuildListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryGuildListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryGuildListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3713,8 +3713,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryGuildListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryGuildListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryGuildListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryGuildListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryGuildListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3799,8 +3799,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryRankListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryRankListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryRankListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryRankListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryRankListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3867,8 +3867,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryRankListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryRankListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryRankListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryRankListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryRankListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -3966,8 +3966,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryMyGuildReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryMyGuildReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryMyGuildReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryMyGuildReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryMyGuildReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4008,8 +4008,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryMyGuildRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryMyGuildRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryMyGuildRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryMyGuildRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryMyGuildRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4115,8 +4115,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildCreateReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildCreateReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildCreateReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildCreateReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildCreateReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4170,8 +4170,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildCreateRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildCreateRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildCreateRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildCreateRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildCreateRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4267,8 +4267,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildApplyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildApplyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildApplyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildApplyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildApplyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4322,8 +4322,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildApplyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildApplyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildApplyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildApplyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildApplyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4411,8 +4411,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQuitReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQuitReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQuitReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQuitReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQuitReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4453,8 +4453,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQuitRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQuitRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQuitRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQuitRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQuitRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4521,8 +4521,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildReviewApplyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildReviewApplyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildReviewApplyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildReviewApplyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildReviewApplyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4589,8 +4589,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildReviewApplyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildReviewApplyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildReviewApplyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildReviewApplyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildReviewApplyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4644,8 +4644,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildInviteReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildInviteReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildInviteReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildInviteReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildInviteReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4699,8 +4699,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildInviteRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildInviteRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildInviteRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildInviteRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildInviteRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4775,8 +4775,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildReviewInviteReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildReviewInviteReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildReviewInviteReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildReviewInviteReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildReviewInviteReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4843,8 +4843,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildReviewInviteRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildReviewInviteRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildReviewInviteRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildReviewInviteRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildReviewInviteRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -4958,8 +4958,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetPlayerRoleReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetPlayerRoleReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetPlayerRoleReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetPlayerRoleReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetPlayerRoleReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5026,8 +5026,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetPlayerRoleRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetPlayerRoleRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetPlayerRoleRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetPlayerRoleRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetPlayerRoleRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5123,8 +5123,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildKickPlayerReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildKickPlayerReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildKickPlayerReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildKickPlayerReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildKickPlayerReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5178,8 +5178,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildKickPlayerRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildKickPlayerRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildKickPlayerRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildKickPlayerRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildKickPlayerRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5233,8 +5233,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetIconReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetIconReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetIconReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetIconReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetIconReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5311,8 +5311,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetIconRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetIconRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetIconRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetIconRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetIconRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5387,8 +5387,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildBuildingLevelUpReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildBuildingLevelUpReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildBuildingLevelUpReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildBuildingLevelUpReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildBuildingLevelUpReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5455,8 +5455,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildBuildingLevelUpRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildBuildingLevelUpRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildBuildingLevelUpRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildBuildingLevelUpRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildBuildingLevelUpRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5544,8 +5544,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetAnnouncementReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetAnnouncementReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetAnnouncementReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetAnnouncementReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetAnnouncementReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5612,8 +5612,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetAnnouncementRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetAnnouncementRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetAnnouncementRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetAnnouncementRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetAnnouncementRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5693,8 +5693,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetLastViewInsideAnnouncementTimeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetLastViewInsideAnnouncementTimeReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetLastViewInsideAnnouncementTimeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetLastViewInsideAnnouncementTimeReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetLastViewInsideAnnouncementTimeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5735,8 +5735,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetLastViewInsideAnnouncementTimeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetLastViewInsideAnnouncementTimeRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetLastViewInsideAnnouncementTimeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetLastViewInsideAnnouncementTimeRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetLastViewInsideAnnouncementTimeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5803,8 +5803,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryApplyListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryApplyListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryApplyListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryApplyListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryApplyListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5845,8 +5845,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryApplyListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryApplyListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryApplyListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryApplyListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryApplyListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5931,8 +5931,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryPlayerListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryPlayerListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryPlayerListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryPlayerListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryPlayerListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -5986,8 +5986,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryPlayerListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryPlayerListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryPlayerListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryPlayerListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryPlayerListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6072,8 +6072,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryTaskListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryTaskListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryTaskListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryTaskListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryTaskListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6114,8 +6114,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryTaskListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryTaskListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryTaskListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryTaskListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryTaskListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6200,8 +6200,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildRefreshTaskReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildRefreshTaskReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildRefreshTaskReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildRefreshTaskReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildRefreshTaskReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6242,8 +6242,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildRefreshTaskRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildRefreshTaskRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildRefreshTaskRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildRefreshTaskRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildRefreshTaskRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6331,8 +6331,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildGetTaskRefreshReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildGetTaskRefreshReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildGetTaskRefreshReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildGetTaskRefreshReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildGetTaskRefreshReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6373,8 +6373,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildGetTaskRefreshRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildGetTaskRefreshRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildGetTaskRefreshRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildGetTaskRefreshRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildGetTaskRefreshRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6449,8 +6449,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryRoleCountReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryRoleCountReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryRoleCountReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryRoleCountReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryRoleCountReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6491,8 +6491,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryRoleCountRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryRoleCountRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryRoleCountRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryRoleCountRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryRoleCountRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6618,8 +6618,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildDistributeGuildMoneyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildDistributeGuildMoneyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildDistributeGuildMoneyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildDistributeGuildMoneyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildDistributeGuildMoneyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6732,8 +6732,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildDistributeGuildMoneyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildDistributeGuildMoneyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildDistributeGuildMoneyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildDistributeGuildMoneyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildDistributeGuildMoneyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6813,8 +6813,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildDoTaskReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildDoTaskReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildDoTaskReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildDoTaskReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildDoTaskReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6868,8 +6868,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildDoTaskRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildDoTaskRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildDoTaskRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildDoTaskRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildDoTaskRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -6978,8 +6978,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryTotalMoneyReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryTotalMoneyReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryTotalMoneyReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryTotalMoneyReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryTotalMoneyReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7020,8 +7020,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryTotalMoneyRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryTotalMoneyRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryTotalMoneyRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryTotalMoneyRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryTotalMoneyRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7088,8 +7088,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryGuildRecordReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryGuildRecordReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryGuildRecordReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryGuildRecordReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryGuildRecordReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7143,8 +7143,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryGuildRecordRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryGuildRecordRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryGuildRecordRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryGuildRecordRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryGuildRecordRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7219,8 +7219,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildNewsNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildNewsNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildNewsNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildNewsNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildNewsNotify), obj.GetType());
         P.GuildNews subitemValue = obj.news;
         if (subitemValue != null)
         {
@@ -7269,8 +7269,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildPlayerInfoNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildPlayerInfoNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildPlayerInfoNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildPlayerInfoNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildPlayerInfoNotify), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7371,8 +7371,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildFlexibleInfoNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildFlexibleInfoNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildFlexibleInfoNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildFlexibleInfoNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildFlexibleInfoNotify), obj.GetType());
         if (obj.guildMemberCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7478,8 +7478,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildOccupyDefendPosResultNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildOccupyDefendPosResultNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildOccupyDefendPosResultNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildOccupyDefendPosResultNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildOccupyDefendPosResultNotify), obj.GetType());
         P.GuildDefendPositionInfo subitemValue = obj.guildDefendPositionInfo;
         if (subitemValue != null)
         {
@@ -7541,8 +7541,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildBuildingLevelUpNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildBuildingLevelUpNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildBuildingLevelUpNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildBuildingLevelUpNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildBuildingLevelUpNotify), obj.GetType());
         P.GuildBuildingInfo subitemValue = obj.guildBuildingInfo;
         if (subitemValue != null)
         {
@@ -7604,8 +7604,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildTaskRefreshNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildTaskRefreshNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildTaskRefreshNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildTaskRefreshNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildTaskRefreshNotify), obj.GetType());
         if (obj.refreshTaskCount != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7693,8 +7693,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildWarResultNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildWarResultNotify))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildWarResultNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildWarResultNotify))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildWarResultNotify), obj.GetType());
         if (obj.result != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7787,8 +7787,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryCombatListReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryCombatListReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryCombatListReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryCombatListReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryCombatListReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7842,8 +7842,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryCombatListRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryCombatListRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryCombatListRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryCombatListRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryCombatListRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7928,8 +7928,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildRaiseAttackReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildRaiseAttackReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildRaiseAttackReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildRaiseAttackReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildRaiseAttackReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -7996,8 +7996,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildRaiseAttackRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildRaiseAttackRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildRaiseAttackRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildRaiseAttackRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildRaiseAttackRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8145,8 +8145,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryAttackDefendPositionInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryAttackDefendPositionInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryAttackDefendPositionInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryAttackDefendPositionInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryAttackDefendPositionInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8187,8 +8187,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryAttackDefendPositionInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryAttackDefendPositionInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryAttackDefendPositionInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryAttackDefendPositionInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryAttackDefendPositionInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8294,8 +8294,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildQueryDefendInfosReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildQueryDefendInfosReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryDefendInfosReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildQueryDefendInfosReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildQueryDefendInfosReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8349,8 +8349,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildQueryDefendInfosRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildQueryDefendInfosRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryDefendInfosRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildQueryDefendInfosRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildQueryDefendInfosRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8435,8 +8435,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetDefenderReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetDefenderReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetDefenderReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetDefenderReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetDefenderReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8516,8 +8516,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetDefenderRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetDefenderRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetDefenderRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetDefenderRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetDefenderRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8613,8 +8613,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildSetInvinceTimeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildSetInvinceTimeReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetInvinceTimeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildSetInvinceTimeReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildSetInvinceTimeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8681,8 +8681,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildSetInvinceTimeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildSetInvinceTimeRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetInvinceTimeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildSetInvinceTimeRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildSetInvinceTimeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8749,8 +8749,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_GuildOccupyDefendPosReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_GuildOccupyDefendPosReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_GuildOccupyDefendPosReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_GuildOccupyDefendPosReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_GuildOccupyDefendPosReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8830,8 +8830,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_GuildOccupyDefendPosRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_GuildOccupyDefendPosRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_GuildOccupyDefendPosRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_GuildOccupyDefendPosRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_GuildOccupyDefendPosRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8927,8 +8927,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CF_ChangeNameReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CF_ChangeNameReq))
-            ThrowUnexpectedSubtype(typeof(P.CF_ChangeNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CF_ChangeNameReq))
+            ThrowUnexpectedSubtype(typeof(P.CF_ChangeNameReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -8982,8 +8982,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.FC_ChangeNameRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.FC_ChangeNameRes))
-            ThrowUnexpectedSubtype(typeof(P.FC_ChangeNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.FC_ChangeNameRes))
+            ThrowUnexpectedSubtype(typeof(P.FC_ChangeNameRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9071,8 +9071,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_BossInfo obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_BossInfo))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_BossInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_BossInfo))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_BossInfo), obj.GetType());
         if (obj.id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9191,8 +9191,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_RankAndReward obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_RankAndReward))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_RankAndReward), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_RankAndReward))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_RankAndReward), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9400,8 +9400,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_FriendFeed obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_FriendFeed))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_FriendFeed), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_FriendFeed))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_FriendFeed), obj.GetType());
         List<P.PlayerRecord> listValue = obj.friendRecords;
         if (listValue != null)
         {
@@ -9460,8 +9460,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_PropertyModifier obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_PropertyModifier))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_PropertyModifier), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_PropertyModifier))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_PropertyModifier), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -9541,8 +9541,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_PropertyModifierSet obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_PropertyModifierSet))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_PropertyModifierSet), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_PropertyModifierSet))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_PropertyModifierSet), obj.GetType());
         List<P.WorldBoss_PropertyModifier> listValue = obj.modifiers;
         if (listValue != null)
         {
@@ -9601,8 +9601,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_ActiveState_NotActive obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_ActiveState_NotActive))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_NotActive), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_ActiveState_NotActive))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_NotActive), obj.GetType());
         P.WorldBoss_BossInfo subitemValue = obj.bossInfo;
         if (subitemValue != null)
         {
@@ -9690,8 +9690,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_ActiveState_TimeNotInRange obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_ActiveState_TimeNotInRange))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_TimeNotInRange), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_ActiveState_TimeNotInRange))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_TimeNotInRange), obj.GetType());
         P.WorldBoss_BossInfo subitemValue = obj.bossInfo;
         if (subitemValue != null)
         {
@@ -9808,8 +9808,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_ActiveState_InTime obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_ActiveState_InTime))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_InTime), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_ActiveState_InTime))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_InTime), obj.GetType());
         P.WorldBoss_BossInfo subitemValue = obj.bossInfo;
         if (subitemValue != null)
         {
@@ -9923,8 +9923,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_ActiveState_ViewBattle obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_ActiveState_ViewBattle))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_ViewBattle), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_ActiveState_ViewBattle))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_ViewBattle), obj.GetType());
         P.WorldBoss_BossInfo subitemValue = obj.bossInfo;
         if (subitemValue != null)
         {
@@ -10088,8 +10088,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_ActiveState_ViewResult obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_ActiveState_ViewResult))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_ViewResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_ActiveState_ViewResult))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_ActiveState_ViewResult), obj.GetType());
         if (obj.type != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10164,8 +10164,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.WorldBoss_Data obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.WorldBoss_Data))
-            ThrowUnexpectedSubtype(typeof(P.WorldBoss_Data), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.WorldBoss_Data))
+            ThrowUnexpectedSubtype(typeof(P.WorldBoss_Data), obj.GetType());
         if (obj.subType != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10311,8 +10311,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_QueryInitInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_QueryInitInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_QueryInitInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_QueryInitInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_QueryInitInfoReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10353,8 +10353,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_QueryInitInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_QueryInitInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_QueryInitInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_QueryInitInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_QueryInitInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10408,8 +10408,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_ResetPlayerInfoReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_ResetPlayerInfoReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_ResetPlayerInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_ResetPlayerInfoReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_ResetPlayerInfoReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         if (obj.authCode != null && obj.authCode != "")
@@ -10460,8 +10460,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_ResetPlayerInfoRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_ResetPlayerInfoRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_ResetPlayerInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_ResetPlayerInfoRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_ResetPlayerInfoRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10515,8 +10515,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_GetAuthCodeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_GetAuthCodeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_GetAuthCodeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_GetAuthCodeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_GetAuthCodeReq), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.callback, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -10554,8 +10554,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_GetAuthCodeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_GetAuthCodeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_GetAuthCodeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_GetAuthCodeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_GetAuthCodeRes), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -10616,8 +10616,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarMixReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarMixReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarMixReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarMixReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarMixReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10671,8 +10671,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarMixRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarMixRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarMixRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarMixRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarMixRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10747,8 +10747,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_TrainAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_TrainAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_TrainAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_TrainAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_TrainAvatarReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10815,8 +10815,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_TrainAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_TrainAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_TrainAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_TrainAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_TrainAvatarRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -10948,8 +10948,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_SaveTrainedAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_SaveTrainedAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_SaveTrainedAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_SaveTrainedAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_SaveTrainedAvatarReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11003,8 +11003,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_SaveTrainedAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_SaveTrainedAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_SaveTrainedAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_SaveTrainedAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_SaveTrainedAvatarRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11058,8 +11058,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_UnsaveTrainedAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_UnsaveTrainedAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_UnsaveTrainedAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_UnsaveTrainedAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_UnsaveTrainedAvatarReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11113,8 +11113,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_UnsaveTrainedAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_UnsaveTrainedAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_UnsaveTrainedAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_UnsaveTrainedAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_UnsaveTrainedAvatarRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11181,8 +11181,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_EatAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_EatAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_EatAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_EatAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_EatAvatarReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11262,8 +11262,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_EatAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_EatAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_EatAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_EatAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_EatAvatarRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11317,8 +11317,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_BreakthoughtAvatarReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_BreakthoughtAvatarReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_BreakthoughtAvatarReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_BreakthoughtAvatarReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_BreakthoughtAvatarReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11411,8 +11411,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_BreakthoughtAvatarRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_BreakthoughtAvatarRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_BreakthoughtAvatarRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_BreakthoughtAvatarRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_BreakthoughtAvatarRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11578,8 +11578,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarChangeReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarChangeReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarChangeReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11659,8 +11659,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.GC_AvatarChangeRes obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.GC_AvatarChangeRes))
-            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.GC_AvatarChangeRes))
+            ThrowUnexpectedSubtype(typeof(P.GC_AvatarChangeRes), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -11753,8 +11753,8 @@ public sealed partial class Protocols_c : TypeModel
 
     private static void Write(P.CG_AvatarChangeSkillAndEquipReq obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(P.CG_AvatarChangeSkillAndEquipReq))
-            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeSkillAndEquipReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(P.CG_AvatarChangeSkillAndEquipReq))
+            ThrowUnexpectedSubtype(typeof(P.CG_AvatarChangeSkillAndEquipReq), obj.GetType());
         if (obj.callback != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
