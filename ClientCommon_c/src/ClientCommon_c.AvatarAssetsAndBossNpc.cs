@@ -9,18 +9,18 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.WorldBossConfig.BossNPCConfig Read(ClientServerCommon.WorldBossConfig.BossNPCConfig obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     // The instance is created only when the first field arrives. It is registered
                     // with NoteObject before any value is stored, so the reader's object tracking
                     // refers to the same instance this method returns. When the caller passes an
                     // existing object, fields are merged into it instead.
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForNpcId = obj == null;
+                    if (createForNpcId)
                     {
                         ClientServerCommon.WorldBossConfig.BossNPCConfig bossNPCConfig = new ClientServerCommon.WorldBossConfig.BossNPCConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossNPCConfig, source);
@@ -30,8 +30,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.npcId = npcId;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForSize = obj == null;
+                    if (createForSize)
                     {
                         ClientServerCommon.WorldBossConfig.BossNPCConfig bossNPCConfig2 = new ClientServerCommon.WorldBossConfig.BossNPCConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossNPCConfig2, source);
@@ -43,8 +43,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 // Field numbers this model does not know are kept in the object's extension data
                 // rather than skipped, so they are written back out on the next Write.
                 default:
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.WorldBossConfig.BossNPCConfig bossNPCConfig3 = new ClientServerCommon.WorldBossConfig.BossNPCConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossNPCConfig3, source);
@@ -56,8 +56,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         }
         // A message with no fields at all still yields a new instance, never null. When merging
         // into an existing object, any field absent from the input keeps its current value.
-        bool flag4 = obj == null;
-        if (flag4)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.WorldBossConfig.BossNPCConfig bossNPCConfig4 = new ClientServerCommon.WorldBossConfig.BossNPCConfig();
             global::ProtoBuf.ProtoReader.NoteObject(bossNPCConfig4, source);
@@ -75,49 +75,49 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass instance throws, because this model writes
         // no subtype information and the extra members would be lost. obj must not be null, since
         // GetType is called on it.
-        bool flag = obj.GetType() != typeof(ClientServerCommon.WorldBossConfig.BossHPConfig);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.WorldBossConfig.BossHPConfig);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.WorldBossConfig.BossHPConfig), obj.GetType());
         }
-        int num = obj.count;
+        int count = obj.count;
         // Zero is the default and is not written. Read leaves an absent field untouched, so a zero
         // only survives a round trip if the receiving instance already holds zero.
-        bool flag2 = num != 0;
-        if (flag2)
+        bool hasCount = count != 0;
+        if (hasCount)
         {
             // The header for field 1 with the Variant wire type is one byte, (1 << 3) | 0 = 0x08.
             // A count of 300 then encodes as the two bytes 0xAC 0x02, three bytes in all. A
             // negative Int32 written as a Variant always takes ten bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         // Neither Write nor Read compares minuteFrom with minuteTo, so any pair of values
         // round-trips as given.
-        int num2 = obj.minuteFrom;
-        bool flag3 = num2 != 0;
-        if (flag3)
+        int minuteFrom = obj.minuteFrom;
+        bool hasMinuteFrom = minuteFrom != 0;
+        if (hasMinuteFrom)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(minuteFrom, dest);
         }
-        int num3 = obj.minuteTo;
-        bool flag4 = num3 != 0;
-        if (flag4)
+        int minuteTo = obj.minuteTo;
+        bool hasMinuteTo = minuteTo != 0;
+        if (hasMinuteTo)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(minuteTo, dest);
         }
-        string text = obj.bossHPExpression;
+        string bossHPExpression = obj.bossHPExpression;
         // Both null and "" are skipped, so a reader cannot tell them apart. After reading, the
         // field holds whatever the receiving instance already had.
-        bool flag5 = text != null && !(text == "");
-        if (flag5)
+        bool hasBossHPExpression = bossHPExpression != null && !(bossHPExpression == "");
+        if (hasBossHPExpression)
         {
             // The header for field 4 with the String wire type is (4 << 3) | 2 = 0x22. It is
             // followed by the UTF-8 byte length as a varint and then the bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(bossHPExpression, dest);
         }
         // Extension data kept by Read is emitted after the known fields. Readers here switch on
         // the field number, so the order of fields on the wire does not matter to them.
@@ -130,14 +130,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.WorldBossConfig.BossHPConfig Read(ClientServerCommon.WorldBossConfig.BossHPConfig obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForCount = obj == null;
+                    if (createForCount)
                     {
                         ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig = new ClientServerCommon.WorldBossConfig.BossHPConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig, source);
@@ -147,8 +147,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.count = count;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForMinuteFrom = obj == null;
+                    if (createForMinuteFrom)
                     {
                         ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig2 = new ClientServerCommon.WorldBossConfig.BossHPConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig2, source);
@@ -158,8 +158,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.minuteFrom = minuteFrom;
                     break;
                 case 3:
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    bool createForMinuteTo = obj == null;
+                    if (createForMinuteTo)
                     {
                         ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig3 = new ClientServerCommon.WorldBossConfig.BossHPConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig3, source);
@@ -169,8 +169,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.minuteTo = minuteTo;
                     break;
                 case 4:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    bool createForBossHPExpression = obj == null;
+                    if (createForBossHPExpression)
                     {
                         ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig4 = new ClientServerCommon.WorldBossConfig.BossHPConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig4, source);
@@ -179,15 +179,15 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     string bossHPExpression = source.ReadString();
                     // The stored value is replaced only by a non-null result, so a null from
                     // ReadString leaves the previous value in place.
-                    bool flag5 = bossHPExpression != null;
-                    if (flag5)
+                    bool hasBossHPExpression = bossHPExpression != null;
+                    if (hasBossHPExpression)
                     {
                         obj.bossHPExpression = bossHPExpression;
                     }
                     break;
                 default:
-                    bool flag6 = obj == null;
-                    if (flag6)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig5 = new ClientServerCommon.WorldBossConfig.BossHPConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig5, source);
@@ -197,8 +197,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag7 = obj == null;
-        if (flag7)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.WorldBossConfig.BossHPConfig bossHPConfig6 = new ClientServerCommon.WorldBossConfig.BossHPConfig();
             global::ProtoBuf.ProtoReader.NoteObject(bossHPConfig6, source);
@@ -212,29 +212,29 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarChangeNameConfig obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarChangeNameConfig);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarChangeNameConfig);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarChangeNameConfig), obj.GetType());
         }
-        int num = obj.maxNameLength;
-        bool flag2 = num != 0;
-        if (flag2)
+        int maxNameLength = obj.maxNameLength;
+        bool hasMaxNameLength = maxNameLength != 0;
+        if (hasMaxNameLength)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxNameLength, dest);
         }
         // A null list and an empty list both produce no bytes for field 2, so the wire cannot tell
         // them apart.
-        bool flag3 = obj.avatarIdName != null;
-        if (flag3)
+        bool hasAvatarIdName = obj.avatarIdName != null;
+        if (hasAvatarIdName)
         {
-            List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> list = obj.avatarIdName;
+            List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> avatarIdNames = obj.avatarIdName;
             // Each element becomes its own field-2 entry, not a packed block, so list order is the
             // order on the wire.
-            for (int i = 0; i < list.Count; i++)
+            for (int i = 0; i < avatarIdNames.Count; i++)
             {
-                ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName = list[i];
+                ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName = avatarIdNames[i];
                 // The String wire type marks a length-delimited sub-message here. StartSubItem
                 // reserves the length prefix and EndSubItem fills it in once the element has been
                 // written, so each token must be ended before the next one starts.
@@ -255,14 +255,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarChangeNameConfig Read(ClientServerCommon.AvatarChangeNameConfig obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForMaxNameLength = obj == null;
+                    if (createForMaxNameLength)
                     {
                         ClientServerCommon.AvatarChangeNameConfig avatarChangeNameConfig = new ClientServerCommon.AvatarChangeNameConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarChangeNameConfig, source);
@@ -272,26 +272,26 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.maxNameLength = maxNameLength;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForAvatarIdName = obj == null;
+                    if (createForAvatarIdName)
                     {
                         ClientServerCommon.AvatarChangeNameConfig avatarChangeNameConfig2 = new ClientServerCommon.AvatarChangeNameConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarChangeNameConfig2, source);
                         obj = avatarChangeNameConfig2;
                     }
-                    List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> list = obj.avatarIdName;
-                    bool flag3 = list == null;
-                    if (flag3)
+                    List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> avatarIdNames = obj.avatarIdName;
+                    bool avatarIdNamesMissing = avatarIdNames == null;
+                    if (avatarIdNamesMissing)
                     {
-                        list = new List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName>();
+                        avatarIdNames = new List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName>();
                     }
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     // TryReadFieldHeader consumes the next header only when it carries this same
                     // field number. Any other header stays unread for the outer loop, so a run of
                     // back-to-back entries is read in one pass here.
                     do
                     {
-                        List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> list2 = list;
+                        List<ClientServerCommon.AvatarChangeNameConfig.AvatarIdName> avatarIdNameList = avatarIdNames;
                         // StartSubItem limits the reader to this element's length prefix, so the
                         // nested ReadFieldHeader returns 0 at the element's end. EndSubItem then
                         // checks that the whole payload was consumed before the outer message
@@ -301,13 +301,13 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                         // so every entry is a separate object even when two have identical bytes.
                         ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName = ClientCommon_c.Read((ClientServerCommon.AvatarChangeNameConfig.AvatarIdName)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        list2.Add(avatarIdName);
+                        avatarIdNameList.Add(avatarIdName);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarChangeNameConfig avatarChangeNameConfig3 = new ClientServerCommon.AvatarChangeNameConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarChangeNameConfig3, source);
@@ -317,8 +317,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag5 = obj == null;
-        if (flag5)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarChangeNameConfig avatarChangeNameConfig4 = new ClientServerCommon.AvatarChangeNameConfig();
             global::ProtoBuf.ProtoReader.NoteObject(avatarChangeNameConfig4, source);
@@ -332,24 +332,24 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarChangeNameConfig.AvatarIdName obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarChangeNameConfig.AvatarIdName);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarChangeNameConfig.AvatarIdName);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarChangeNameConfig.AvatarIdName), obj.GetType());
         }
-        int num = obj.resourceId;
-        bool flag2 = num != 0;
-        if (flag2)
+        int resourceId = obj.resourceId;
+        bool hasResourceId = resourceId != 0;
+        if (hasResourceId)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(resourceId, dest);
         }
-        string text = obj.name;
-        bool flag3 = text != null && !(text == "");
-        if (flag3)
+        string name = obj.name;
+        bool hasName = name != null && !(name == "");
+        if (hasName)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -360,14 +360,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarChangeNameConfig.AvatarIdName Read(ClientServerCommon.AvatarChangeNameConfig.AvatarIdName obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForResourceId = obj == null;
+                    if (createForResourceId)
                     {
                         ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName = new ClientServerCommon.AvatarChangeNameConfig.AvatarIdName();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarIdName, source);
@@ -377,23 +377,23 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.resourceId = resourceId;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForName = obj == null;
+                    if (createForName)
                     {
                         ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName2 = new ClientServerCommon.AvatarChangeNameConfig.AvatarIdName();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarIdName2, source);
                         obj = avatarIdName2;
                     }
                     string name = source.ReadString();
-                    bool flag3 = name != null;
-                    if (flag3)
+                    bool hasName = name != null;
+                    if (hasName)
                     {
                         obj.name = name;
                     }
                     break;
                 default:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName3 = new ClientServerCommon.AvatarChangeNameConfig.AvatarIdName();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarIdName3, source);
@@ -403,8 +403,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag5 = obj == null;
-        if (flag5)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarChangeNameConfig.AvatarIdName avatarIdName4 = new ClientServerCommon.AvatarChangeNameConfig.AvatarIdName();
             global::ProtoBuf.ProtoReader.NoteObject(avatarIdName4, source);
@@ -420,27 +420,27 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarAssetConfig obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarAssetConfig), obj.GetType());
         }
-        string text = obj.assetPath;
-        bool flag2 = text != null && !(text == "");
-        if (flag2)
+        string assetPath = obj.assetPath;
+        bool hasAssetPath = assetPath != null && !(assetPath == "");
+        if (hasAssetPath)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(assetPath, dest);
         }
         // commonParts and avatars are written one after another. A null or empty list writes
         // nothing for its field.
-        bool flag3 = obj.commonParts != null;
-        if (flag3)
+        bool hasCommonParts = obj.commonParts != null;
+        if (hasCommonParts)
         {
-            List<ClientServerCommon.AvatarAssetConfig.Part> list = obj.commonParts;
-            for (int i = 0; i < list.Count; i++)
+            List<ClientServerCommon.AvatarAssetConfig.Part> commonParts = obj.commonParts;
+            for (int i = 0; i < commonParts.Count; i++)
             {
-                ClientServerCommon.AvatarAssetConfig.Part part = list[i];
+                ClientServerCommon.AvatarAssetConfig.Part part = commonParts[i];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(part, dest);
                 ClientCommon_c.Write(part, dest);
@@ -449,17 +449,17 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         }
         // Each avatar nests its own parts and each part nests components, so this message can be
         // three sub-message levels deep.
-        bool flag4 = obj.avatars != null;
-        if (flag4)
+        bool hasAvatars = obj.avatars != null;
+        if (hasAvatars)
         {
-            List<ClientServerCommon.AvatarAssetConfig.Avatar> list2 = obj.avatars;
-            for (int j = 0; j < list2.Count; j++)
+            List<ClientServerCommon.AvatarAssetConfig.Avatar> avatars = obj.avatars;
+            for (int j = 0; j < avatars.Count; j++)
             {
-                ClientServerCommon.AvatarAssetConfig.Avatar avatar = list2[j];
+                ClientServerCommon.AvatarAssetConfig.Avatar avatar = avatars[j];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(avatar, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(avatar, dest);
                 ClientCommon_c.Write(avatar, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -471,81 +471,81 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarAssetConfig Read(ClientServerCommon.AvatarAssetConfig obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForAssetPath = obj == null;
+                    if (createForAssetPath)
                     {
                         ClientServerCommon.AvatarAssetConfig avatarAssetConfig = new ClientServerCommon.AvatarAssetConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarAssetConfig, source);
                         obj = avatarAssetConfig;
                     }
                     string assetPath = source.ReadString();
-                    bool flag2 = assetPath != null;
-                    if (flag2)
+                    bool hasAssetPath = assetPath != null;
+                    if (hasAssetPath)
                     {
                         obj.assetPath = assetPath;
                     }
                     break;
                 case 2:
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    bool createForCommonParts = obj == null;
+                    if (createForCommonParts)
                     {
                         ClientServerCommon.AvatarAssetConfig avatarAssetConfig2 = new ClientServerCommon.AvatarAssetConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarAssetConfig2, source);
                         obj = avatarAssetConfig2;
                     }
-                    List<ClientServerCommon.AvatarAssetConfig.Part> list = obj.commonParts;
-                    bool flag4 = list == null;
-                    if (flag4)
+                    List<ClientServerCommon.AvatarAssetConfig.Part> commonParts = obj.commonParts;
+                    bool commonPartsMissing = commonParts == null;
+                    if (commonPartsMissing)
                     {
-                        list = new List<ClientServerCommon.AvatarAssetConfig.Part>();
+                        commonParts = new List<ClientServerCommon.AvatarAssetConfig.Part>();
                     }
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     do
                     {
-                        List<ClientServerCommon.AvatarAssetConfig.Part> list2 = list;
+                        List<ClientServerCommon.AvatarAssetConfig.Part> partList = commonParts;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         ClientServerCommon.AvatarAssetConfig.Part part = ClientCommon_c.Read((ClientServerCommon.AvatarAssetConfig.Part)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        list2.Add(part);
+                        partList.Add(part);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 case 3:
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    bool createForAvatars = obj == null;
+                    if (createForAvatars)
                     {
                         ClientServerCommon.AvatarAssetConfig avatarAssetConfig3 = new ClientServerCommon.AvatarAssetConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarAssetConfig3, source);
                         obj = avatarAssetConfig3;
                     }
-                    List<ClientServerCommon.AvatarAssetConfig.Avatar> list3 = obj.avatars;
-                    bool flag6 = list3 == null;
-                    if (flag6)
+                    List<ClientServerCommon.AvatarAssetConfig.Avatar> avatars = obj.avatars;
+                    bool avatarsMissing = avatars == null;
+                    if (avatarsMissing)
                     {
-                        list3 = new List<ClientServerCommon.AvatarAssetConfig.Avatar>();
+                        avatars = new List<ClientServerCommon.AvatarAssetConfig.Avatar>();
                     }
                     // The field number is taken again for this run so the inner loop stops at the
                     // first header that is not field 3.
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     do
                     {
-                        List<ClientServerCommon.AvatarAssetConfig.Avatar> list4 = list3;
-                        global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        List<ClientServerCommon.AvatarAssetConfig.Avatar> avatarList = avatars;
+                        global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         ClientServerCommon.AvatarAssetConfig.Avatar avatar = ClientCommon_c.Read((ClientServerCommon.AvatarAssetConfig.Avatar)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-                        list4.Add(avatar);
+                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
+                        avatarList.Add(avatar);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default:
-                    bool flag7 = obj == null;
-                    if (flag7)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarAssetConfig avatarAssetConfig4 = new ClientServerCommon.AvatarAssetConfig();
                         global::ProtoBuf.ProtoReader.NoteObject(avatarAssetConfig4, source);
@@ -555,8 +555,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag8 = obj == null;
-        if (flag8)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarAssetConfig avatarAssetConfig5 = new ClientServerCommon.AvatarAssetConfig();
             global::ProtoBuf.ProtoReader.NoteObject(avatarAssetConfig5, source);
@@ -571,24 +571,24 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarAssetConfig.Component obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Component);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Component);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarAssetConfig.Component), obj.GetType());
         }
-        int num = obj.id;
-        bool flag2 = num != 0;
-        if (flag2)
+        int id = obj.id;
+        bool hasId = id != 0;
+        if (hasId)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string text = obj.asset;
-        bool flag3 = text != null && !(text == "");
-        if (flag3)
+        string asset = obj.asset;
+        bool hasAsset = asset != null && !(asset == "");
+        if (hasAsset)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(asset, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -599,14 +599,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarAssetConfig.Component Read(ClientServerCommon.AvatarAssetConfig.Component obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForId = obj == null;
+                    if (createForId)
                     {
                         ClientServerCommon.AvatarAssetConfig.Component component = new ClientServerCommon.AvatarAssetConfig.Component();
                         global::ProtoBuf.ProtoReader.NoteObject(component, source);
@@ -616,23 +616,23 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.id = id;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForAsset = obj == null;
+                    if (createForAsset)
                     {
                         ClientServerCommon.AvatarAssetConfig.Component component2 = new ClientServerCommon.AvatarAssetConfig.Component();
                         global::ProtoBuf.ProtoReader.NoteObject(component2, source);
                         obj = component2;
                     }
                     string asset = source.ReadString();
-                    bool flag3 = asset != null;
-                    if (flag3)
+                    bool hasAsset = asset != null;
+                    if (hasAsset)
                     {
                         obj.asset = asset;
                     }
                     break;
                 default:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarAssetConfig.Component component3 = new ClientServerCommon.AvatarAssetConfig.Component();
                         global::ProtoBuf.ProtoReader.NoteObject(component3, source);
@@ -642,8 +642,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag5 = obj == null;
-        if (flag5)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarAssetConfig.Component component4 = new ClientServerCommon.AvatarAssetConfig.Component();
             global::ProtoBuf.ProtoReader.NoteObject(component4, source);
@@ -658,40 +658,40 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarAssetConfig.Part obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Part);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Part);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarAssetConfig.Part), obj.GetType());
         }
-        int num = obj.typeId;
-        bool flag2 = num != 0;
-        if (flag2)
+        int typeId = obj.typeId;
+        bool hasTypeId = typeId != 0;
+        if (hasTypeId)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(typeId, dest);
         }
         // assembleType is written as a plain Int32. A zero value is omitted exactly like typeId.
-        int num2 = obj.assembleType;
-        bool flag3 = num2 != 0;
-        if (flag3)
+        int assembleType = obj.assembleType;
+        bool hasAssembleType = assembleType != 0;
+        if (hasAssembleType)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(assembleType, dest);
         }
-        string text = obj.mountMarker;
-        bool flag4 = text != null && !(text == "");
-        if (flag4)
+        string mountMarker = obj.mountMarker;
+        bool hasMountMarker = mountMarker != null && !(mountMarker == "");
+        if (hasMountMarker)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(mountMarker, dest);
         }
-        bool flag5 = obj.components != null;
-        if (flag5)
+        bool hasComponents = obj.components != null;
+        if (hasComponents)
         {
-            List<ClientServerCommon.AvatarAssetConfig.Component> list = obj.components;
-            for (int i = 0; i < list.Count; i++)
+            List<ClientServerCommon.AvatarAssetConfig.Component> components = obj.components;
+            for (int i = 0; i < components.Count; i++)
             {
-                ClientServerCommon.AvatarAssetConfig.Component component = list[i];
+                ClientServerCommon.AvatarAssetConfig.Component component = components[i];
                 // Field 4 sub-messages follow the scalar fields. Read accepts them in any
                 // position.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
@@ -709,14 +709,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarAssetConfig.Part Read(ClientServerCommon.AvatarAssetConfig.Part obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForTypeId = obj == null;
+                    if (createForTypeId)
                     {
                         ClientServerCommon.AvatarAssetConfig.Part part = new ClientServerCommon.AvatarAssetConfig.Part();
                         global::ProtoBuf.ProtoReader.NoteObject(part, source);
@@ -726,8 +726,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.typeId = typeId;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForAssembleType = obj == null;
+                    if (createForAssembleType)
                     {
                         ClientServerCommon.AvatarAssetConfig.Part part2 = new ClientServerCommon.AvatarAssetConfig.Part();
                         global::ProtoBuf.ProtoReader.NoteObject(part2, source);
@@ -737,50 +737,50 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.assembleType = assembleType;
                     break;
                 case 3:
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    bool createForMountMarker = obj == null;
+                    if (createForMountMarker)
                     {
                         ClientServerCommon.AvatarAssetConfig.Part part3 = new ClientServerCommon.AvatarAssetConfig.Part();
                         global::ProtoBuf.ProtoReader.NoteObject(part3, source);
                         obj = part3;
                     }
                     string mountMarker = source.ReadString();
-                    bool flag4 = mountMarker != null;
-                    if (flag4)
+                    bool hasMountMarker = mountMarker != null;
+                    if (hasMountMarker)
                     {
                         obj.mountMarker = mountMarker;
                     }
                     break;
                 case 4:
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    bool createForComponents = obj == null;
+                    if (createForComponents)
                     {
                         ClientServerCommon.AvatarAssetConfig.Part part4 = new ClientServerCommon.AvatarAssetConfig.Part();
                         global::ProtoBuf.ProtoReader.NoteObject(part4, source);
                         obj = part4;
                     }
-                    List<ClientServerCommon.AvatarAssetConfig.Component> list = obj.components;
-                    bool flag6 = list == null;
-                    if (flag6)
+                    List<ClientServerCommon.AvatarAssetConfig.Component> components = obj.components;
+                    bool componentsMissing = components == null;
+                    if (componentsMissing)
                     {
-                        list = new List<ClientServerCommon.AvatarAssetConfig.Component>();
+                        components = new List<ClientServerCommon.AvatarAssetConfig.Component>();
                     }
                     // The field number is taken again for this run so the inner loop stops at the
                     // first header that is not field 4.
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     do
                     {
-                        List<ClientServerCommon.AvatarAssetConfig.Component> list2 = list;
+                        List<ClientServerCommon.AvatarAssetConfig.Component> componentList = components;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         ClientServerCommon.AvatarAssetConfig.Component component = ClientCommon_c.Read((ClientServerCommon.AvatarAssetConfig.Component)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        list2.Add(component);
+                        componentList.Add(component);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default:
-                    bool flag7 = obj == null;
-                    if (flag7)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarAssetConfig.Part part5 = new ClientServerCommon.AvatarAssetConfig.Part();
                         global::ProtoBuf.ProtoReader.NoteObject(part5, source);
@@ -790,8 +790,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag8 = obj == null;
-        if (flag8)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarAssetConfig.Part part6 = new ClientServerCommon.AvatarAssetConfig.Part();
             global::ProtoBuf.ProtoReader.NoteObject(part6, source);
@@ -806,32 +806,32 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ClientServerCommon.AvatarAssetConfig.Avatar obj, global::ProtoBuf.ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Avatar);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(ClientServerCommon.AvatarAssetConfig.Avatar);
+        if (isSubtype)
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarAssetConfig.Avatar), obj.GetType());
         }
-        int num = obj.typeId;
-        bool flag2 = num != 0;
-        if (flag2)
+        int typeId = obj.typeId;
+        bool hasTypeId = typeId != 0;
+        if (hasTypeId)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(typeId, dest);
         }
-        string text = obj.skeleton;
-        bool flag3 = text != null && !(text == "");
-        if (flag3)
+        string skeleton = obj.skeleton;
+        bool hasSkeleton = skeleton != null && !(skeleton == "");
+        if (hasSkeleton)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(skeleton, dest);
         }
-        bool flag4 = obj.parts != null;
-        if (flag4)
+        bool hasParts = obj.parts != null;
+        if (hasParts)
         {
-            List<ClientServerCommon.AvatarAssetConfig.Part> list = obj.parts;
-            for (int i = 0; i < list.Count; i++)
+            List<ClientServerCommon.AvatarAssetConfig.Part> parts = obj.parts;
+            for (int i = 0; i < parts.Count; i++)
             {
-                ClientServerCommon.AvatarAssetConfig.Part part = list[i];
+                ClientServerCommon.AvatarAssetConfig.Part part = parts[i];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(part, dest);
                 ClientCommon_c.Write(part, dest);
@@ -847,14 +847,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ClientServerCommon.AvatarAssetConfig.Avatar Read(ClientServerCommon.AvatarAssetConfig.Avatar obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
-                    bool flag = obj == null;
-                    if (flag)
+                    bool createForTypeId = obj == null;
+                    if (createForTypeId)
                     {
                         ClientServerCommon.AvatarAssetConfig.Avatar avatar = new ClientServerCommon.AvatarAssetConfig.Avatar();
                         global::ProtoBuf.ProtoReader.NoteObject(avatar, source);
@@ -864,50 +864,50 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     obj.typeId = typeId;
                     break;
                 case 2:
-                    bool flag2 = obj == null;
-                    if (flag2)
+                    bool createForSkeleton = obj == null;
+                    if (createForSkeleton)
                     {
                         ClientServerCommon.AvatarAssetConfig.Avatar avatar2 = new ClientServerCommon.AvatarAssetConfig.Avatar();
                         global::ProtoBuf.ProtoReader.NoteObject(avatar2, source);
                         obj = avatar2;
                     }
                     string skeleton = source.ReadString();
-                    bool flag3 = skeleton != null;
-                    if (flag3)
+                    bool hasSkeleton = skeleton != null;
+                    if (hasSkeleton)
                     {
                         obj.skeleton = skeleton;
                     }
                     break;
                 case 3:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    bool createForParts = obj == null;
+                    if (createForParts)
                     {
                         ClientServerCommon.AvatarAssetConfig.Avatar avatar3 = new ClientServerCommon.AvatarAssetConfig.Avatar();
                         global::ProtoBuf.ProtoReader.NoteObject(avatar3, source);
                         obj = avatar3;
                     }
-                    List<ClientServerCommon.AvatarAssetConfig.Part> list = obj.parts;
-                    bool flag5 = list == null;
-                    if (flag5)
+                    List<ClientServerCommon.AvatarAssetConfig.Part> parts = obj.parts;
+                    bool partsMissing = parts == null;
+                    if (partsMissing)
                     {
-                        list = new List<ClientServerCommon.AvatarAssetConfig.Part>();
+                        parts = new List<ClientServerCommon.AvatarAssetConfig.Part>();
                     }
                     // The field number is taken again for this run so the inner loop stops at the
                     // first header that is not field 3.
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     do
                     {
-                        List<ClientServerCommon.AvatarAssetConfig.Part> list2 = list;
+                        List<ClientServerCommon.AvatarAssetConfig.Part> partList = parts;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         ClientServerCommon.AvatarAssetConfig.Part part = ClientCommon_c.Read((ClientServerCommon.AvatarAssetConfig.Part)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        list2.Add(part);
+                        partList.Add(part);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(field));
                     break;
                 default:
-                    bool flag6 = obj == null;
-                    if (flag6)
+                    bool createForExtensionData = obj == null;
+                    if (createForExtensionData)
                     {
                         ClientServerCommon.AvatarAssetConfig.Avatar avatar4 = new ClientServerCommon.AvatarAssetConfig.Avatar();
                         global::ProtoBuf.ProtoReader.NoteObject(avatar4, source);
@@ -917,8 +917,8 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        bool flag7 = obj == null;
-        if (flag7)
+        bool createEmpty = obj == null;
+        if (createEmpty)
         {
             ClientServerCommon.AvatarAssetConfig.Avatar avatar5 = new ClientServerCommon.AvatarAssetConfig.Avatar();
             global::ProtoBuf.ProtoReader.NoteObject(avatar5, source);

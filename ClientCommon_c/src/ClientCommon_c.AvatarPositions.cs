@@ -7,11 +7,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	static ClientServerCommon.AvatarConfig.Avatar Read(ClientServerCommon.AvatarConfig.Avatar obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int field;
 		// A header of 0 or less means the end of this message or sub-item, so the loop reads until
 		// the stream or the enclosing sub-item runs out.
-		while((num = reader.ReadFieldHeader()) > 0)
-		switch (num)
+		while((field = reader.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 				// The instance is created only when the first field arrives. NoteObject registers
@@ -42,8 +42,8 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				continue;
 			case 7:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp = obj.growthAttributes;
-				if(tmp == null) tmp = new System.Collections.Generic.List<ClientServerCommon.GrowthAttribute>();
+				var growthAttributes = obj.growthAttributes;
+				if(growthAttributes == null) growthAttributes = new System.Collections.Generic.List<ClientServerCommon.GrowthAttribute>();
 				// Remember the field number so that following entries with the same number join
 				// this run.
 				int fieldNumber = reader.FieldNumber;
@@ -54,9 +54,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				do
 				{
 					var token7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var item7 = ClientCommon_c.Read((ClientServerCommon.GrowthAttribute)null, reader);
+					var growthAttribute = ClientCommon_c.Read((ClientServerCommon.GrowthAttribute)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token7, reader);
-					tmp.Add(item7);
+					growthAttributes.Add(growthAttribute);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -80,24 +80,24 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				// The current value is passed in so that the nested Read merges into an existing
 				// Cost instead of replacing it.
-				ClientServerCommon.Cost subvalue12 = obj.upgradeRequirementAddtionalCost;
+				ClientServerCommon.Cost upgradeRequirementAddtionalCost = obj.upgradeRequirementAddtionalCost;
 				var token12 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				subvalue12 = ClientCommon_c.Read(subvalue12, reader);
+				upgradeRequirementAddtionalCost = ClientCommon_c.Read(upgradeRequirementAddtionalCost, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token12, reader);
 				// The nested Read never returns null, so this check only guards the assignment.
-				if(subvalue12!=null) obj.upgradeRequirementAddtionalCost = subvalue12;
+				if(upgradeRequirementAddtionalCost!=null) obj.upgradeRequirementAddtionalCost = upgradeRequirementAddtionalCost;
 				continue;
 			case 13:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp13 = obj.sellRewards;
-				if(tmp13 == null) tmp13 = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+				var sellRewards = obj.sellRewards;
+				if(sellRewards == null) sellRewards = new System.Collections.Generic.List<ClientServerCommon.Reward>();
 				int fieldNumber13 = reader.FieldNumber;
 				do
 				{
 					var token13 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var item13 = ClientCommon_c.Read((ClientServerCommon.Reward)null, reader);
+					var sellReward = ClientCommon_c.Read((ClientServerCommon.Reward)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token13, reader);
-					tmp13.Add(item13);
+					sellRewards.Add(sellReward);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber13));
 				continue;
@@ -113,13 +113,13 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				// An empty string still arrives as a field and is assigned. Only an absent field
 				// leaves growthDesc unchanged.
-				var tmp16 = reader.ReadString();
-				if(tmp16 != null) obj.growthDesc = tmp16;
+				var growthDesc = reader.ReadString();
+				if(growthDesc != null) obj.growthDesc = growthDesc;
 				continue;
 			case 17:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp17 = reader.ReadString();
-				if(tmp17 != null) obj.traitDesc = tmp17;
+				var traitDesc = reader.ReadString();
+				if(traitDesc != null) obj.traitDesc = traitDesc;
 				continue;
 			case 18:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -135,25 +135,25 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				continue;
 			case 21:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp21 = obj.assembleSettings;
-				if(tmp21 == null) tmp21 = new System.Collections.Generic.List<ClientServerCommon.AvatarConfig.AssembleSetting>();
+				var assembleSettings = obj.assembleSettings;
+				if(assembleSettings == null) assembleSettings = new System.Collections.Generic.List<ClientServerCommon.AvatarConfig.AssembleSetting>();
 				int fieldNumber21 = reader.FieldNumber;
 				do
 				{
 					var token21 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var item21 = ClientCommon_c.Read((ClientServerCommon.AvatarConfig.AssembleSetting)null, reader);
+					var assembleSetting = ClientCommon_c.Read((ClientServerCommon.AvatarConfig.AssembleSetting)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token21, reader);
-					tmp21.Add(item21);
+					assembleSettings.Add(assembleSetting);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber21));
 				continue;
 			case 22:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				ClientServerCommon.AvatarConfig.AvatarScorll subvalue22 = obj.avatarScorll;
+				ClientServerCommon.AvatarConfig.AvatarScorll avatarScorll = obj.avatarScorll;
 				var token22 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				subvalue22 = ClientCommon_c.Read(subvalue22, reader);
+				avatarScorll = ClientCommon_c.Read(avatarScorll, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token22, reader);
-				if(subvalue22!=null) obj.avatarScorll = subvalue22;
+				if(avatarScorll!=null) obj.avatarScorll = avatarScorll;
 				continue;
 			case 23:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.Avatar(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -181,24 +181,24 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 		if (!object.ReferenceEquals(obj.GetType(), typeof(ClientServerCommon.AvatarConfig.AvatarScorll)))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.AvatarScorll), obj.GetType());
 		{
-			int num;
+			int intValue;
 			// Zero values are skipped. When the field is read back it therefore keeps the
 			// constructor's value, so a non-zero default would not survive a round trip of 0. For
 			// example, id = 5 is written as the two bytes 0x08 0x05: the header is (1 << 3) | 0.
-			if((num = obj.id) != 0)
+			if((intValue = obj.id) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
-			if((num = obj.count) != 0)
+			if((intValue = obj.count) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
-			if((num = obj.sellPrice) != 0)
+			if((intValue = obj.sellPrice) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
 			// Unknown fields kept by Read are written after the known ones. This keeps data from
 			// newer writers when a record is re-saved.
@@ -211,9 +211,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	static ClientServerCommon.AvatarConfig.AvatarScorll Read(ClientServerCommon.AvatarConfig.AvatarScorll obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.AvatarScorll(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -244,16 +244,16 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 		if (!object.ReferenceEquals(obj.GetType(), typeof(ClientServerCommon.AvatarConfig.PositionOpenRequireLevel)))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.PositionOpenRequireLevel), obj.GetType());
 		{
-			int num;
-			if((num = obj.num) != 0)
+			int intValue;
+			if((intValue = obj.num) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
-			if((num = obj.requirePlayerLevel) != 0)
+			if((intValue = obj.requirePlayerLevel) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -264,9 +264,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	static ClientServerCommon.AvatarConfig.PositionOpenRequireLevel Read(ClientServerCommon.AvatarConfig.PositionOpenRequireLevel obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.PositionOpenRequireLevel(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -293,16 +293,16 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 		if (!object.ReferenceEquals(obj.GetType(), typeof(ClientServerCommon.AvatarConfig.CheerPostionSet)))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.CheerPostionSet), obj.GetType());
 		{
-			int tmpfld;
-			if((tmpfld = obj.id) != 0)
+			int intValue;
+			if((intValue = obj.id) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(tmpfld, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
-			if((tmpfld = obj.iconId) != 0)
+			if((intValue = obj.iconId) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(tmpfld, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
 			// A bool is written only when true. A false isOpen is absent on the wire and reads
 			// back as the constructor's value.
@@ -311,26 +311,26 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 								ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(obj.isOpen, writer);
 			}
-			if((tmpfld = obj.system) != 0)
+			if((intValue = obj.system) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(tmpfld, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
 			// A null list and an empty list both write nothing, so a reader cannot tell them
 			// apart.
-			var to = obj.positions;
-			if(to != null) 
+			var positions = obj.positions;
+			if(positions != null) 
 			{
-				var tmp = to;
-				foreach (var tmpItem in tmp)
+				var positionList = positions;
+				foreach (var position in positionList)
 				{
 					// Each position gets its own field-5 header, and the length-delimited wire
 					// type marks it as a nested message. The header byte is (5 << 3) | 2 = 42.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 					// StartSubItem reserves room for the length prefix, and EndSubItem fills it
 					// in. The pair must wrap exactly one item's fields.
-					var token = ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
-					ClientCommon_c.Write(tmpItem, writer);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(position, writer);
+					ClientCommon_c.Write(position, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -343,9 +343,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	static ClientServerCommon.AvatarConfig.CheerPostionSet Read(ClientServerCommon.AvatarConfig.CheerPostionSet obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPostionSet(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -365,15 +365,15 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				continue;
 			case 5:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPostionSet(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp = obj.positions;
-				if(tmp == null) tmp = new System.Collections.Generic.List<ClientServerCommon.AvatarConfig.CheerPosition>();
+				var positions = obj.positions;
+				if(positions == null) positions = new System.Collections.Generic.List<ClientServerCommon.AvatarConfig.CheerPosition>();
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					var token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var item5 = ClientCommon_c.Read((ClientServerCommon.AvatarConfig.CheerPosition)null, reader);
+					var position = ClientCommon_c.Read((ClientServerCommon.AvatarConfig.CheerPosition)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-					tmp.Add(item5);
+					positions.Add(position);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -394,25 +394,25 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 		if (!object.ReferenceEquals(obj.GetType(), typeof(ClientServerCommon.AvatarConfig.CheerPosition)))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AvatarConfig.CheerPosition), obj.GetType());
 		{
-			int tmpfld;
-			if((tmpfld = obj.requirePlayerLevel) != 0)
+			int intValue;
+			if((intValue = obj.requirePlayerLevel) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(tmpfld, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
-			if((tmpfld = obj.requireVipLevel) != 0)
+			if((intValue = obj.requireVipLevel) != 0)
 			{
 								ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(tmpfld, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
 			}
 			// A null cost writes no field 3 at all. A non-null but all-default Cost still writes a
 			// header with an empty sub-item, which reads back as a new Cost.
-			var to = obj.activeCost;
-			if(to != null) 
+			var activeCost = obj.activeCost;
+			if(activeCost != null) 
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				var token3 = ProtoBuf.ProtoWriter.StartSubItem(to, writer);
-				ClientCommon_c.Write(to, writer);
+				var token3 = ProtoBuf.ProtoWriter.StartSubItem(activeCost, writer);
+				ClientCommon_c.Write(activeCost, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
 			}
 			// Written only when true, the same as the set's isOpen.
@@ -421,15 +421,15 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 								ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(obj.isOpen, writer);
 			}
-			var to5 = obj.modifiers;
-			if(to5 != null) 
+			var modifiers = obj.modifiers;
+			if(modifiers != null) 
 			{
-				var tmp = to5;
-				foreach (var tmpItem in tmp)
+				var modifierList = modifiers;
+				foreach (var modifier in modifierList)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-					var token5 = ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
-					ClientCommon_c.Write(tmpItem, writer);
+					var token5 = ProtoBuf.ProtoWriter.StartSubItem(modifier, writer);
+					ClientCommon_c.Write(modifier, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
 				}
 			}
@@ -441,9 +441,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	static ClientServerCommon.AvatarConfig.CheerPosition Read(ClientServerCommon.AvatarConfig.CheerPosition obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -455,11 +455,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				continue;
 			case 3:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				ClientServerCommon.Cost subvalue3 = obj.activeCost;
+				ClientServerCommon.Cost activeCost = obj.activeCost;
 				var token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				subvalue3 = ClientCommon_c.Read(subvalue3, reader);
+				activeCost = ClientCommon_c.Read(activeCost, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-				if(subvalue3!=null) obj.activeCost = subvalue3;
+				if(activeCost!=null) obj.activeCost = activeCost;
 				continue;
 			case 4:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -467,15 +467,15 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				continue;
 			case 5:
 				if(obj == null) { obj = new ClientServerCommon.AvatarConfig.CheerPosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var tmp5 = obj.modifiers;
-				if(tmp5 == null) tmp5 = new System.Collections.Generic.List<ClientServerCommon.PropertyModifier>();
+				var modifiers = obj.modifiers;
+				if(modifiers == null) modifiers = new System.Collections.Generic.List<ClientServerCommon.PropertyModifier>();
 				int fieldNumber5 = reader.FieldNumber;
 				do
 				{
 					var token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var item5 = ClientCommon_c.Read((ClientServerCommon.PropertyModifier)null, reader);
+					var modifier = ClientCommon_c.Read((ClientServerCommon.PropertyModifier)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-					tmp5.Add(item5);
+					modifiers.Add(modifier);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber5));
 				continue;

@@ -119,41 +119,41 @@ public sealed partial class ClientCommon_c : TypeModel
 		}
 		// Zero is the default and is not written. On read, a missing field keeps whatever a
 		// freshly constructed instance holds.
-		int num = instance.id;
-		if (num != 0)
+		int intValue = instance.id;
+		if (intValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Negative ints are sign-extended as varints: -1 takes 10 bytes after the tag, while 1
 			// takes one byte.
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(intValue, dest);
 		}
-		num = instance.level;
-		if (num != 0)
+		intValue = instance.level;
+		if (intValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(intValue, dest);
 		}
-		num = instance.breakthoughtLevel;
-		if (num != 0)
+		intValue = instance.breakthoughtLevel;
+		if (intValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(intValue, dest);
 		}
-		num = instance.count;
-		if (num != 0)
+		intValue = instance.count;
+		if (intValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(intValue, dest);
 		}
-		float num2 = instance.possibility;
+		float possibility = instance.possibility;
 		// The 0f check also drops -0f, because -0f == 0f, so negative zero reads back as positive
 		// zero. NaN compares unequal to 0f and is still written.
-		if (num2 != 0f)
+		if (possibility != 0f)
 		{
 			// Floats are sent as Fixed32, so a non-zero value such as 0.5f always costs 4 bytes
 			// plus a 1-byte tag.
 			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(num2, dest);
+			ProtoWriter.WriteSingle(possibility, dest);
 		}
 		bool bind = instance.bind;
 		// Only true is written; false is the omitted default.
@@ -288,25 +288,25 @@ public sealed partial class ClientCommon_c : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int current = enumerator.Current;
+					int affectAttributeType = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-					ProtoWriter.WriteInt32(current, dest);
+					ProtoWriter.WriteInt32(affectAttributeType, dest);
 				}
 			}
 		}
 		List<BreakthroughSetting.Breakthrough> breakthroughs = instance.breakthroughs;
 		if (breakthroughs != null)
 		{
-			using (List<BreakthroughSetting.Breakthrough>.Enumerator enumerator2 = breakthroughs.GetEnumerator())
+			using (List<BreakthroughSetting.Breakthrough>.Enumerator enumerator = breakthroughs.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					BreakthroughSetting.Breakthrough current2 = enumerator2.Current;
+					BreakthroughSetting.Breakthrough breakthrough = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					// StartSubItem and EndSubItem bracket the nested Write so the length prefix
 					// covers exactly this element's bytes.
-					SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
-					ClientCommon_c.Write(current2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(breakthrough, dest);
+					ClientCommon_c.Write(breakthrough, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -320,15 +320,15 @@ public sealed partial class ClientCommon_c : TypeModel
 		List<BreakthroughSetting.StoneAffectAttribute> stoneAffectAttributes = instance.stoneAffectAttributes;
 		if (stoneAffectAttributes != null)
 		{
-			using (List<BreakthroughSetting.StoneAffectAttribute>.Enumerator enumerator3 = stoneAffectAttributes.GetEnumerator())
+			using (List<BreakthroughSetting.StoneAffectAttribute>.Enumerator enumerator = stoneAffectAttributes.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					BreakthroughSetting.StoneAffectAttribute current3 = enumerator3.Current;
+					BreakthroughSetting.StoneAffectAttribute stoneAffectAttribute = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-					SubItemToken token2 = ProtoWriter.StartSubItem(current3, dest);
-					ClientCommon_c.Write(current3, dest);
-					ProtoWriter.EndSubItem(token2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(stoneAffectAttribute, dest);
+					ClientCommon_c.Write(stoneAffectAttribute, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -381,9 +381,9 @@ public sealed partial class ClientCommon_c : TypeModel
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Passing null makes the nested Read build a fresh element for
 								// each entry.
-								BreakthroughSetting.StoneAffectAttribute item = ClientCommon_c.Read((BreakthroughSetting.StoneAffectAttribute)null, source);
+								BreakthroughSetting.StoneAffectAttribute stoneAffectAttribute = ClientCommon_c.Read((BreakthroughSetting.StoneAffectAttribute)null, source);
 								ProtoReader.EndSubItem(token, source);
-								stoneAffectAttributes.Add(item);
+								stoneAffectAttributes.Add(stoneAffectAttribute);
 							}
 							while (source.TryReadFieldHeader(fieldNumber));
 						}
@@ -414,15 +414,15 @@ public sealed partial class ClientCommon_c : TypeModel
 					}
 					// Consecutive breakthrough entries are consumed together here, the same way as
 					// field 4.
-					int fieldNumber2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						BreakthroughSetting.Breakthrough item2 = ClientCommon_c.Read((BreakthroughSetting.Breakthrough)null, source);
-						ProtoReader.EndSubItem(token2, source);
-						breakthroughs.Add(item2);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						BreakthroughSetting.Breakthrough breakthrough = ClientCommon_c.Read((BreakthroughSetting.Breakthrough)null, source);
+						ProtoReader.EndSubItem(token, source);
+						breakthroughs.Add(breakthrough);
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 			}
 			else
@@ -443,23 +443,23 @@ public sealed partial class ClientCommon_c : TypeModel
 				// form, but data in either encoding reads into the same list.
 				if (source.WireType == WireType.String)
 				{
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						affectAttributeTypes.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token3, source);
+					ProtoReader.EndSubItem(token, source);
 				}
 				else
 				{
 					// This is the unpacked form: one varint per tag, with consecutive repeats read
 					// in one pass.
-					int fieldNumber3 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						affectAttributeTypes.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(fieldNumber3));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 			}
 		}
@@ -895,12 +895,12 @@ public sealed partial class ClientCommon_c : TypeModel
 								// property is only overwritten when a non-null result comes back.
 								color color = value.color;
 								SubItemToken token = ProtoReader.StartSubItem(source);
-								color obj = ClientCommon_c.Read(color, source);
+								color readColor = ClientCommon_c.Read(color, source);
 								ProtoReader.EndSubItem(token, source);
-								color color2 = obj;
-								if (color2 != null)
+								color newColor = readColor;
+								if (newColor != null)
 								{
-									value.color = color2;
+									value.color = newColor;
 								}
 							}
 						}

@@ -10,98 +10,98 @@ using ProtoBuf.Meta;
         /// Writes a JiangHuWelfareActivity as fields 1 to 5 in number order, followed by any
         /// preserved unknown fields. Null references and zero values produce no bytes.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity obj, ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass throws here because this writer knows
             // only the fields declared on this type and would drop the rest without notice. A null
             // argument fails at GetType before anything is written.
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity), a.GetType());
-            int num = a.activityId;
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity), obj.GetType());
+            int activityId = obj.activityId;
             // Zero is the wire default and is omitted. Read leaves a field untouched when it is
             // absent, so a 0 comes back as 0 only if the target object starts at 0. Example:
             // activityId 300 is written as 08 AC 02, three bytes.
-            if (num != 0)
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            ClientServerCommon.ActivityConfig.ResetConfig resetConfig = a.resetConfig;
+            ClientServerCommon.ActivityConfig.ResetConfig resetConfig = obj.resetConfig;
             SubItemToken token;
             if (resetConfig != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // StartSubItem and EndSubItem must be paired with the same token. The length
                 // prefix of field 2 is settled when the sub-item ends, so only the nested message
-                // may be written to b in between.
-                token = ProtoWriter.StartSubItem(resetConfig, b);
-                Write(resetConfig, b);
-                ProtoWriter.EndSubItem(token, b);
+                // may be written to dest in between.
+                token = ProtoWriter.StartSubItem(resetConfig, dest);
+                Write(resetConfig, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
-            long num2 = a.refreshTime;
-            if (num2 != 0L)
+            long refreshTime = obj.refreshTime;
+            if (refreshTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 // A negative time is still written, but it costs ten bytes, because WriteInt64
                 // sign-extends rather than zigzag-encoding.
-                ProtoWriter.WriteInt64(num2, b);
+                ProtoWriter.WriteInt64(refreshTime, dest);
             }
-            List<ClientServerCommon.ActivityConfig.Requirement> list = a.requirements;
-            List<ClientServerCommon.ActivityConfig.Requirement> list2;
-            if (list != null)
+            List<ClientServerCommon.ActivityConfig.Requirement> requirements = obj.requirements;
+            List<ClientServerCommon.ActivityConfig.Requirement> requirementList;
+            if (requirements != null)
             {
-                list2 = list;
-                using (List<ClientServerCommon.ActivityConfig.Requirement>.Enumerator enumerator = list2.GetEnumerator())
+                requirementList = requirements;
+                using (List<ClientServerCommon.ActivityConfig.Requirement>.Enumerator enumerator = requirementList.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        ClientServerCommon.ActivityConfig.Requirement current = enumerator.Current;
+                        ClientServerCommon.ActivityConfig.Requirement requirement = enumerator.Current;
                         // Repeated messages use one header per element (tag 0x22 for field 4 with
                         // wire type 2) and are written in list order. Read restores that order by
                         // appending.
-                        ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                        token = ProtoWriter.StartSubItem(current, b);
-                        Write(current, b);
-                        ProtoWriter.EndSubItem(token, b);
+                        ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                        token = ProtoWriter.StartSubItem(requirement, dest);
+                        Write(requirement, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                         continue;
                     }
                 }
             }
-            List<ClientServerCommon.ActivityConfig.ClaimGood> list3 = a.claimGoods;
-            List<ClientServerCommon.ActivityConfig.ClaimGood> list4;
-            if (list3 != null)
+            List<ClientServerCommon.ActivityConfig.ClaimGood> claimGoods = obj.claimGoods;
+            List<ClientServerCommon.ActivityConfig.ClaimGood> claimGoodList;
+            if (claimGoods != null)
             {
-                list4 = list3;
-                using (List<ClientServerCommon.ActivityConfig.ClaimGood>.Enumerator enumerator2 = list4.GetEnumerator())
+                claimGoodList = claimGoods;
+                using (List<ClientServerCommon.ActivityConfig.ClaimGood>.Enumerator enumerator = claimGoodList.GetEnumerator())
                 {
-                    while (enumerator2.MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        ClientServerCommon.ActivityConfig.ClaimGood current2 = enumerator2.Current;
+                        ClientServerCommon.ActivityConfig.ClaimGood claimGood = enumerator.Current;
                         // Field 5 uses tag byte 0x2A (field 5, wire type 2). Each ClaimGood
                         // carries its own length prefix.
-                        ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                        token = ProtoWriter.StartSubItem(current2, b);
-                        Write(current2, b);
-                        ProtoWriter.EndSubItem(token, b);
+                        ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                        token = ProtoWriter.StartSubItem(claimGood, dest);
+                        Write(claimGood, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                         continue;
                     }
                 }
             }
             // Unknown fields captured by Read are re-emitted after the known ones. Their position
             // on the wire may therefore move, which protobuf readers accept.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
         /// <summary>
-        /// Reads fields until the end of the current message or stream into a, creating an instance
-        /// if a is null. Callers must use the returned object, since it may differ from the
+        /// Reads fields until the end of the current message or stream into obj, creating an instance
+        /// if obj is null. Callers must use the returned object, since it may differ from the
         /// argument.
         /// </summary>
-        private static ClientServerCommon.ActivityConfig.JiangHuWelfareActivity Read(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.JiangHuWelfareActivity Read(ClientServerCommon.ActivityConfig.JiangHuWelfareActivity obj, ProtoReader source)
         {
             int field;
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item,
             // which ends the loop.
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
@@ -117,205 +117,205 @@ using ProtoBuf.Meta;
                                     // object supplied by the caller is reused for merging.
                                     // NoteObject registers a new instance with the reader before
                                     // any field is read into it.
-                                    if (a == null)
+                                    if (obj == null)
                                     {
                                         ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                                        ProtoReader.NoteObject(instance, b);
-                                        a = instance;
+                                        ProtoReader.NoteObject(instance, source);
+                                        obj = instance;
                                     }
                                     // The raw bytes of an unrecognised field are kept on the
                                     // object, so Write can send them back unchanged.
-                                    b.AppendExtensionData((IExtensible)a);
+                                    source.AppendExtensionData((IExtensible)obj);
                                 }
                                 else
                                 {
-                                    if (a == null)
+                                    if (obj == null)
                                     {
                                         ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                                        ProtoReader.NoteObject(instance, b);
-                                        a = instance;
+                                        ProtoReader.NoteObject(instance, source);
+                                        obj = instance;
                                     }
-                                    List<ClientServerCommon.ActivityConfig.ClaimGood> list = a.claimGoods;
-                                    if (list == null)
+                                    List<ClientServerCommon.ActivityConfig.ClaimGood> claimGoods = obj.claimGoods;
+                                    if (claimGoods == null)
                                     {
-                                        list = new List<ClientServerCommon.ActivityConfig.ClaimGood>();
+                                        claimGoods = new List<ClientServerCommon.ActivityConfig.ClaimGood>();
                                     }
                                     // The field number is captured so that TryReadFieldHeader
                                     // continues only while the next header is field 5 again. Any
                                     // other header is left for the outer loop.
-                                    field = b.FieldNumber;
+                                    field = source.FieldNumber;
                                     do
                                     {
-                                        List<ClientServerCommon.ActivityConfig.ClaimGood> target = list;
+                                        List<ClientServerCommon.ActivityConfig.ClaimGood> target = claimGoods;
                                         // Each ClaimGood is length-prefixed. The token bounds this
                                         // element so its fields cannot run into the next header.
-                                        SubItemToken token = ProtoReader.StartSubItem(b);
+                                        SubItemToken token = ProtoReader.StartSubItem(source);
                                         // Null is passed, so every element is a new object.
                                         // Repeated entries are appended, never merged with earlier
                                         // ones.
-                                        ClientServerCommon.ActivityConfig.ClaimGood obj = Read((ClientServerCommon.ActivityConfig.ClaimGood)null, b);
-                                        ProtoReader.EndSubItem(token, b);
-                                        target.Add(obj);
+                                        ClientServerCommon.ActivityConfig.ClaimGood claimGood = Read((ClientServerCommon.ActivityConfig.ClaimGood)null, source);
+                                        ProtoReader.EndSubItem(token, source);
+                                        target.Add(claimGood);
                                     }
-                                    while (b.TryReadFieldHeader(field));
+                                    while (source.TryReadFieldHeader(field));
                                 }
                             }
                             else
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                     ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                                    ProtoReader.NoteObject(instance, b);
-                                    a = instance;
+                                    ProtoReader.NoteObject(instance, source);
+                                    obj = instance;
                                 }
-                                List<ClientServerCommon.ActivityConfig.Requirement> list2 = a.requirements;
-                                if (list2 == null)
+                                List<ClientServerCommon.ActivityConfig.Requirement> requirements = obj.requirements;
+                                if (requirements == null)
                                 {
-                                    list2 = new List<ClientServerCommon.ActivityConfig.Requirement>();
+                                    requirements = new List<ClientServerCommon.ActivityConfig.Requirement>();
                                 }
-                                field = b.FieldNumber;
+                                field = source.FieldNumber;
                                 do
                                 {
-                                    List<ClientServerCommon.ActivityConfig.Requirement> target = list2;
+                                    List<ClientServerCommon.ActivityConfig.Requirement> target = requirements;
                                     // Same pattern as field 5. Each Requirement is a separate
                                     // length-delimited block read into a fresh object.
-                                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                                    ClientServerCommon.ActivityConfig.Requirement obj2 = Read((ClientServerCommon.ActivityConfig.Requirement)null, b);
-                                    ProtoReader.EndSubItem(token2, b);
-                                    target.Add(obj2);
+                                    SubItemToken token = ProtoReader.StartSubItem(source);
+                                    ClientServerCommon.ActivityConfig.Requirement requirement = Read((ClientServerCommon.ActivityConfig.Requirement)null, source);
+                                    ProtoReader.EndSubItem(token, source);
+                                    target.Add(requirement);
                                 }
-                                while (b.TryReadFieldHeader(field));
+                                while (source.TryReadFieldHeader(field));
                             }
                         }
                         else
                         {
-                            if (a == null)
+                            if (obj == null)
                             {
                                 ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                                ProtoReader.NoteObject(instance, b);
-                                a = instance;
+                                ProtoReader.NoteObject(instance, source);
+                                obj = instance;
                             }
                             // Read as a plain varint int64 to match WriteInt64 on the writing
                             // side. Changing either side to zigzag or fixed-width encoding makes
                             // existing data unreadable.
-                            long num = b.ReadInt64();
-                            a.refreshTime = num;
+                            long refreshTime = source.ReadInt64();
+                            obj.refreshTime = refreshTime;
                         }
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        SubItemToken token3 = ProtoReader.StartSubItem(b);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // The existing resetConfig is passed in, so a second field-2 block merges
                         // into the first instead of replacing it. Protobuf requires this merge
                         // behaviour for embedded messages.
-                        ClientServerCommon.ActivityConfig.ResetConfig resetConfig = Read(a.resetConfig, b);
-                        ProtoReader.EndSubItem(token3, b);
-                        ClientServerCommon.ActivityConfig.ResetConfig resetConfig2 = resetConfig;
-                        if (resetConfig2 != null)
+                        ClientServerCommon.ActivityConfig.ResetConfig resetConfig = Read(obj.resetConfig, source);
+                        ProtoReader.EndSubItem(token, source);
+                        ClientServerCommon.ActivityConfig.ResetConfig newResetConfig = resetConfig;
+                        if (newResetConfig != null)
                         {
-                            a.resetConfig = resetConfig2;
+                            obj.resetConfig = newResetConfig;
                         }
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.JiangHuWelfareActivity instance = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num2 = b.ReadInt32();
-                    a.activityId = num2;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
             // A message with no fields still produces a fresh, registered instance, so Read never
             // returns null.
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.JiangHuWelfareActivity result = new ClientServerCommon.ActivityConfig.JiangHuWelfareActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a RageActivity as fields 1 to 4 in number order, then any preserved unknown
         /// fields. Null lists and zero values write nothing.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.RageActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.RageActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.RageActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.RageActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.RageActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.RageActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            List<ClientServerCommon.Reward> list = a.rewards;
-            List<ClientServerCommon.Reward> list2;
-            if (list != null)
+            List<ClientServerCommon.Reward> rewards = obj.rewards;
+            List<ClientServerCommon.Reward> rewardList;
+            if (rewards != null)
             {
-                list2 = list;
-                using (List<ClientServerCommon.Reward>.Enumerator enumerator = list2.GetEnumerator())
+                rewardList = rewards;
+                using (List<ClientServerCommon.Reward>.Enumerator enumerator = rewardList.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        ClientServerCommon.Reward current = enumerator.Current;
+                        ClientServerCommon.Reward reward = enumerator.Current;
                         // Rewards are written unpacked, one field-2 header per element (tag 0x12).
                         // Read appends them in the same order.
-                        ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                        SubItemToken token = ProtoWriter.StartSubItem(current, b);
-                        Write(current, b);
-                        ProtoWriter.EndSubItem(token, b);
+                        ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
+                        Write(reward, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                         continue;
                     }
                 }
             }
-            int num2 = a.maxRageValue;
+            int maxRageValue = obj.maxRageValue;
             // A maxRageValue of 0 is omitted and reads back as whatever the target already holds.
-            if (num2 != 0)
+            if (maxRageValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num2, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(maxRageValue, dest);
             }
-            List<int> list3 = a.questIds;
-            List<int> list4;
-            if (list3 != null)
+            List<int> questIds = obj.questIds;
+            List<int> questIdList;
+            if (questIds != null)
             {
-                list4 = list3;
-                using (List<int>.Enumerator enumerator2 = list4.GetEnumerator())
+                questIdList = questIds;
+                using (List<int>.Enumerator enumerator = questIdList.GetEnumerator())
                 {
-                    while (enumerator2.MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        int current2 = enumerator2.Current;
+                        int questId = enumerator.Current;
                         // Each id gets its own header byte, 0x20 for field 4 as a varint, so ids 5
                         // and 7 take four bytes: 20 05 20 07. A null or empty list writes nothing
                         // at all.
-                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                        ProtoWriter.WriteInt32(current2, b);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                        ProtoWriter.WriteInt32(questId, dest);
                         continue;
                     }
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
         /// <summary>
-        /// Reads a RageActivity, merging into a if given. Field 4 accepts both the packed and
+        /// Reads a RageActivity, merging into obj if given. Field 4 accepts both the packed and
         /// unpacked encodings; every other known field has a single encoding.
         /// </summary>
-        private static ClientServerCommon.ActivityConfig.RageActivity Read(ClientServerCommon.ActivityConfig.RageActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.RageActivity Read(ClientServerCommon.ActivityConfig.RageActivity obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
@@ -325,243 +325,243 @@ using ProtoBuf.Meta;
                         {
                             if (field != 4)
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                     ClientServerCommon.ActivityConfig.RageActivity instance = new ClientServerCommon.ActivityConfig.RageActivity();
-                                    ProtoReader.NoteObject(instance, b);
-                                    a = instance;
+                                    ProtoReader.NoteObject(instance, source);
+                                    obj = instance;
                                 }
-                                b.AppendExtensionData((IExtensible)a);
+                                source.AppendExtensionData((IExtensible)obj);
                             }
                             else
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                     ClientServerCommon.ActivityConfig.RageActivity instance = new ClientServerCommon.ActivityConfig.RageActivity();
-                                    ProtoReader.NoteObject(instance, b);
-                                    a = instance;
+                                    ProtoReader.NoteObject(instance, source);
+                                    obj = instance;
                                 }
-                                List<int> list = a.questIds;
-                                if (list == null)
+                                List<int> questIds = obj.questIds;
+                                if (questIds == null)
                                 {
-                                    list = new List<int>();
+                                    questIds = new List<int>();
                                 }
                                 // Field 4 is accepted in two forms: packed, as one
                                 // length-delimited block of varints, or unpacked, with one header
                                 // per value. Write only emits the unpacked form, but packed data
                                 // from another writer still loads.
-                                if (b.WireType != WireType.String)
+                                if (source.WireType != WireType.String)
                                 {
-                                    field = b.FieldNumber;
+                                    field = source.FieldNumber;
                                     // Consecutive entries with the same field number are drained
                                     // here without going back to the outer loop. Entries separated
                                     // by other fields arrive here again on a later pass and keep
                                     // appending.
                                     do
                                     {
-                                        list.Add(b.ReadInt32());
+                                        questIds.Add(source.ReadInt32());
                                     }
-                                    while (b.TryReadFieldHeader(field));
+                                    while (source.TryReadFieldHeader(field));
                                 }
                                 else
                                 {
-                                    SubItemToken token = ProtoReader.StartSubItem(b);
+                                    SubItemToken token = ProtoReader.StartSubItem(source);
                                     // HasSubValue stops at the end of the packed block. For
                                     // example, bytes 22 03 05 07 09 yield three ids, 5, 7 and 9,
                                     // appended in that order.
-                                    while (ProtoReader.HasSubValue(WireType.Variant, b))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                                     {
-                                        list.Add(b.ReadInt32());
+                                        questIds.Add(source.ReadInt32());
                                     }
-                                    ProtoReader.EndSubItem(token, b);
+                                    ProtoReader.EndSubItem(token, source);
                                 }
                             }
                         }
                         else
                         {
-                            if (a == null)
+                            if (obj == null)
                             {
                                 ClientServerCommon.ActivityConfig.RageActivity instance = new ClientServerCommon.ActivityConfig.RageActivity();
-                                ProtoReader.NoteObject(instance, b);
-                                a = instance;
+                                ProtoReader.NoteObject(instance, source);
+                                obj = instance;
                             }
-                            int num = b.ReadInt32();
-                            a.maxRageValue = num;
+                            int maxRageValue = source.ReadInt32();
+                            obj.maxRageValue = maxRageValue;
                         }
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.RageActivity instance = new ClientServerCommon.ActivityConfig.RageActivity();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        List<ClientServerCommon.Reward> list2 = a.rewards;
-                        if (list2 == null)
+                        List<ClientServerCommon.Reward> rewards = obj.rewards;
+                        if (rewards == null)
                         {
-                            list2 = new List<ClientServerCommon.Reward>();
+                            rewards = new List<ClientServerCommon.Reward>();
                         }
-                        field = b.FieldNumber;
+                        field = source.FieldNumber;
                         do
                         {
-                            List<ClientServerCommon.Reward> target = list2;
-                            SubItemToken token2 = ProtoReader.StartSubItem(b);
+                            List<ClientServerCommon.Reward> target = rewards;
+                            SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each Reward is read into a new object. Multiple field-2 entries
                             // become separate list items, not a merged reward.
-                            ClientServerCommon.Reward obj = Read((ClientServerCommon.Reward)null, b);
-                            ProtoReader.EndSubItem(token2, b);
-                            target.Add(obj);
+                            ClientServerCommon.Reward reward = Read((ClientServerCommon.Reward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            target.Add(reward);
                         }
-                        while (b.TryReadFieldHeader(field));
+                        while (source.TryReadFieldHeader(field));
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.RageActivity instance = new ClientServerCommon.ActivityConfig.RageActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num2 = b.ReadInt32();
-                    a.activityId = num2;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.RageActivity result = new ClientServerCommon.ActivityConfig.RageActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes the two reset settings. A zero resetType or resetTime is not written and reads
         /// back as the target's current value.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.ResetConfig a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.ResetConfig obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.ResetConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ResetConfig), a.GetType());
-            int num = a.resetType;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.ResetConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ResetConfig), obj.GetType());
+            int resetType = obj.resetType;
+            if (resetType != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(resetType, dest);
             }
-            long num2 = a.resetTime;
-            if (num2 != 0L)
+            long resetTime = obj.resetTime;
+            if (resetTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt64(num2, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(resetTime, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
         /// <summary>
-        /// Reads a ResetConfig. When called for a nested field, a is the owner's current
+        /// Reads a ResetConfig. When called for a nested field, obj is the owner's current
         /// resetConfig, so fields present here overwrite it and absent ones keep their value.
         /// </summary>
-        private static ClientServerCommon.ActivityConfig.ResetConfig Read(ClientServerCommon.ActivityConfig.ResetConfig a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.ResetConfig Read(ClientServerCommon.ActivityConfig.ResetConfig obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
                     if (field != 2)
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.ResetConfig instance = new ClientServerCommon.ActivityConfig.ResetConfig();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        source.AppendExtensionData((IExtensible)obj);
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.ResetConfig instance = new ClientServerCommon.ActivityConfig.ResetConfig();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        long num = b.ReadInt64();
-                        a.resetTime = num;
+                        long resetTime = source.ReadInt64();
+                        obj.resetTime = resetTime;
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.ResetConfig instance = new ClientServerCommon.ActivityConfig.ResetConfig();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num2 = b.ReadInt32();
-                    a.resetType = num2;
+                    int resetType = source.ReadInt32();
+                    obj.resetType = resetType;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.ResetConfig result = new ClientServerCommon.ActivityConfig.ResetConfig();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a Question. The two rewards share the Reward type and differ only by field
         /// number.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.Question a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.Question obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.Question)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.Question), a.GetType());
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.Question)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.Question), obj.GetType());
             // Example: a cooldown of 60000 is written as 08 E0 D4 03, four bytes.
-            long num = a.coolDownMillSeconds;
-            if (num != 0L)
+            long coolDownMillSeconds = obj.coolDownMillSeconds;
+            if (coolDownMillSeconds != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(coolDownMillSeconds, dest);
             }
-            ClientServerCommon.Reward answerReward = a.answerReward;
+            ClientServerCommon.Reward answerReward = obj.answerReward;
             SubItemToken token;
             if (answerReward != null)
             {
                 // answerReward uses field 2 (tag 0x12) and wrongReward uses field 3 (tag 0x1A).
                 // Swapping the numbers would swap the two rewards when existing data is read.
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                token = ProtoWriter.StartSubItem(answerReward, b);
-                Write(answerReward, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                token = ProtoWriter.StartSubItem(answerReward, dest);
+                Write(answerReward, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
-            ClientServerCommon.Reward wrongReward = a.wrongReward;
+            ClientServerCommon.Reward wrongReward = obj.wrongReward;
             if (wrongReward != null)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                token = ProtoWriter.StartSubItem(wrongReward, b);
-                Write(wrongReward, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                token = ProtoWriter.StartSubItem(wrongReward, dest);
+                Write(wrongReward, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
-            int num2 = a.randomRewardSetId;
-            if (num2 != 0)
+            int randomRewardSetId = obj.randomRewardSetId;
+            if (randomRewardSetId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num2, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(randomRewardSetId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
         /// <summary>
         /// Reads a Question, merging each reward into any existing one rather than replacing it.
         /// </summary>
-        private static ClientServerCommon.ActivityConfig.Question Read(ClientServerCommon.ActivityConfig.Question a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.Question Read(ClientServerCommon.ActivityConfig.Question obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
@@ -571,331 +571,331 @@ using ProtoBuf.Meta;
                         {
                             if (field != 4)
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                     ClientServerCommon.ActivityConfig.Question instance = new ClientServerCommon.ActivityConfig.Question();
-                                    ProtoReader.NoteObject(instance, b);
-                                    a = instance;
+                                    ProtoReader.NoteObject(instance, source);
+                                    obj = instance;
                                 }
-                                b.AppendExtensionData((IExtensible)a);
+                                source.AppendExtensionData((IExtensible)obj);
                             }
                             else
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                     ClientServerCommon.ActivityConfig.Question instance = new ClientServerCommon.ActivityConfig.Question();
-                                    ProtoReader.NoteObject(instance, b);
-                                    a = instance;
+                                    ProtoReader.NoteObject(instance, source);
+                                    obj = instance;
                                 }
-                                int num = b.ReadInt32();
-                                a.randomRewardSetId = num;
+                                int randomRewardSetId = source.ReadInt32();
+                                obj.randomRewardSetId = randomRewardSetId;
                             }
                         }
                         else
                         {
-                            if (a == null)
+                            if (obj == null)
                             {
                                 ClientServerCommon.ActivityConfig.Question instance = new ClientServerCommon.ActivityConfig.Question();
-                                ProtoReader.NoteObject(instance, b);
-                                a = instance;
+                                ProtoReader.NoteObject(instance, source);
+                                obj = instance;
                             }
-                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            SubItemToken token = ProtoReader.StartSubItem(source);
                             // The existing wrongReward is passed in so its fields are merged. The
                             // stored reference changes only if Read returns a non-null object.
-                            ClientServerCommon.Reward reward = Read(a.wrongReward, b);
-                            ProtoReader.EndSubItem(token, b);
-                            ClientServerCommon.Reward reward2 = reward;
-                            if (reward2 != null)
+                            ClientServerCommon.Reward wrongReward = Read(obj.wrongReward, source);
+                            ProtoReader.EndSubItem(token, source);
+                            ClientServerCommon.Reward newWrongReward = wrongReward;
+                            if (newWrongReward != null)
                             {
-                                a.wrongReward = reward2;
+                                obj.wrongReward = newWrongReward;
                             }
                         }
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.Question instance = new ClientServerCommon.ActivityConfig.Question();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        SubItemToken token2 = ProtoReader.StartSubItem(b);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // Same merge rule as wrongReward, applied to field 2.
-                        ClientServerCommon.Reward reward3 = Read(a.answerReward, b);
-                        ProtoReader.EndSubItem(token2, b);
-                        ClientServerCommon.Reward reward4 = reward3;
-                        if (reward4 != null)
+                        ClientServerCommon.Reward answerReward = Read(obj.answerReward, source);
+                        ProtoReader.EndSubItem(token, source);
+                        ClientServerCommon.Reward newAnswerReward = answerReward;
+                        if (newAnswerReward != null)
                         {
-                            a.answerReward = reward4;
+                            obj.answerReward = newAnswerReward;
                         }
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.Question instance = new ClientServerCommon.ActivityConfig.Question();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    long num2 = b.ReadInt64();
-                    a.coolDownMillSeconds = num2;
+                    long coolDownMillSeconds = source.ReadInt64();
+                    obj.coolDownMillSeconds = coolDownMillSeconds;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.Question result = new ClientServerCommon.ActivityConfig.Question();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a SixDoorsActivity. dayId is field 2, and a 0 there is omitted like activityId.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.SixDoorsActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.SixDoorsActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.SixDoorsActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.SixDoorsActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.SixDoorsActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.SixDoorsActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            int num2 = a.dayId;
-            if (num2 != 0)
+            int dayId = obj.dayId;
+            if (dayId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num2, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(dayId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
         /// <summary>
         /// Reads a SixDoorsActivity. Any field other than 1 and 2 is kept as extension data.
         /// </summary>
-        private static ClientServerCommon.ActivityConfig.SixDoorsActivity Read(ClientServerCommon.ActivityConfig.SixDoorsActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.SixDoorsActivity Read(ClientServerCommon.ActivityConfig.SixDoorsActivity obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
                     if (field != 2)
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.SixDoorsActivity instance = new ClientServerCommon.ActivityConfig.SixDoorsActivity();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        source.AppendExtensionData((IExtensible)obj);
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActivityConfig.SixDoorsActivity instance = new ClientServerCommon.ActivityConfig.SixDoorsActivity();
-                            ProtoReader.NoteObject(instance, b);
-                            a = instance;
+                            ProtoReader.NoteObject(instance, source);
+                            obj = instance;
                         }
-                        int num = b.ReadInt32();
-                        a.dayId = num;
+                        int dayId = source.ReadInt32();
+                        obj.dayId = dayId;
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.SixDoorsActivity instance = new ClientServerCommon.ActivityConfig.SixDoorsActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num2 = b.ReadInt32();
-                    a.activityId = num2;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.SixDoorsActivity result = new ClientServerCommon.ActivityConfig.SixDoorsActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Only activityId is known here. Every other field from the sender travels as extension
         /// data and is written back by AppendExtensionData.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.ExchangeActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.ExchangeActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.ExchangeActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ExchangeActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.ExchangeActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ExchangeActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
-        private static ClientServerCommon.ActivityConfig.ExchangeActivity Read(ClientServerCommon.ActivityConfig.ExchangeActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.ExchangeActivity Read(ClientServerCommon.ActivityConfig.ExchangeActivity obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 // Every field except 1 goes to extension data, including numbers that other
                 // activity types use for their own fields.
                 if (field != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.ExchangeActivity instance = new ClientServerCommon.ActivityConfig.ExchangeActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    source.AppendExtensionData((IExtensible)obj);
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.ExchangeActivity instance = new ClientServerCommon.ActivityConfig.ExchangeActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num = b.ReadInt32();
-                    a.activityId = num;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.ExchangeActivity result = new ClientServerCommon.ActivityConfig.ExchangeActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Same layout as ExchangeActivity: a single known field 1, with everything else preserved
         /// unread.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.ActivityExchangeActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.ActivityExchangeActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.ActivityExchangeActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ActivityExchangeActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.ActivityExchangeActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.ActivityExchangeActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
-        private static ClientServerCommon.ActivityConfig.ActivityExchangeActivity Read(ClientServerCommon.ActivityConfig.ActivityExchangeActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.ActivityExchangeActivity Read(ClientServerCommon.ActivityConfig.ActivityExchangeActivity obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.ActivityExchangeActivity instance = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    source.AppendExtensionData((IExtensible)obj);
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.ActivityExchangeActivity instance = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num = b.ReadInt32();
-                    a.activityId = num;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.ActivityExchangeActivity result = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Same layout as ExchangeActivity: only activityId is known, and other fields pass through
         /// as raw bytes.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.FirstGetActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.FirstGetActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.FirstGetActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.FirstGetActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.FirstGetActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.FirstGetActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 
-        private static ClientServerCommon.ActivityConfig.FirstGetActivity Read(ClientServerCommon.ActivityConfig.FirstGetActivity a, ProtoReader b)
+        private static ClientServerCommon.ActivityConfig.FirstGetActivity Read(ClientServerCommon.ActivityConfig.FirstGetActivity obj, ProtoReader source)
         {
             int field;
-            while ((field = b.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 if (field != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.FirstGetActivity instance = new ClientServerCommon.ActivityConfig.FirstGetActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    source.AppendExtensionData((IExtensible)obj);
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActivityConfig.FirstGetActivity instance = new ClientServerCommon.ActivityConfig.FirstGetActivity();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, source);
+                        obj = instance;
                     }
-                    int num = b.ReadInt32();
-                    a.activityId = num;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
                 ClientServerCommon.ActivityConfig.FirstGetActivity result = new ClientServerCommon.ActivityConfig.FirstGetActivity();
-                ProtoReader.NoteObject(result, b);
-                a = result;
+                ProtoReader.NoteObject(result, source);
+                obj = result;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a WorldBossActivity. Only activityId is known, and it is omitted when 0; unknown
         /// fields follow it.
         /// </summary>
-        private static void Write(ClientServerCommon.ActivityConfig.WorldBossActivity a, ProtoWriter b)
+        private static void Write(ClientServerCommon.ActivityConfig.WorldBossActivity obj, ProtoWriter dest)
         {
-            if ((object)a.GetType() != (object)typeof(ClientServerCommon.ActivityConfig.WorldBossActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.WorldBossActivity), a.GetType());
-            int num = a.activityId;
-            if (num != 0)
+            if (obj.GetType() != typeof(ClientServerCommon.ActivityConfig.WorldBossActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActivityConfig.WorldBossActivity), obj.GetType());
+            int activityId = obj.activityId;
+            if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(num, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(activityId, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
     }

@@ -126,67 +126,67 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         // this layout and losing its extra members.
         if(obj.GetType() != typeof(StoneConfig))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StoneConfig), obj.GetType());
-        string tmp0 = obj.attachStoneCost_Expression;
+        string attachStoneCost_Expression = obj.attachStoneCost_Expression;
         // Null and empty strings are both left out, so after a round trip an empty string comes
         // back as whatever the constructor sets.
-        if(tmp0 != null && tmp0 != "")
+        if(attachStoneCost_Expression != null && attachStoneCost_Expression != "")
         {
             // Field numbers and wire types must match the cases in the matching Read and any data
             // already written. A renumbered field in old data lands in the default branch instead.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+            ProtoBuf.ProtoWriter.WriteString(attachStoneCost_Expression, dest);
         }
-        string tmp4 = obj.removeStoneMoneyBack_Expression;
-        if(tmp4 != null && tmp4 != "")
+        string removeStoneMoneyBack_Expression = obj.removeStoneMoneyBack_Expression;
+        if(removeStoneMoneyBack_Expression != null && removeStoneMoneyBack_Expression != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+            ProtoBuf.ProtoWriter.WriteString(removeStoneMoneyBack_Expression, dest);
         }
         // A null list writes nothing, the same as an empty one, so the reader cannot tell the two
         // apart.
-        List<StoneConfig.StoneLevelFactor> tmp8 = obj.stoneLevelFactors;
-        if(tmp8 != null)
+        List<StoneConfig.StoneLevelFactor> stoneLevelFactors = obj.stoneLevelFactors;
+        if(stoneLevelFactors != null)
         {
-            foreach(StoneConfig.StoneLevelFactor tmp9 in (List<StoneConfig.StoneLevelFactor>)tmp8)
+            foreach(StoneConfig.StoneLevelFactor stoneLevelFactor in stoneLevelFactors)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem frame the nested message with its length, which lets
                 // the reader stop at its end. Every Start must be paired with an End on the same
                 // writer.
-                ProtoBuf.SubItemToken tmpFld = ProtoBuf.ProtoWriter.StartSubItem(tmp9, dest);
-                Write(tmp9, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmpFld, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stoneLevelFactor, dest);
+                Write(stoneLevelFactor, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<StoneConfig.StoneTypeFactor> tmp11 = obj.stoneTypeFactors;
-        if(tmp11 != null)
+        List<StoneConfig.StoneTypeFactor> stoneTypeFactors = obj.stoneTypeFactors;
+        if(stoneTypeFactors != null)
         {
-            foreach(StoneConfig.StoneTypeFactor tmp12 in (List<StoneConfig.StoneTypeFactor>)tmp11)
+            foreach(StoneConfig.StoneTypeFactor stoneTypeFactor in stoneTypeFactors)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken tmpFld = ProtoBuf.ProtoWriter.StartSubItem(tmp12, dest);
-                Write(tmp12, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmpFld, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stoneTypeFactor, dest);
+                Write(stoneTypeFactor, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<string> tmp14 = obj.stoneSystemDescs;
-        if(tmp14 != null)
+        List<string> stoneSystemDescs = obj.stoneSystemDescs;
+        if(stoneSystemDescs != null)
         {
-            foreach(string tmp15 in (List<string>)tmp14)
+            foreach(string stoneSystemDesc in stoneSystemDescs)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp15, dest);
+                ProtoBuf.ProtoWriter.WriteString(stoneSystemDesc, dest);
             }
         }
-        List<StoneConfig.Stone> tmp16 = obj.stones;
-        if(tmp16 != null)
+        List<StoneConfig.Stone> stones = obj.stones;
+        if(stones != null)
         {
-            foreach(StoneConfig.Stone tmp17 in (List<StoneConfig.Stone>)tmp16)
+            foreach(StoneConfig.Stone stone in stones)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken tmpFld = ProtoBuf.ProtoWriter.StartSubItem(tmp17, dest);
-                Write(tmp17, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmpFld, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stone, dest);
+                Write(stone, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Writes back fields that an earlier Read could not map, so data with unknown field
@@ -199,96 +199,96 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static StoneConfig Read(StoneConfig obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
         // ends the loop.
-        while((num = source.ReadFieldHeader()) > 0)
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            string tmp0;
-            switch(num)
+            string stringValue;
+            switch(field)
             {
                 case 1: 
                     // The object is created only when the first field arrives. NoteObject
                     // registers it with the reader before any nested reads.
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    tmp0 = source.ReadString();
+                    stringValue = source.ReadString();
                     // A null from ReadString leaves the current value in place.
-                    if(tmp0 != null)
-                        obj.attachStoneCost_Expression = tmp0;
+                    if(stringValue != null)
+                        obj.attachStoneCost_Expression = stringValue;
                     continue;
                 case 2: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    tmp0 = source.ReadString();
-                    if(tmp0 != null)
-                        obj.removeStoneMoneyBack_Expression = tmp0;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        obj.removeStoneMoneyBack_Expression = stringValue;
                     continue;
                 case 3: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    List<StoneConfig.StoneLevelFactor> tmp1 = obj.stoneLevelFactors;
-                    if(tmp1 == null)
-                        tmp1 = new List<StoneConfig.StoneLevelFactor>();
+                    List<StoneConfig.StoneLevelFactor> stoneLevelFactors = obj.stoneLevelFactors;
+                    if(stoneLevelFactors == null)
+                        stoneLevelFactors = new List<StoneConfig.StoneLevelFactor>();
                     // Each list element is written as its own record under the same field number.
                     // TryReadFieldHeader consumes the next header only when it carries this same
                     // number, so a run of adjacent elements is read in one pass. A run broken by
                     // another field comes back through this case again.
-                    int tmpFld = source.FieldNumber;
+                    int stoneLevelFactorsField = source.FieldNumber;
                     do
                     {
                         // The token from StartSubItem bounds the inner Read. EndSubItem must run
                         // with that token before the next header is read.
-                        ProtoBuf.SubItemToken tmpFld2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the callee construct a fresh element for each record.
-                        StoneConfig.StoneLevelFactor tmp2 = Read((StoneConfig.StoneLevelFactor)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmpFld2, source);
-                        tmp1.Add(tmp2);
-                    } while(source.TryReadFieldHeader(tmpFld));
+                        StoneConfig.StoneLevelFactor stoneLevelFactor = Read((StoneConfig.StoneLevelFactor)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        stoneLevelFactors.Add(stoneLevelFactor);
+                    } while(source.TryReadFieldHeader(stoneLevelFactorsField));
                     continue;
                 case 4: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    List<StoneConfig.StoneTypeFactor> tmp5 = obj.stoneTypeFactors;
-                    if(tmp5 == null)
-                        tmp5 = new List<StoneConfig.StoneTypeFactor>();
-                    int tmpFld3 = source.FieldNumber;
+                    List<StoneConfig.StoneTypeFactor> stoneTypeFactors = obj.stoneTypeFactors;
+                    if(stoneTypeFactors == null)
+                        stoneTypeFactors = new List<StoneConfig.StoneTypeFactor>();
+                    int stoneTypeFactorsField = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken tmpFld4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        StoneConfig.StoneTypeFactor tmp6 = Read((StoneConfig.StoneTypeFactor)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmpFld4, source);
-                        tmp5.Add(tmp6);
-                    } while(source.TryReadFieldHeader(tmpFld3));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        StoneConfig.StoneTypeFactor stoneTypeFactor = Read((StoneConfig.StoneTypeFactor)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        stoneTypeFactors.Add(stoneTypeFactor);
+                    } while(source.TryReadFieldHeader(stoneTypeFactorsField));
                     continue;
                 case 5: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    List<string> tmp9 = obj.stoneSystemDescs;
-                    if(tmp9 == null)
-                        tmp9 = new List<string>();
-                    int tmpFld5 = source.FieldNumber;
+                    List<string> stoneSystemDescs = obj.stoneSystemDescs;
+                    if(stoneSystemDescs == null)
+                        stoneSystemDescs = new List<string>();
+                    int stoneSystemDescsField = source.FieldNumber;
                     do
                     {
                         // Strings in field 5 are not wrapped in sub-items. Each record's payload
                         // is the string itself.
-                        tmp9.Add(source.ReadString());
-                    } while(source.TryReadFieldHeader(tmpFld5));
+                        stoneSystemDescs.Add(source.ReadString());
+                    } while(source.TryReadFieldHeader(stoneSystemDescsField));
                     continue;
                 case 6: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig(), source);
-                    List<StoneConfig.Stone> tmp11 = obj.stones;
-                    if(tmp11 == null)
-                        tmp11 = new List<StoneConfig.Stone>();
-                    int tmpFld6 = source.FieldNumber;
+                    List<StoneConfig.Stone> stones = obj.stones;
+                    if(stones == null)
+                        stones = new List<StoneConfig.Stone>();
+                    int stonesField = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken tmpFld7 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        StoneConfig.Stone tmp12 = Read((StoneConfig.Stone)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmpFld7, source);
-                        tmp11.Add(tmp12);
-                    } while(source.TryReadFieldHeader(tmpFld6));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        StoneConfig.Stone stone = Read((StoneConfig.Stone)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        stones.Add(stone);
+                    } while(source.TryReadFieldHeader(stonesField));
                     continue;
                 default: 
                     if(obj == null)
@@ -308,50 +308,50 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(StoneConfig.StoneLevelFactor))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StoneConfig.StoneLevelFactor), obj.GetType());
-        int tmp6 = obj.level;
+        int level = obj.level;
         // Zero is never written, so a reader sees no field and keeps whatever the freshly
         // constructed object holds. Example: level 3 and levelFactor 1.5 encode as 08 03 15 00 00
         // C0 3F, seven bytes. Key 8 is field 1 as a varint, key 21 is field 2 as fixed32, then
         // 1.5f follows in little-endian.
-        if(tmp6 != (int)0)
+        if(level != 0)
         {
             // Int32 values go out as varints. A negative value takes ten bytes, far more than a
             // small positive one.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
-        float tmp8 = obj.levelFactor;
+        float levelFactor = obj.levelFactor;
         // The comparison is numeric, so -0.0 counts as zero and is dropped. NaN is not equal to
         // zero and is written.
-        if(tmp8 != (float)0)
+        if(levelFactor != (float)0)
         {
             // Floats use Fixed32, always four bytes after the key. Read must use ReadSingle on the
             // same field number.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(levelFactor, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static StoneConfig.StoneLevelFactor Read(StoneConfig.StoneLevelFactor obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            int tmp0;
-            switch(num)
+            int level;
+            switch(field)
             {
                 case 1: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneLevelFactor(), source);
                     // If the field appears more than once, the last value read wins.
-                    tmp0 = source.ReadInt32();
-                    obj.level = tmp0;
+                    level = source.ReadInt32();
+                    obj.level = level;
                     continue;
                 case 2: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneLevelFactor(), source);
-                    float tmp1 = source.ReadSingle();
-                    obj.levelFactor = tmp1;
+                    float levelFactor = source.ReadSingle();
+                    obj.levelFactor = levelFactor;
                     continue;
                 default: 
                     if(obj == null)
@@ -368,64 +368,64 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(StoneConfig.StoneTypeFactor))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StoneConfig.StoneTypeFactor), obj.GetType());
-        int tmp6 = obj.type;
-        if(tmp6 != (int)0)
+        int type = obj.type;
+        if(type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
-        float tmp8 = obj.typeFactor;
-        if(tmp8 != (float)0)
+        float typeFactor = obj.typeFactor;
+        if(typeFactor != (float)0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(typeFactor, dest);
         }
-        string tmp10 = obj.name;
-        if(tmp10 != null && tmp10 != "")
+        string name = obj.name;
+        if(name != null && name != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp10, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        int tmp13 = obj.displayType;
-        if(tmp13 != (int)0)
+        int displayType = obj.displayType;
+        if(displayType != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(displayType, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static StoneConfig.StoneTypeFactor Read(StoneConfig.StoneTypeFactor obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            int tmp0;
-            switch(num)
+            int intValue;
+            switch(field)
             {
                 case 1: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneTypeFactor(), source);
-                    tmp0 = source.ReadInt32();
-                    obj.type = tmp0;
+                    intValue = source.ReadInt32();
+                    obj.type = intValue;
                     continue;
                 case 2: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneTypeFactor(), source);
-                    float tmp2 = source.ReadSingle();
-                    obj.typeFactor = tmp2;
+                    float typeFactor = source.ReadSingle();
+                    obj.typeFactor = typeFactor;
                     continue;
                 case 3: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneTypeFactor(), source);
-                    string tmp4 = source.ReadString();
-                    if(tmp4 != null)
-                        obj.name = tmp4;
+                    string name = source.ReadString();
+                    if(name != null)
+                        obj.name = name;
                     continue;
                 case 4: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.StoneTypeFactor(), source);
-                    tmp0 = source.ReadInt32();
-                    obj.displayType = tmp0;
+                    intValue = source.ReadInt32();
+                    obj.displayType = intValue;
                     continue;
                 default: 
                     if(obj == null)
@@ -442,73 +442,73 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(StoneConfig.Stone))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StoneConfig.Stone), obj.GetType());
-        int tmp6 = obj.id;
-        if(tmp6 != (int)0)
+        int id = obj.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        int tmp8 = obj.level;
-        if(tmp8 != (int)0)
+        int level = obj.level;
+        if(level != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
-        int tmp10 = obj.type;
-        if(tmp10 != (int)0)
+        int type = obj.type;
+        if(type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
-        float tmp12 = obj.score;
-        if(tmp12 != (float)0)
+        float score = obj.score;
+        if(score != (float)0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp12, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(score, dest);
         }
-        PropertyModifierSet tmp14 = obj.modifierSet;
-        if(tmp14 != null)
+        PropertyModifierSet modifierSet = obj.modifierSet;
+        if(modifierSet != null)
         {
             // modifierSet goes out as one length-prefixed nested message under field 5, and only
             // when it is non-null.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken tmpFld = ProtoBuf.ProtoWriter.StartSubItem(tmp14, dest);
-            Write(tmp14, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmpFld, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(modifierSet, dest);
+            Write(modifierSet, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static StoneConfig.Stone Read(StoneConfig.Stone obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            int tmp0;
-            switch(num)
+            int intValue;
+            switch(field)
             {
                 case 1: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.Stone(), source);
-                    tmp0 = source.ReadInt32();
-                    obj.id = tmp0;
+                    intValue = source.ReadInt32();
+                    obj.id = intValue;
                     continue;
                 case 2: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.Stone(), source);
-                    tmp0 = source.ReadInt32();
-                    obj.level = tmp0;
+                    intValue = source.ReadInt32();
+                    obj.level = intValue;
                     continue;
                 case 3: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.Stone(), source);
-                    tmp0 = source.ReadInt32();
-                    obj.type = tmp0;
+                    intValue = source.ReadInt32();
+                    obj.type = intValue;
                     continue;
                 case 4: 
                     if(obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new StoneConfig.Stone(), source);
-                    float tmp4 = source.ReadSingle();
-                    obj.score = tmp4;
+                    float score = source.ReadSingle();
+                    obj.score = score;
                     continue;
                 case 5: 
                     if(obj == null)
@@ -516,13 +516,13 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     // The existing modifierSet is handed to Read, so a second field 5 in the same
                     // message merges into that object instead of replacing it. The result is
                     // stored only when it is non-null.
-                    PropertyModifierSet tmp6 = obj.modifierSet;
-                    ProtoBuf.SubItemToken tmpFld = ProtoBuf.ProtoReader.StartSubItem(source);
-                    PropertyModifierSet tmp7 = Read(tmp6, source);
-                    ProtoBuf.ProtoReader.EndSubItem(tmpFld, source);
-                    PropertyModifierSet tmp8 = tmp7;
-                    if(tmp8 != null)
-                        obj.modifierSet = tmp8;
+                    PropertyModifierSet modifierSet = obj.modifierSet;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    PropertyModifierSet readModifierSet = Read(modifierSet, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    PropertyModifierSet newModifierSet = readModifierSet;
+                    if(newModifierSet != null)
+                        obj.modifierSet = newModifierSet;
                     continue;
                 default: 
                     if(obj == null)

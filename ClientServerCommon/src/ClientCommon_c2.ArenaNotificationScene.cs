@@ -22,17 +22,17 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj2 = new ClientServerCommon.SceneConfig();
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
                         // NoteObject registers the new instance with the reader as soon as it
                         // exists, before any of its fields are filled.
-                        ProtoReader.NoteObject(obj2, reader);
-                        obj = obj2;
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
                         // Items go after any already in the list, so reading into an object that
                         // already holds scenes extends the list instead of replacing it.
                         List<ClientServerCommon.SceneConfig.Scene> scenes = obj.scenes;
-                        List<ClientServerCommon.SceneConfig.Scene> obj3 = scenes ?? new List<ClientServerCommon.SceneConfig.Scene>();
+                        List<ClientServerCommon.SceneConfig.Scene> sceneList = scenes ?? new List<ClientServerCommon.SceneConfig.Scene>();
                         int field = reader.FieldNumber;
                         // The do/while takes every consecutive scene entry in one pass.
                         // TryReadFieldHeader consumes the next header only when it has the same
@@ -48,9 +48,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing null makes every element a new Scene; no existing instance
                             // is reused.
-                            ClientServerCommon.SceneConfig.Scene item = Read((ClientServerCommon.SceneConfig.Scene)null, reader);
+                            ClientServerCommon.SceneConfig.Scene scene = Read((ClientServerCommon.SceneConfig.Scene)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            obj3.Add(item);
+                            sceneList.Add(scene);
                         }
                         while (reader.TryReadFieldHeader(field));
                     }
@@ -58,9 +58,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj4 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj4, reader);
-                        obj = obj4;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     // fieldNumber is reused to hold the value. That works only because the while
                     // condition overwrites it with the next header before it is read again.
@@ -70,9 +70,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj5 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj5, reader);
-                        obj = obj5;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.mainSceneId = fieldNumber;
@@ -80,9 +80,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj6 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj6, reader);
-                        obj = obj6;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.campaignSceneId = fieldNumber;
@@ -90,9 +90,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj7 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj7, reader);
-                        obj = obj7;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.robSceneId = fieldNumber;
@@ -100,9 +100,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj8 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj8, reader);
-                        obj = obj8;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.arenaSceneId = fieldNumber;
@@ -110,9 +110,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 7:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj9 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj9, reader);
-                        obj = obj9;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.pveSceneId = fieldNumber;
@@ -120,9 +120,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 8:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj10 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj10, reader);
-                        obj = obj10;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.activityCampaignSceneId = fieldNumber;
@@ -130,9 +130,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 9:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj11 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj11, reader);
-                        obj = obj11;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.selectAvatarSceneId = fieldNumber;
@@ -140,9 +140,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 10:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj12 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj12, reader);
-                        obj = obj12;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.viewBossBattleSceneId = fieldNumber;
@@ -150,9 +150,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 11:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj13 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj13, reader);
-                        obj = obj13;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.bossBattleSceneId = fieldNumber;
@@ -160,9 +160,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 12:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj14 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj14, reader);
-                        obj = obj14;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.guildSceneid = fieldNumber;
@@ -172,9 +172,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig obj15 = new ClientServerCommon.SceneConfig();
-                        ProtoReader.NoteObject(obj15, reader);
-                        obj = obj15;
+                        ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -184,9 +184,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
         // returns null.
         if (obj == null)
         {
-            ClientServerCommon.SceneConfig obj16 = new ClientServerCommon.SceneConfig();
-            ProtoReader.NoteObject(obj16, reader);
-            obj = obj16;
+            ClientServerCommon.SceneConfig newObj = new ClientServerCommon.SceneConfig();
+            ProtoReader.NoteObject(newObj, reader);
+            obj = newObj;
         }
         return obj;
     }
@@ -208,11 +208,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
         // An id of 0 is not written, so on read the field keeps the value the constructor gives
         // it. A negative int32 is sign-extended to 64 bits as a varint: -1 takes 10 bytes, while 1
         // takes 1.
-        int field = obj.id;
-        if (field != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
 
         string levelName = obj.levelName;
@@ -252,9 +252,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig.Scene obj2 = new ClientServerCommon.SceneConfig.Scene();
-                        ProtoReader.NoteObject(obj2, reader);
-                        obj = obj2;
+                        ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.id = fieldNumber;
@@ -262,55 +262,55 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig.Scene obj3 = new ClientServerCommon.SceneConfig.Scene();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
-                        string value = reader.ReadString();
+                        string levelName = reader.ReadString();
                         // If ReadString gives null, the field keeps its current value.
-                        if (value != null)
+                        if (levelName != null)
                         {
-                            obj.levelName = value;
+                            obj.levelName = levelName;
                         }
                     }
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig.Scene obj4 = new ClientServerCommon.SceneConfig.Scene();
-                        ProtoReader.NoteObject(obj4, reader);
-                        obj = obj4;
+                        ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
-                        string value2 = reader.ReadString();
-                        if (value2 != null)
+                        string bGM = reader.ReadString();
+                        if (bGM != null)
                         {
-                            obj.BGM = value2;
+                            obj.BGM = bGM;
                         }
                     }
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig.Scene obj5 = new ClientServerCommon.SceneConfig.Scene();
-                        ProtoReader.NoteObject(obj5, reader);
-                        obj = obj5;
+                        ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
-                        string value3 = reader.ReadString();
-                        if (value3 != null)
+                        string bgMusic = reader.ReadString();
+                        if (bgMusic != null)
                         {
-                            obj.bgMusic = value3;
+                            obj.bgMusic = bgMusic;
                         }
                     }
                     break;
                 default:
                     if (obj == null)
                     {
-                        ClientServerCommon.SceneConfig.Scene obj6 = new ClientServerCommon.SceneConfig.Scene();
-                        ProtoReader.NoteObject(obj6, reader);
-                        obj = obj6;
+                        ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -318,9 +318,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         if (obj == null)
         {
-            ClientServerCommon.SceneConfig.Scene obj7 = new ClientServerCommon.SceneConfig.Scene();
-            ProtoReader.NoteObject(obj7, reader);
-            obj = obj7;
+            ClientServerCommon.SceneConfig.Scene newObj = new ClientServerCommon.SceneConfig.Scene();
+            ProtoReader.NoteObject(newObj, reader);
+            obj = newObj;
         }
         return obj;
     }
@@ -377,11 +377,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.Cost current = enumerator.Current;
+                    ClientServerCommon.Cost cost = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(cost, writer);
                     // Write calls GetType on each item, so a null entry in the list throws.
-                    Write(current, writer);
+                    Write(cost, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -401,21 +401,21 @@ public sealed partial class ClientCommon_c2 : TypeModel
         List<ClientServerCommon.ArenaConfig.RankSetting> rankSettings = obj.rankSettings;
         if (rankSettings != null)
         {
-            List<ClientServerCommon.ArenaConfig.RankSetting>.Enumerator enumerator2 = rankSettings.GetEnumerator();
+            List<ClientServerCommon.ArenaConfig.RankSetting>.Enumerator enumerator = rankSettings.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.ArenaConfig.RankSetting current2 = enumerator2.Current;
+                    ClientServerCommon.ArenaConfig.RankSetting rankSetting = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
-                    Write(current2, writer);
-                    ProtoWriter.EndSubItem(token2, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(rankSetting, writer);
+                    Write(rankSetting, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
 
@@ -468,9 +468,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj2 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj2, reader);
-                        obj = obj2;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.battleSceneId = fieldNumber;
@@ -478,9 +478,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj3 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.topOpponentMatchCount = fieldNumber;
@@ -488,9 +488,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj4 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj4, reader);
-                        obj = obj4;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.counterOpponentMatchCount = fieldNumber;
@@ -498,9 +498,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj5 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj5, reader);
-                        obj = obj5;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.rankOpponentMatchCount = fieldNumber;
@@ -508,20 +508,20 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj6 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj6, reader);
-                        obj = obj6;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
                         List<ClientServerCommon.Cost> combatCosts = obj.combatCosts;
-                        List<ClientServerCommon.Cost> obj7 = combatCosts ?? new List<ClientServerCommon.Cost>();
+                        List<ClientServerCommon.Cost> combatCostList = combatCosts ?? new List<ClientServerCommon.Cost>();
                         int field = reader.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            ClientServerCommon.Cost item = Read((ClientServerCommon.Cost)null, reader);
+                            ClientServerCommon.Cost cost = Read((ClientServerCommon.Cost)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            obj7.Add(item);
+                            combatCostList.Add(cost);
                         }
                         while (reader.TryReadFieldHeader(field));
                         break;
@@ -529,9 +529,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj8 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj8, reader);
-                        obj = obj8;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.rankRewardDuration = fieldNumber;
@@ -539,67 +539,67 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 7:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj9 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj9, reader);
-                        obj = obj9;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
                         List<ClientServerCommon.ArenaConfig.RankSetting> rankSettings = obj.rankSettings;
-                        List<ClientServerCommon.ArenaConfig.RankSetting> obj10 = rankSettings ?? new List<ClientServerCommon.ArenaConfig.RankSetting>();
-                        int field2 = reader.FieldNumber;
+                        List<ClientServerCommon.ArenaConfig.RankSetting> rankSettingList = rankSettings ?? new List<ClientServerCommon.ArenaConfig.RankSetting>();
+                        int field = reader.FieldNumber;
                         do
                         {
-                            SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                            ClientServerCommon.ArenaConfig.RankSetting item2 = Read((ClientServerCommon.ArenaConfig.RankSetting)null, reader);
-                            ProtoReader.EndSubItem(token2, reader);
-                            obj10.Add(item2);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            ClientServerCommon.ArenaConfig.RankSetting rankSetting = Read((ClientServerCommon.ArenaConfig.RankSetting)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            rankSettingList.Add(rankSetting);
                         }
-                        while (reader.TryReadFieldHeader(field2));
+                        while (reader.TryReadFieldHeader(field));
                         break;
                     }
                 case 8:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj11 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj11, reader);
-                        obj = obj11;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
-                        long num2 = reader.ReadInt64();
-                        obj.restoreArenaChallengeTime = num2;
+                        long restoreArenaChallengeTime = reader.ReadInt64();
+                        obj.restoreArenaChallengeTime = restoreArenaChallengeTime;
                         break;
                     }
                 case 9:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj12 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj12, reader);
-                        obj = obj12;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
                         // Reads the 4 bytes written by WriteSingle for field 9.
-                        float num = reader.ReadSingle();
-                        obj.combatLoserGiveFactor_Experience = num;
+                        float combatLoserGiveFactor_Experience = reader.ReadSingle();
+                        obj.combatLoserGiveFactor_Experience = combatLoserGiveFactor_Experience;
                         break;
                     }
                 case 10:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj13 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj13, reader);
-                        obj = obj13;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
-                        float num = reader.ReadSingle();
-                        obj.combatLoserGiveFactor_Badge = num;
+                        float combatLoserGiveFactor_Badge = reader.ReadSingle();
+                        obj.combatLoserGiveFactor_Badge = combatLoserGiveFactor_Badge;
                         break;
                     }
                 case 11:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj14 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj14, reader);
-                        obj = obj14;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.lowRankOpponentMatchCount = fieldNumber;
@@ -607,9 +607,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig obj15 = new ClientServerCommon.ArenaConfig();
-                        ProtoReader.NoteObject(obj15, reader);
-                        obj = obj15;
+                        ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -617,9 +617,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         if (obj == null)
         {
-            ClientServerCommon.ArenaConfig obj16 = new ClientServerCommon.ArenaConfig();
-            ProtoReader.NoteObject(obj16, reader);
-            obj = obj16;
+            ClientServerCommon.ArenaConfig newObj = new ClientServerCommon.ArenaConfig();
+            ProtoReader.NoteObject(newObj, reader);
+            obj = newObj;
         }
         return obj;
     }
@@ -636,12 +636,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
 
 
-        // Despite its name, this local holds fromRank. A fromRank of 0 is not written.
-        int currentRewardDuration = obj.fromRank;
-        if (currentRewardDuration != 0)
+        // A fromRank of 0 is not written.
+        int fromRank = obj.fromRank;
+        if (fromRank != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(currentRewardDuration, writer);
+            ProtoWriter.WriteInt32(fromRank, writer);
         }
         int matchStep = obj.matchStep;
         if (matchStep != 0)
@@ -659,10 +659,10 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.Reward current = enumerator.Current;
+                    ClientServerCommon.Reward reward = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
+                    Write(reward, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -687,9 +687,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig.RankSetting obj2 = new ClientServerCommon.ArenaConfig.RankSetting();
-                        ProtoReader.NoteObject(obj2, reader);
-                        obj = obj2;
+                        ClientServerCommon.ArenaConfig.RankSetting newObj = new ClientServerCommon.ArenaConfig.RankSetting();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.fromRank = fieldNumber;
@@ -697,9 +697,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig.RankSetting obj3 = new ClientServerCommon.ArenaConfig.RankSetting();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        ClientServerCommon.ArenaConfig.RankSetting newObj = new ClientServerCommon.ArenaConfig.RankSetting();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     fieldNumber = reader.ReadInt32();
                     obj.matchStep = fieldNumber;
@@ -707,20 +707,20 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig.RankSetting obj4 = new ClientServerCommon.ArenaConfig.RankSetting();
-                        ProtoReader.NoteObject(obj4, reader);
-                        obj = obj4;
+                        ClientServerCommon.ArenaConfig.RankSetting newObj = new ClientServerCommon.ArenaConfig.RankSetting();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     {
                         List<ClientServerCommon.Reward> rewards = obj.rewards;
-                        List<ClientServerCommon.Reward> obj5 = rewards ?? new List<ClientServerCommon.Reward>();
+                        List<ClientServerCommon.Reward> rewardList = rewards ?? new List<ClientServerCommon.Reward>();
                         int field = reader.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            ClientServerCommon.Reward item = Read((ClientServerCommon.Reward)null, reader);
+                            ClientServerCommon.Reward reward = Read((ClientServerCommon.Reward)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            obj5.Add(item);
+                            rewardList.Add(reward);
                         }
                         while (reader.TryReadFieldHeader(field));
                         break;
@@ -728,9 +728,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        ClientServerCommon.ArenaConfig.RankSetting obj6 = new ClientServerCommon.ArenaConfig.RankSetting();
-                        ProtoReader.NoteObject(obj6, reader);
-                        obj = obj6;
+                        ClientServerCommon.ArenaConfig.RankSetting newObj = new ClientServerCommon.ArenaConfig.RankSetting();
+                        ProtoReader.NoteObject(newObj, reader);
+                        obj = newObj;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -738,9 +738,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         if (obj == null)
         {
-            ClientServerCommon.ArenaConfig.RankSetting obj7 = new ClientServerCommon.ArenaConfig.RankSetting();
-            ProtoReader.NoteObject(obj7, reader);
-            obj = obj7;
+            ClientServerCommon.ArenaConfig.RankSetting newObj = new ClientServerCommon.ArenaConfig.RankSetting();
+            ProtoReader.NoteObject(newObj, reader);
+            obj = newObj;
         }
         return obj;
     }
@@ -764,10 +764,10 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.LocalNotificationConfig.Notification current = enumerator.Current;
+                    ClientServerCommon.LocalNotificationConfig.Notification notification = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(notification, writer);
+                    Write(notification, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -794,19 +794,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 if (obj == null)
                 {
-                    ClientServerCommon.LocalNotificationConfig obj2 = new ClientServerCommon.LocalNotificationConfig();
-                    ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ClientServerCommon.LocalNotificationConfig newObj = new ClientServerCommon.LocalNotificationConfig();
+                    ProtoReader.NoteObject(newObj, reader);
+                    obj = newObj;
                 }
                 List<ClientServerCommon.LocalNotificationConfig.Notification> localNotifications = obj.localNotifications;
-                List<ClientServerCommon.LocalNotificationConfig.Notification> obj3 = localNotifications ?? new List<ClientServerCommon.LocalNotificationConfig.Notification>();
+                List<ClientServerCommon.LocalNotificationConfig.Notification> localNotificationList = localNotifications ?? new List<ClientServerCommon.LocalNotificationConfig.Notification>();
                 int field = reader.FieldNumber;
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    ClientServerCommon.LocalNotificationConfig.Notification item = Read((ClientServerCommon.LocalNotificationConfig.Notification)null, reader);
+                    ClientServerCommon.LocalNotificationConfig.Notification notification = Read((ClientServerCommon.LocalNotificationConfig.Notification)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    obj3.Add(item);
+                    localNotificationList.Add(notification);
                 }
                 while (reader.TryReadFieldHeader(field));
             }
@@ -814,18 +814,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 if (obj == null)
                 {
-                    ClientServerCommon.LocalNotificationConfig obj4 = new ClientServerCommon.LocalNotificationConfig();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    ClientServerCommon.LocalNotificationConfig newObj = new ClientServerCommon.LocalNotificationConfig();
+                    ProtoReader.NoteObject(newObj, reader);
+                    obj = newObj;
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            ClientServerCommon.LocalNotificationConfig obj5 = new ClientServerCommon.LocalNotificationConfig();
-            ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            ClientServerCommon.LocalNotificationConfig newObj = new ClientServerCommon.LocalNotificationConfig();
+            ProtoReader.NoteObject(newObj, reader);
+            obj = newObj;
         }
         return obj;
     }

@@ -16,13 +16,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		List<int> tipPlayerLevels = obj.tipPlayerLevels;
 		if (tipPlayerLevels != null)
 		{
-			List<int> list = tipPlayerLevels;
-			foreach (int item in list)
+			List<int> tipPlayerLevelList = tipPlayerLevels;
+			foreach (int tipPlayerLevel in tipPlayerLevelList)
 			{
 				// Each element gets its own header (unpacked). For example, levels [10, 20] become
 				// bytes 08 0A 08 14, where 08 is (1 << 3) | Varint.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(item, writer);
+				ProtoWriter.WriteInt32(tipPlayerLevel, writer);
 			}
 		}
 		int rewardSetId = obj.rewardSetId;
@@ -38,16 +38,16 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettings = obj.urlSettings;
 		if (urlSettings != null)
 		{
-			List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> list2 = urlSettings;
-			foreach (global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting item2 in list2)
+			List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettingList = urlSettings;
+			foreach (global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting urlSetting in urlSettingList)
 			{
 				// Field 3 uses header (3 << 3) | 2 = 0x1A, followed by a length prefix and the
 				// nested UrlSetting bytes.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				// StartSubItem and EndSubItem must bracket the nested Write. The token carries the
 				// position used to fill in the length prefix.
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(urlSetting, writer);
+				Write(urlSetting, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -65,12 +65,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 
 	private static global::ClientServerCommon.LevelConfig.GiveMeFiveConfig Read(global::ClientServerCommon.LevelConfig.GiveMeFiveConfig obj, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
 		// ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				// The object is created lazily on the first field. NoteObject registers it with
@@ -81,8 +81,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.LevelConfig.GiveMeFiveConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<int> list;
-				for (list = obj.tipPlayerLevels; list == null; list = new List<int>())
+				List<int> tipPlayerLevels;
+				for (tipPlayerLevels = obj.tipPlayerLevels; tipPlayerLevels == null; tipPlayerLevels = new List<int>())
 				{
 				}
 				// Field 1 is accepted both unpacked (one varint per header) and packed (one
@@ -95,7 +95,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					// Non-adjacent repeats re-enter this case and append to the same list.
 					do
 					{
-						list.Add(reader.ReadInt32());
+						tipPlayerLevels.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -106,7 +106,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list.Add(reader.ReadInt32());
+						tipPlayerLevels.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -126,22 +126,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.LevelConfig.GiveMeFiveConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> list2;
-				for (list2 = obj.urlSettings; list2 == null; list2 = new List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting>())
+				List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettings;
+				for (urlSettings = obj.urlSettings; urlSettings == null; urlSettings = new List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting>())
 				{
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> obj3 = list2;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettingList = urlSettings;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance (null seed), so items never share
 					// state with existing list entries.
 					global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting urlSetting = Read((global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					obj3.Add(urlSetting);
+					ProtoReader.EndSubItem(token, reader);
+					urlSettingList.Add(urlSetting);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 4:
@@ -201,10 +201,10 @@ public sealed partial class ClientCommon_c2 : TypeModel
 
 	private static global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting Read(global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			// The default case is listed first, but switch order has no effect. Unknown fields
 			// still go to extension data.
@@ -265,37 +265,37 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		List<global::ClientServerCommon.CampaignConfig.Zone> zones = obj.zones;
 		if (zones != null)
 		{
-			List<global::ClientServerCommon.CampaignConfig.Zone> list = zones;
-			foreach (global::ClientServerCommon.CampaignConfig.Zone item in list)
+			List<global::ClientServerCommon.CampaignConfig.Zone> zoneList = zones;
+			foreach (global::ClientServerCommon.CampaignConfig.Zone zone in zoneList)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-				Write(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(zone, writer);
+				Write(zone, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<global::ClientServerCommon.CampaignConfig.ActivityZone> activityZones = obj.activityZones;
 		if (activityZones != null)
 		{
-			List<global::ClientServerCommon.CampaignConfig.ActivityZone> list2 = activityZones;
-			foreach (global::ClientServerCommon.CampaignConfig.ActivityZone item2 in list2)
+			List<global::ClientServerCommon.CampaignConfig.ActivityZone> activityZoneList = activityZones;
+			foreach (global::ClientServerCommon.CampaignConfig.ActivityZone activityZone in activityZoneList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(activityZone, writer);
+				Write(activityZone, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<global::ClientServerCommon.CampaignConfig.RewardDesc> rewardDescs = obj.rewardDescs;
 		if (rewardDescs != null)
 		{
-			List<global::ClientServerCommon.CampaignConfig.RewardDesc> list3 = rewardDescs;
-			foreach (global::ClientServerCommon.CampaignConfig.RewardDesc item3 in list3)
+			List<global::ClientServerCommon.CampaignConfig.RewardDesc> rewardDescList = rewardDescs;
+			foreach (global::ClientServerCommon.CampaignConfig.RewardDesc rewardDesc in rewardDescList)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(item3, writer);
-				Write(item3, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(rewardDesc, writer);
+				Write(rewardDesc, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Zero is omitted like the other scalar fields.
@@ -314,10 +314,10 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	/// </summary>
 	private static global::ClientServerCommon.CampaignConfig Read(global::ClientServerCommon.CampaignConfig obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -326,18 +326,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.CampaignConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::ClientServerCommon.CampaignConfig.Zone> list;
-				for (list = obj.zones; list == null; list = new List<global::ClientServerCommon.CampaignConfig.Zone>())
+				List<global::ClientServerCommon.CampaignConfig.Zone> zones;
+				for (zones = obj.zones; zones == null; zones = new List<global::ClientServerCommon.CampaignConfig.Zone>())
 				{
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::ClientServerCommon.CampaignConfig.Zone> obj3 = list;
+					List<global::ClientServerCommon.CampaignConfig.Zone> zoneList = zones;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::ClientServerCommon.CampaignConfig.Zone zone = Read((global::ClientServerCommon.CampaignConfig.Zone)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj3.Add(zone);
+					zoneList.Add(zone);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -349,20 +349,20 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.CampaignConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::ClientServerCommon.CampaignConfig.ActivityZone> list2;
-				for (list2 = obj.activityZones; list2 == null; list2 = new List<global::ClientServerCommon.CampaignConfig.ActivityZone>())
+				List<global::ClientServerCommon.CampaignConfig.ActivityZone> activityZones;
+				for (activityZones = obj.activityZones; activityZones == null; activityZones = new List<global::ClientServerCommon.CampaignConfig.ActivityZone>())
 				{
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::ClientServerCommon.CampaignConfig.ActivityZone> obj3 = list2;
+					List<global::ClientServerCommon.CampaignConfig.ActivityZone> activityZoneList = activityZones;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::ClientServerCommon.CampaignConfig.ActivityZone activityZone = Read((global::ClientServerCommon.CampaignConfig.ActivityZone)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj3.Add(activityZone);
+					activityZoneList.Add(activityZone);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 3:
@@ -372,20 +372,20 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.CampaignConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::ClientServerCommon.CampaignConfig.RewardDesc> list3;
-				for (list3 = obj.rewardDescs; list3 == null; list3 = new List<global::ClientServerCommon.CampaignConfig.RewardDesc>())
+				List<global::ClientServerCommon.CampaignConfig.RewardDesc> rewardDescs;
+				for (rewardDescs = obj.rewardDescs; rewardDescs == null; rewardDescs = new List<global::ClientServerCommon.CampaignConfig.RewardDesc>())
 				{
 				}
-				int fieldNumber3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::ClientServerCommon.CampaignConfig.RewardDesc> obj3 = list3;
+					List<global::ClientServerCommon.CampaignConfig.RewardDesc> rewardDescList = rewardDescs;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::ClientServerCommon.CampaignConfig.RewardDesc rewardDesc = Read((global::ClientServerCommon.CampaignConfig.RewardDesc)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj3.Add(rewardDesc);
+					rewardDescList.Add(rewardDesc);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 4:
@@ -455,12 +455,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> dungeonDifficulties = obj.dungeonDifficulties;
 		if (dungeonDifficulties != null)
 		{
-			List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> list = dungeonDifficulties;
-			foreach (global::ClientServerCommon.CampaignConfig.DungeonDifficulty item in list)
+			List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> dungeonDifficultyList = dungeonDifficulties;
+			foreach (global::ClientServerCommon.CampaignConfig.DungeonDifficulty dungeonDifficulty in dungeonDifficultyList)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-				Write(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(dungeonDifficulty, writer);
+				Write(dungeonDifficulty, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -484,10 +484,10 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	/// </summary>
 	private static global::ClientServerCommon.CampaignConfig.Zone Read(global::ClientServerCommon.CampaignConfig.Zone obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (obj == null)
@@ -542,18 +542,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					obj = new global::ClientServerCommon.CampaignConfig.Zone();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> list;
-				for (list = obj.dungeonDifficulties; list == null; list = new List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>())
+				List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> dungeonDifficulties;
+				for (dungeonDifficulties = obj.dungeonDifficulties; dungeonDifficulties == null; dungeonDifficulties = new List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>())
 				{
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> obj3 = list;
+					List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty> dungeonDifficultyList = dungeonDifficulties;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::ClientServerCommon.CampaignConfig.DungeonDifficulty dungeonDifficulty = Read((global::ClientServerCommon.CampaignConfig.DungeonDifficulty)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj3.Add(dungeonDifficulty);
+					dungeonDifficultyList.Add(dungeonDifficulty);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -633,12 +633,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		List<global::ClientServerCommon.CampaignConfig.Dungeon> dungeons = obj.dungeons;
 		if (dungeons != null)
 		{
-			List<global::ClientServerCommon.CampaignConfig.Dungeon> list = dungeons;
-			foreach (global::ClientServerCommon.CampaignConfig.Dungeon item in list)
+			List<global::ClientServerCommon.CampaignConfig.Dungeon> dungeonList = dungeons;
+			foreach (global::ClientServerCommon.CampaignConfig.Dungeon dungeon in dungeonList)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-				Write(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(dungeon, writer);
+				Write(dungeon, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}

@@ -11,21 +11,21 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 	/// empty body still return a new Item, with every field at its initial value.
 	/// </summary>
 	private static global::ClientServerCommon.ItemConfig.Item Read(global::ClientServerCommon.ItemConfig.Item obj, ProtoBuf.ProtoReader source) {
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop. Fields may come in any order, and a scalar field seen twice keeps the later value.
-		while ((num = source.ReadFieldHeader()) > 0) {
-			int num2;
-			List<global::ClientServerCommon.Cost> list3;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			List<global::ClientServerCommon.Cost> consumeCost;
 			ProtoBuf.SubItemToken token;
-			switch (num) {
+			switch (field) {
 				case 1: {
 					if (obj == null) {
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.id = num3;
+					int id = source.ReadInt32();
+					obj.id = id;
 					continue;
 				}
 				case 2: {
@@ -33,8 +33,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					bool flag1 = source.ReadBoolean();
-					obj.hideInPackage = flag1;
+					bool hideInPackage = source.ReadBoolean();
+					obj.hideInPackage = hideInPackage;
 					continue;
 				}
 				case 3: {
@@ -42,8 +42,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.maxUseCount = num3;
+					int maxUseCount = source.ReadInt32();
+					obj.maxUseCount = maxUseCount;
 					continue;
 				}
 				case 4: {
@@ -51,8 +51,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.playerLevel = num3;
+					int playerLevel = source.ReadInt32();
+					obj.playerLevel = playerLevel;
 					continue;
 				}
 				case 5: {
@@ -60,8 +60,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.vipLevel = num3;
+					int vipLevel = source.ReadInt32();
+					obj.vipLevel = vipLevel;
 					continue;
 				}
 				case 6: {
@@ -70,10 +70,10 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					string str = source.ReadString();
+					string cannotUseTip = source.ReadString();
 					// A null string leaves the current tip in place.
-					if (str != null) {
-						obj.cannotUseTip = str;
+					if (cannotUseTip != null) {
+						obj.cannotUseTip = cannotUseTip;
 					}
 					continue;
 				}
@@ -83,26 +83,26 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					list3 = obj.consumeCost;
-					if (list3 == null)
+					consumeCost = obj.consumeCost;
+					if (consumeCost == null)
 					{
-						list3 = new List<global::ClientServerCommon.Cost>();
+						consumeCost = new List<global::ClientServerCommon.Cost>();
 					}
 					// Entries of a repeated field sit back to back. TryReadFieldHeader consumes
 					// the next header only when it has this same field number, so a run of entries
 					// is read in one pass and any other field returns to the outer loop.
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.Cost> u = list3;
+						List<global::ClientServerCommon.Cost> consumeCostList = consumeCost;
 						// StartSubItem limits the nested Read to this entry's length prefix, and
 						// EndSubItem closes that same limit, so the two calls must stay paired.
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.Cost item = Read((global::ClientServerCommon.Cost)null, source);
+						global::ClientServerCommon.Cost cost = Read((global::ClientServerCommon.Cost)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						u.Add(item);
+						consumeCostList.Add(cost);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 8: {
@@ -111,21 +111,21 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					List<global::ClientServerCommon.ItemConfig.Group> v = obj.consumeRewardGroup;
-					if (v == null)
+					List<global::ClientServerCommon.ItemConfig.Group> consumeRewardGroup = obj.consumeRewardGroup;
+					if (consumeRewardGroup == null)
 					{
-						v = new List<global::ClientServerCommon.ItemConfig.Group>();
+						consumeRewardGroup = new List<global::ClientServerCommon.ItemConfig.Group>();
 					}
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.ItemConfig.Group> w = v;
+						List<global::ClientServerCommon.ItemConfig.Group> consumeRewardGroupList = consumeRewardGroup;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						global::ClientServerCommon.ItemConfig.Group group = Read((global::ClientServerCommon.ItemConfig.Group)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						w.Add(group);
+						consumeRewardGroupList.Add(group);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 9: {
@@ -133,8 +133,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.ItemConfig.Item();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.sortIdx = num3;
+					int sortIdx = source.ReadInt32();
+					obj.sortIdx = sortIdx;
 					continue;
 				}
 			}
@@ -159,28 +159,28 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GoodConfig), obj.GetType());
 		}
 		List<global::ClientServerCommon.GoodConfig.Good> goods = obj.goods;
-		List<global::ClientServerCommon.GoodConfig.Good> list;
+		List<global::ClientServerCommon.GoodConfig.Good> goodList;
 		if (goods != null) {
-			list = goods;
-			foreach (global::ClientServerCommon.GoodConfig.Good good in list) {
+			goodList = goods;
+			foreach (global::ClientServerCommon.GoodConfig.Good good in goodList) {
 				// Each element gets its own length-delimited header. Field 1 with wire type 2 is
 				// the byte (1 << 3) | 2 = 0x0A, so two goods give two entries that each start with
 				// 0x0A. A null list and an empty list both write nothing, so a reader cannot tell
 				// them apart.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(good, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(good, dest);
 				Write(good, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		List<global::ClientServerCommon.GoodConfig.AssetGood> assetGoods = obj.assetGoods;
 		if (assetGoods != null) {
-			List<global::ClientServerCommon.GoodConfig.AssetGood> list2 = assetGoods;
-			foreach (global::ClientServerCommon.GoodConfig.AssetGood good2 in list2) {
+			List<global::ClientServerCommon.GoodConfig.AssetGood> assetGoodList = assetGoods;
+			foreach (global::ClientServerCommon.GoodConfig.AssetGood assetGood in assetGoodList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(good2, dest);
-				Write(good2, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(assetGood, dest);
+				Write(assetGood, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Extension data kept by Read is written last, after the known fields.
@@ -191,12 +191,12 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 	/// repeated field, and unknown fields kept as extension data.
 	/// </summary>
 	private static global::ClientServerCommon.GoodConfig Read(global::ClientServerCommon.GoodConfig obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
 			List<global::ClientServerCommon.GoodConfig.Good> goods;
-			int num2;
+			int fieldNumber;
 			ProtoBuf.SubItemToken token;
-			switch (num) {
+			switch (field) {
 				case 1: {
 					if (obj == null)
 					{
@@ -208,16 +208,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						goods = new List<global::ClientServerCommon.GoodConfig.Good>();
 					}
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.GoodConfig.Good> value = goods;
+						List<global::ClientServerCommon.GoodConfig.Good> goodList = goods;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.GoodConfig.Good item = Read((global::ClientServerCommon.GoodConfig.Good)null, source);
+						global::ClientServerCommon.GoodConfig.Good good = Read((global::ClientServerCommon.GoodConfig.Good)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						value.Add(item);
+						goodList.Add(good);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 2: {
@@ -230,16 +230,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						assetGoods = new List<global::ClientServerCommon.GoodConfig.AssetGood>();
 					}
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.GoodConfig.AssetGood> value2 = assetGoods;
+						List<global::ClientServerCommon.GoodConfig.AssetGood> assetGoodList = assetGoods;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.GoodConfig.AssetGood item2 = Read((global::ClientServerCommon.GoodConfig.AssetGood)null, source);
+						global::ClientServerCommon.GoodConfig.AssetGood assetGood = Read((global::ClientServerCommon.GoodConfig.AssetGood)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						value2.Add(item2);
+						assetGoodList.Add(assetGood);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 			}
@@ -271,24 +271,24 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
 		List<global::ClientServerCommon.Cost> costs = obj.costs;
-		List<global::ClientServerCommon.Cost> list;
+		List<global::ClientServerCommon.Cost> costList;
 		if (costs != null) {
-			list = costs;
-			foreach (global::ClientServerCommon.Cost cost in list) {
+			costList = costs;
+			foreach (global::ClientServerCommon.Cost cost in costList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
 				Write(cost, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		List<global::ClientServerCommon.Reward> rewards = obj.rewards;
 		if (rewards != null) {
-			List<global::ClientServerCommon.Reward> list2 = rewards;
-			foreach (global::ClientServerCommon.Reward reward in list2) {
+			List<global::ClientServerCommon.Reward> rewardList = rewards;
+			foreach (global::ClientServerCommon.Reward reward in rewardList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
 				Write(reward, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Field 4 as a varint has the header byte (4 << 3) | 0 = 0x20. It is omitted when zero,
@@ -309,18 +309,18 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 	/// Reads a Good. Unknown field numbers are kept as extension data, as in the other readers.
 	/// </summary>
 	private static global::ClientServerCommon.GoodConfig.Good Read(global::ClientServerCommon.GoodConfig.Good obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			int num2;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			int fieldNumber;
 			List<global::ClientServerCommon.Cost> costs;
-			switch (num) {
+			switch (field) {
 				case 1: {
 					if (obj == null) {
 						obj = new global::ClientServerCommon.GoodConfig.Good();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.id = num3;
+					int id = source.ReadInt32();
+					obj.id = id;
 					continue;
 				}
 				case 2: {
@@ -333,16 +333,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						costs = new List<global::ClientServerCommon.Cost>();
 					}
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.Cost> value = costs;
+						List<global::ClientServerCommon.Cost> costList = costs;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.Cost item = Read((global::ClientServerCommon.Cost)null, source);
+						global::ClientServerCommon.Cost cost = Read((global::ClientServerCommon.Cost)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						value.Add(item);
+						costList.Add(cost);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 3: {
@@ -356,16 +356,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						rewards = new List<global::ClientServerCommon.Reward>();
 					}
-					num2 = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::ClientServerCommon.Reward> value2 = rewards;
-						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ClientServerCommon.Reward item2 = Read((global::ClientServerCommon.Reward)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						value2.Add(item2);
+						List<global::ClientServerCommon.Reward> rewardList = rewards;
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ClientServerCommon.Reward reward = Read((global::ClientServerCommon.Reward)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						rewardList.Add(reward);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 4: {
@@ -373,8 +373,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.GoodConfig.Good();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.goodsType = num3;
+					int goodsType = source.ReadInt32();
+					obj.goodsType = goodsType;
 					continue;
 				}
 				case 5: {
@@ -382,8 +382,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.GoodConfig.Good();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.assetIconId = num3;
+					int assetIconId = source.ReadInt32();
+					obj.assetIconId = assetIconId;
 					continue;
 				}
 			}
@@ -424,16 +424,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 	/// values.
 	/// </summary>
 	private static global::ClientServerCommon.GoodConfig.AssetGood Read(global::ClientServerCommon.GoodConfig.AssetGood obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			    case 1: {
 					if (obj == null) {
 						obj = new global::ClientServerCommon.GoodConfig.AssetGood();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.goodId = num3;
+					int goodId = source.ReadInt32();
+					obj.goodId = goodId;
 					continue;
 				}
 			    case 2: {
@@ -441,8 +441,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						obj = new global::ClientServerCommon.GoodConfig.AssetGood();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int num3 = source.ReadInt32();
-					obj.assetId = num3;
+					int assetId = source.ReadInt32();
+					obj.assetId = assetId;
 					continue;
 				}
 			}

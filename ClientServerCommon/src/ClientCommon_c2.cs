@@ -106,8 +106,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ClientServerCommon.GuildConfig.RefreshTaskCost obj, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws here rather than being
         // written through a method that knows only the base members.
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost), obj.GetType());
         }
         int fromCount = obj.fromCount;
         // Zero is the protobuf default and is not written, so a reader that sees no field 1 keeps
@@ -123,15 +123,15 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(toCount, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> localVar;
-        localVar = obj.costs;
+        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs;
+        costs = obj.costs;
         // A null list writes nothing, and an empty list writes nothing too, so a reader cannot
         // tell the two apart.
-        if ((localVar == null)) {
+        if ((costs == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.Cost item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costList;
+            costList = costs;
+            foreach (global::ClientServerCommon.Cost cost in costList) {
                 // Each element gets its own length-delimited header, (3 << 3) | 2 = 0x1A, so the
                 // repeated field is not packed. A null element throws inside the nested Write when
                 // it calls GetType.
@@ -140,9 +140,9 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                     // StartSubItem and EndSubItem bracket the length-prefixed body of one element.
                     // Every start needs its end with the same token, or the enclosing message is
                     // malformed.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
                     // Overload resolution on the static type Cost picks the Cost writer.
-                    Write(item, dest);
+                    Write(cost, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -157,11 +157,11 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// seen, or at the end if none was seen, so the result is never null.
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.RefreshTaskCost Read(global::ClientServerCommon.GuildConfig.RefreshTaskCost obj, global::ProtoBuf.ProtoReader source) {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop.
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        while (((fieldNumber = source.ReadFieldHeader()) > 0)) {
+            switch (fieldNumber) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.RefreshTaskCost newObj;
@@ -190,12 +190,12 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.Cost> localVar;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs;
                     // When obj already carries a list, new elements are appended to it rather than
                     // replacing it.
-                    localVar = obj.costs;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
+                    costs = obj.costs;
+                    if ((costs == null)) {
+                        costs = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
                     }
                     int field;
                     field = source.FieldNumber;
@@ -204,16 +204,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                     // outer loop reads that header. Field-3 entries separated by other fields
                     // re-enter this case.
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costList;
+                        costList = costs;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Cost val;
+                            global::ClientServerCommon.Cost cost;
                             // Passing null makes the nested reader create a fresh Cost for each
                             // element.
-                            val = Read((global::ClientServerCommon.Cost)null, source);
+                            cost = Read((global::ClientServerCommon.Cost)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            costList.Add(cost);
                             ;
                         }
                     } while (source.TryReadFieldHeader(field));
@@ -244,8 +244,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// back as whatever the constructor leaves.
     /// </summary>
     private static void Write(global::ClientServerCommon.GuildConfig.RefreshTaskReward obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward), obj.GetType());
         }
         int fromCount = obj.fromCount;
         if ((fromCount != 0)) {
@@ -264,9 +264,9 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// field 3 included, goes to extension data.
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.RefreshTaskReward Read(global::ClientServerCommon.GuildConfig.RefreshTaskReward obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        int fieldNumber;
+        while (((fieldNumber = source.ReadFieldHeader()) > 0)) {
+            switch (fieldNumber) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.RefreshTaskReward newObj;
@@ -308,8 +308,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// null or empty.
     /// </summary>
     private static void Write(global::ClientServerCommon.GuildConfig.Task obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.Task))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Task), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Task))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Task), obj.GetType());
         }
         int id = obj.id;
         if ((id != 0)) {
@@ -351,35 +351,35 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rewardSetId, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
-        localVar = obj.taskRequirements;
-        if ((localVar == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirements;
+        taskRequirements = obj.taskRequirements;
+        if ((taskRequirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirementList;
+            taskRequirementList = taskRequirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement requirement in taskRequirementList) {
                 // Header is (8 << 3) | 2 = 66, one per requirement element.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(requirement, dest);
+                    Write(requirement, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // A separate local is needed because the element type differs from the requirement list
         // above.
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar0;
-        localVar0 = obj.fixRewards;
-        if ((localVar0 == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewards;
+        fixRewards = obj.fixRewards;
+        if ((fixRewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewardList;
+            fixRewardList = fixRewards;
+            foreach (global::ClientServerCommon.Reward reward in fixRewardList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -391,9 +391,9 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// lists appended, unknown fields kept.
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.Task Read(global::ClientServerCommon.GuildConfig.Task obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        int fieldNumber;
+        while (((fieldNumber = source.ReadFieldHeader()) > 0)) {
+            switch (fieldNumber) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.Task newObj;
@@ -410,11 +410,11 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    string tmp;
-                    tmp = source.ReadString();
+                    string name;
+                    name = source.ReadString();
                     // Only a non-null result replaces name; otherwise the current value stays.
-                    if ((tmp != null)) {
-                        obj.name = tmp;
+                    if ((name != null)) {
+                        obj.name = name;
                     }
                     ;
                     continue;
@@ -425,10 +425,10 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    string tmp0;
-                    tmp0 = source.ReadString();
-                    if ((tmp0 != null)) {
-                        obj.desc = tmp0;
+                    string desc;
+                    desc = source.ReadString();
+                    if ((desc != null)) {
+                        obj.desc = desc;
                     }
                     ;
                     continue;
@@ -478,25 +478,25 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirements;
                     // An existing taskRequirements list on a merged obj is appended to.
-                    localVar = obj.taskRequirements;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();
+                    taskRequirements = obj.taskRequirements;
+                    if ((taskRequirements == null)) {
+                        taskRequirements = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();
                     }
                     int field;
                     field = source.FieldNumber;
                     // Reads the whole contiguous run of field-8 elements before returning to the
                     // outer loop.
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirementList;
+                        taskRequirementList = taskRequirements;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.GuildConfig.Requirement val;
-                            val = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ClientServerCommon.GuildConfig.Requirement requirement;
+                            requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            taskRequirementList.Add(requirement);
                             ;
                         }
                     } while (source.TryReadFieldHeader(field));
@@ -508,24 +508,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewards;
                     // An existing fixRewards list on a merged obj is appended to.
-                    localVar = obj.fixRewards;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    fixRewards = obj.fixRewards;
+                    if ((fixRewards == null)) {
+                        fixRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                     }
                     int field;
                     field = source.FieldNumber;
                     // Same contiguous-run handling as field 8, here for field 9.
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewardList;
+                        fixRewardList = fixRewards;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward val;
-                            val = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ClientServerCommon.Reward reward;
+                            reward = Read((global::ClientServerCommon.Reward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            fixRewardList.Add(reward);
                             ;
                         }
                     } while (source.TryReadFieldHeader(field));
@@ -554,8 +554,8 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     /// comes after all the lists.
     /// </summary>
     private static void Write(global::ClientServerCommon.GuildConfig.DefendPosition obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.DefendPosition))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.DefendPosition), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.DefendPosition))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.DefendPosition), obj.GetType());
         }
         int id = obj.id;
         if ((id != 0)) {
@@ -567,78 +567,78 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
-        localVar = obj.openRequirements;
-        if ((localVar == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> requirements;
+        requirements = obj.openRequirements;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> requirementList;
+            requirementList = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement requirement in requirementList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(requirement, dest);
+                    Write(requirement, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // Reassigned from defendRequirement; the openRequirements reference is not used past this
         // point.
-        localVar = obj.defendRequirement;
-        if ((localVar == null)) {
+        requirements = obj.defendRequirement;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> requirementList;
+            requirementList = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement requirement in requirementList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(requirement, dest);
+                    Write(requirement, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // Reassigned again, now from attackRequirement, written under field 5.
-        localVar = obj.attackRequirement;
-        if ((localVar == null)) {
+        requirements = obj.attackRequirement;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> requirementList;
+            requirementList = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement requirement in requirementList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(requirement, dest);
+                    Write(requirement, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar0;
-        localVar0 = obj.conquerRewards;
-        if ((localVar0 == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewards;
+        rewards = obj.conquerRewards;
+        if ((rewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList;
+            rewardList = rewards;
+            foreach (global::ClientServerCommon.Reward reward in rewardList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // Reassigned from comfortRewards, written under field 7.
-        localVar0 = obj.comfortRewards;
-        if ((localVar0 == null)) {
+        rewards = obj.comfortRewards;
+        if ((rewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList;
+            rewardList = rewards;
+            foreach (global::ClientServerCommon.Reward reward in rewardList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
