@@ -9,29 +9,29 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.MeridianConfig.MeridianSet Read(global::ClientServerCommon.MeridianConfig.MeridianSet obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         for (; ;)
         {
             // ReadFieldHeader returns 0 once the current message or sub-message is exhausted,
             // which ends the loop.
-            num = source.ReadFieldHeader();
-            if (num <= 0) break;
-            if (num == 1)
+            field = source.ReadFieldHeader();
+            if (field <= 0) break;
+            if (field == 1)
             {
                 // NoteObject registers the new instance with the reader right after construction,
                 // before any field is read into it.
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.MeridianSet(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian> list = obj.meridians;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian>();
+                global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian> meridians = obj.meridians;
+                if (meridians == null) meridians = new global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian>();
                 // This field number is kept so the loop below consumes a run of consecutive
                 // entries with the same number.
-                int field = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 // TryReadFieldHeader consumes the next header only if it carries this same field
                 // number; any other header is left for the outer loop. Entries of this field that
                 // appear later, after other fields, re-enter this branch.
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Meridian> items = meridians;
                     // Each entry is length-delimited. StartSubItem limits reading to that entry's
                     // bytes, and EndSubItem must get the same token to return to the enclosing
                     // message.
@@ -41,7 +41,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             // Field numbers not handled above are kept as extension data on obj so that a later
@@ -64,15 +64,15 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MeridianConfig.MeridianBuff), obj.GetType());
         }
-        int num = obj.id;
+        int id = obj.id;
         // Zero is the default and is not written. A reader then leaves id as the new object holds
         // it.
-        if (num != 0)
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // As a varint, 300 takes two bytes, while any negative value takes ten, because int32
             // is sign-extended to 64 bits on the wire.
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff> buffs = obj.buffs;
         // A null list writes nothing, the same as an empty one. Each element must be non-null,
@@ -82,12 +82,12 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff>.Enumerator en = buffs.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.MeridianConfig.Buff obj2 = en.Current;
+                global::ClientServerCommon.MeridianConfig.Buff buff = en.Current;
                 // Entries are not packed: each Buff gets its own field-2 header and its own length
                 // prefix.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(buff, dest);
+                Write(buff, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -100,33 +100,33 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.MeridianConfig.MeridianBuff Read(global::ClientServerCommon.MeridianConfig.MeridianBuff obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         for (; ;)
         {
-            num = source.ReadFieldHeader();
-            if (num <= 0) break;
-            if (num == 1)
+            field = source.ReadFieldHeader();
+            if (field <= 0) break;
+            if (field == 1)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.MeridianBuff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.id = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 2)
+            if (field == 2)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.MeridianBuff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff> list = obj.buffs;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff>();
-                int field = source.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff> buffs = obj.buffs;
+                if (buffs == null) buffs = new global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff>();
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.MeridianConfig.Buff> items = buffs;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ClientServerCommon.MeridianConfig.Buff item = Read((global::ClientServerCommon.MeridianConfig.Buff)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.MeridianBuff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -141,11 +141,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MeridianConfig.Buff), obj.GetType());
         }
-        int num = obj.id;
-        if (num != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         float weight = obj.weight;
         // -0f compares equal to 0f and is skipped, while NaN does not equal 0f and is written.
@@ -173,26 +173,26 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.MeridianConfig.Buff Read(global::ClientServerCommon.MeridianConfig.Buff obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         for (; ;)
         {
-            num = source.ReadFieldHeader();
-            if (num <= 0) break;
-            if (num == 1)
+            field = source.ReadFieldHeader();
+            if (field <= 0) break;
+            if (field == 1)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.id = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 2)
+            if (field == 2)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.weight = source.ReadSingle();
                 continue;
             }
             else
-            if (num == 3)
+            if (field == 3)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.MeridianConfig.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 // The current modifierSet is passed in, so a second field 3 in the same Buff
@@ -223,11 +223,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.Buff), obj.GetType());
         }
-        int num = obj.id;
-        if (num != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet> modifierSets = obj.modifierSets;
         if (modifierSets != null)
@@ -235,10 +235,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet>.Enumerator en = modifierSets.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.PropertyModifierSet obj2 = en.Current;
+                global::ClientServerCommon.PropertyModifierSet modifierSet = en.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(modifierSet, dest);
+                Write(modifierSet, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -248,10 +248,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction>.Enumerator en = actions.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.AvatarAction obj2 = en.Current;
+                global::ClientServerCommon.AvatarAction action = en.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(action, dest);
+                Write(action, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -261,10 +261,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>.Enumerator en = effects.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.AvatarAction.Effect obj2 = en.Current;
+                global::ClientServerCommon.AvatarAction.Effect effect = en.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(effect, dest);
+                Write(effect, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -283,73 +283,73 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.Buff Read(global::ClientServerCommon.Buff obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         for (; ;)
         {
-            num = source.ReadFieldHeader();
-            if (num <= 0) break;
-            if (num == 1)
+            field = source.ReadFieldHeader();
+            if (field <= 0) break;
+            if (field == 1)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.id = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 2)
+            if (field == 2)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet> list = obj.modifierSets;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet>();
-                int field = source.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet> modifierSets = obj.modifierSets;
+                if (modifierSets == null) modifierSets = new global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet>();
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.PropertyModifierSet> items = modifierSets;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ClientServerCommon.PropertyModifierSet item = Read((global::ClientServerCommon.PropertyModifierSet)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             else
-            if (num == 4)
+            if (field == 4)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction> list = obj.actions;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction>();
-                int field = source.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction> actions = obj.actions;
+                if (actions == null) actions = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction>();
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction> items = actions;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ClientServerCommon.AvatarAction item = Read((global::ClientServerCommon.AvatarAction)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             else
-            if (num == 5)
+            if (field == 5)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect> list = obj.effects;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
-                int field = source.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect> effects = obj.effects;
+                if (effects == null) effects = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect> items = effects;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ClientServerCommon.AvatarAction.Effect item = Read((global::ClientServerCommon.AvatarAction.Effect)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             else
-            if (num == 7)
+            if (field == 7)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.Buff(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 string uiName = source.ReadString();
@@ -382,11 +382,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(sourceTurnId, dest);
         }
-        int num = obj.id;
-        if (num != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         int actionType = obj.actionType;
         if (actionType != 0)
@@ -425,10 +425,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>.Enumerator en = events.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.AvatarAction.Event obj2 = en.Current;
+                global::ClientServerCommon.AvatarAction.Event actionEvent = en.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(actionEvent, dest);
+                Write(actionEvent, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -440,54 +440,54 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.AvatarAction Read(global::ClientServerCommon.AvatarAction obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         for (; ;)
         {
-            num = source.ReadFieldHeader();
-            if (num <= 0) break;
-            if (num == 1)
+            field = source.ReadFieldHeader();
+            if (field <= 0) break;
+            if (field == 1)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.sourceTurnId = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 2)
+            if (field == 2)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.id = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 3)
+            if (field == 3)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.actionType = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 4)
+            if (field == 4)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.weaponType = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 5)
+            if (field == 5)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.combatStateType = source.ReadInt32();
                 continue;
             }
             else
-            if (num == 6)
+            if (field == 6)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 obj.loop = source.ReadBoolean();
                 continue;
             }
             else
-            if (num == 7)
+            if (field == 7)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                 string animation = source.ReadString();
@@ -499,21 +499,21 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 continue;
             }
             else
-            if (num == 8)
+            if (field == 8)
             {
                 if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event> list = obj.events;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
-                int field = source.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event> events = obj.events;
+                if (events == null) events = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event> items = list;
+                    global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event> items = events;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ClientServerCommon.AvatarAction.Event item = Read((global::ClientServerCommon.AvatarAction.Event)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     items.Add(item);
                 }
-                while (source.TryReadFieldHeader(field));
+                while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
             if (obj == null) { obj = new global::ClientServerCommon.AvatarAction(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -585,10 +585,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>.Enumerator en = effects.GetEnumerator();
             while (en.MoveNext())
             {
-                global::ClientServerCommon.AvatarAction.Effect obj2 = en.Current;
+                global::ClientServerCommon.AvatarAction.Effect effect = en.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-                Write(obj2, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(effect, dest);
+                Write(effect, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }

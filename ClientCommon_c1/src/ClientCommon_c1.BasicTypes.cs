@@ -38,10 +38,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.rect Read(global::ClientServerCommon.rect obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.rect(), source);
@@ -195,35 +195,35 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Reward), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int fieldValue = instance.id;
+		if (fieldValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(fieldValue, dest);
 		}
-		num = instance.level;
-		if (num != 0)
+		fieldValue = instance.level;
+		if (fieldValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(fieldValue, dest);
 		}
-		num = instance.breakthoughtLevel;
-		if (num != 0)
+		fieldValue = instance.breakthoughtLevel;
+		if (fieldValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(fieldValue, dest);
 		}
-		num = instance.count;
-		if (num != 0)
+		fieldValue = instance.count;
+		if (fieldValue != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(fieldValue, dest);
 		}
-		float num2 = instance.possibility;
-		if (num2 != 0f)
+		float possibility = instance.possibility;
+		if (possibility != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(num2, dest);
+			ProtoWriter.WriteSingle(possibility, dest);
 		}
 		bool bind = instance.bind;
 		if (bind)
@@ -357,10 +357,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.vector3 Read(global::ClientServerCommon.vector3 obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.vector3(), source);
@@ -394,21 +394,21 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(fromStep, dest);
         }
         global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs = obj.costs;
-        if (costs != null) { foreach (global::ClientServerCommon.Cost tmp in costs)
+        if (costs != null) { foreach (global::ClientServerCommon.Cost cost in costs)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
+            Write(cost, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }}
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::ClientServerCommon.CostSet Read(global::ClientServerCommon.CostSet obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.CostSet(), source);
@@ -417,15 +417,15 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.CostSet(), source);
-        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> tmp = obj.costs; if (tmp == null) tmp = new System.Collections.Generic.List<global::ClientServerCommon.Cost>();
-                        int field = source.FieldNumber;
+        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs = obj.costs; if (costs == null) costs = new System.Collections.Generic.List<global::ClientServerCommon.Cost>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::ClientServerCommon.Cost item = Read((global::ClientServerCommon.Cost)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(item);
-                        } while (source.TryReadFieldHeader(field));
+                            costs.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -518,23 +518,23 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int current = enumerator.Current;
+					int affectAttributeType = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-					ProtoWriter.WriteInt32(current, dest);
+					ProtoWriter.WriteInt32(affectAttributeType, dest);
 				}
 			}
 		}
 		List<BreakthroughSetting.Breakthrough> breakthroughs = instance.breakthroughs;
 		if (breakthroughs != null)
 		{
-			using (List<BreakthroughSetting.Breakthrough>.Enumerator enumerator2 = breakthroughs.GetEnumerator())
+			using (List<BreakthroughSetting.Breakthrough>.Enumerator enumerator = breakthroughs.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					BreakthroughSetting.Breakthrough current2 = enumerator2.Current;
+					BreakthroughSetting.Breakthrough breakthrough = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
-					Write(current2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(breakthrough, dest);
+					Write(breakthrough, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -548,15 +548,15 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		List<BreakthroughSetting.StoneAffectAttribute> stoneAffectAttributes = instance.stoneAffectAttributes;
 		if (stoneAffectAttributes != null)
 		{
-			using (List<BreakthroughSetting.StoneAffectAttribute>.Enumerator enumerator3 = stoneAffectAttributes.GetEnumerator())
+			using (List<BreakthroughSetting.StoneAffectAttribute>.Enumerator enumerator = stoneAffectAttributes.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					BreakthroughSetting.StoneAffectAttribute current3 = enumerator3.Current;
+					BreakthroughSetting.StoneAffectAttribute stoneAffectAttribute = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-					SubItemToken token2 = ProtoWriter.StartSubItem(current3, dest);
-					Write(current3, dest);
-					ProtoWriter.EndSubItem(token2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(stoneAffectAttribute, dest);
+					Write(stoneAffectAttribute, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -630,15 +630,15 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					{
 						breakthroughs = new List<BreakthroughSetting.Breakthrough>();
 					}
-					int fieldNumber2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						BreakthroughSetting.Breakthrough item2 = Read((BreakthroughSetting.Breakthrough)null, source);
-						ProtoReader.EndSubItem(token2, source);
-						breakthroughs.Add(item2);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						BreakthroughSetting.Breakthrough item = Read((BreakthroughSetting.Breakthrough)null, source);
+						ProtoReader.EndSubItem(token, source);
+						breakthroughs.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 			}
 			else
@@ -656,21 +656,21 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				}
 				if (source.WireType == WireType.String)
 				{
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						affectAttributeTypes.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token3, source);
+					ProtoReader.EndSubItem(token, source);
 				}
 				else
 				{
-					int fieldNumber3 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						affectAttributeTypes.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(fieldNumber3));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 			}
 		}
@@ -708,10 +708,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.GrowthAttribute Read(global::ClientServerCommon.GrowthAttribute obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GrowthAttribute(), source);
@@ -754,10 +754,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.vector2 Read(global::ClientServerCommon.vector2 obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.vector2(), source);
@@ -886,12 +886,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 								}
 								color color = value.color;
 								SubItemToken token = ProtoReader.StartSubItem(source);
-								color obj = Read(color, source);
+								color result = Read(color, source);
 								ProtoReader.EndSubItem(token, source);
-								color color2 = obj;
-								if (color2 != null)
+								color merged = result;
+								if (merged != null)
 								{
-									value.color = color2;
+									value.color = merged;
 								}
 							}
 						}

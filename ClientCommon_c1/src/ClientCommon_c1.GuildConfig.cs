@@ -10,27 +10,27 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Requirement))ThrowUnexpectedSubtype(typeof(GuildConfig.Requirement), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			int val2 = obj.subId;
-			if (val2 != 0)
+			int subId = obj.subId;
+			if (subId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(subId, writer);
 			}
 		}
 		{
-			int val3 = obj.value;
-			if (val3 != 0)
+			int value = obj.value;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val3, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -46,8 +46,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement3 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement3, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -56,8 +56,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement2 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement2, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.subId = reader.ReadInt32();
 				break;
@@ -66,8 +66,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement4 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement4, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.value = reader.ReadInt32();
 				break;
@@ -76,8 +76,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement5 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement5, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -95,19 +95,19 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.RoleRight))ThrowUnexpectedSubtype(typeof(GuildConfig.RoleRight), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			string tmp = obj.desc;
-			if (tmp != null && tmp != "")
+			string desc = obj.desc;
+			if (desc != null && desc != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(desc, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -123,8 +123,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight2 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight2, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -133,13 +133,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight3 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight3, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string desc = reader.ReadString();
+				if (desc != null)
 				{
-					obj.desc = text;
+					obj.desc = desc;
 				}
 				break;
 			}
@@ -147,8 +147,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight4 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight4, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -166,29 +166,29 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Role))ThrowUnexpectedSubtype(typeof(GuildConfig.Role), obj.GetType());
 		{
-			int val = obj.id;
-			if (val != 0)
+			int id = obj.id;
+			if (id != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(id, writer);
 			}
 		}
 		{
-			string tmp = obj.name;
-			if (tmp != null && tmp != "")
+			string name = obj.name;
+			if (name != null && name != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
 		}
 		{
-			List<int> tmp2 = obj.rights;
-			if (tmp2 != null)
+			List<int> rights = obj.rights;
+			if (rights != null)
 			{
-				List<int> list = tmp2;
+				List<int> items = rights;
 				checked
 				{
-					using (List<int>.Enumerator enumerator = list.GetEnumerator())
+					using (List<int>.Enumerator enumerator = items.GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
@@ -201,11 +201,11 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			int val2 = obj.maxInviteCount;
-			if (val2 != 0)
+			int maxInviteCount = obj.maxInviteCount;
+			if (maxInviteCount != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(maxInviteCount, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -221,8 +221,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role4 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role4, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				obj.id = reader.ReadInt32();
 				break;
@@ -231,13 +231,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role5 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role5, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					obj.name = text;
+					obj.name = name;
 				}
 				break;
 			}
@@ -245,20 +245,20 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role9 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role9, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
-				List<int> list = obj.rights;
-				if (list == null)
+				List<int> rights = obj.rights;
+				if (rights == null)
 				{
-					list = new List<int>();
+					rights = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
 					fieldNumber = reader.FieldNumber;
 					do
 					{
-						list.Add(reader.ReadInt32());
+						rights.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -267,7 +267,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list.Add(reader.ReadInt32());
+						rights.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -277,8 +277,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role3 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role3, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				obj.maxInviteCount = reader.ReadInt32();
 				break;
@@ -287,8 +287,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role7 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role7, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -303,35 +303,35 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		return obj;
 	}
     private static void Write(global::ClientServerCommon.GuildConfig.BuildingLevel obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.BuildingLevel))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.BuildingLevel))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.BuildingLevel), obj.GetType());
         
         
-        int val0 = obj.level;
-        if(val0 != default(int)) {
+        int level = obj.level;
+        if(level != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         
         
-        int val1 = obj.assetId;
-        if(val1 != default(int)) {
+        int assetId = obj.assetId;
+        if(assetId != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(assetId, writer);
         }
         
         
-        int val2 = obj.guildMoneyCost;
-        if(val2 != default(int)) {
+        int guildMoneyCost = obj.guildMoneyCost;
+        if(guildMoneyCost != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildMoneyCost, writer);
         }
         
         
-        string val3 = obj.guildRes;
-        if(val3 != null && val3 != "") {
+        string guildRes = obj.guildRes;
+        if(guildRes != null && guildRes != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(guildRes, writer);
         }
         
         
@@ -358,9 +358,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ClientServerCommon.GuildConfig.BuildingLevel Read(global::ClientServerCommon.GuildConfig.BuildingLevel obj, global::ProtoBuf.ProtoReader reader) {
-        int num, fieldNumber;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field, fieldNumber;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
                     obj.level = reader.ReadInt32();
@@ -375,9 +375,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     break;
                 case 4: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
-                    string val0 = reader.ReadString();
-                    if(val0 != null)
-                    obj.guildRes = val0;
+                    string guildRes = reader.ReadString();
+                    if(guildRes != null)
+                    obj.guildRes = guildRes;
                     break;
                 case 5: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
@@ -414,29 +414,29 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Building))ThrowUnexpectedSubtype(typeof(GuildConfig.Building), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			string tmp = obj.name;
-			if (tmp != null && tmp != "")
+			string name = obj.name;
+			if (name != null && name != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
 		}
 		{
-			List<GuildConfig.Requirement> tmp2 = obj.openRequirements;
-			if (tmp2 != null)
+			List<GuildConfig.Requirement> openRequirements = obj.openRequirements;
+			if (openRequirements != null)
 			{
-				List<GuildConfig.Requirement> list = tmp2;
+				List<GuildConfig.Requirement> items = openRequirements;
 				checked
 				{
-					using (List<GuildConfig.Requirement>.Enumerator enumerator = list.GetEnumerator())
+					using (List<GuildConfig.Requirement>.Enumerator enumerator = items.GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
@@ -451,32 +451,32 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			List<GuildConfig.BuildingLevel> tmp3 = obj.levels;
-			if (tmp3 != null)
+			List<GuildConfig.BuildingLevel> levels = obj.levels;
+			if (levels != null)
 			{
-				List<GuildConfig.BuildingLevel> list2 = tmp3;
+				List<GuildConfig.BuildingLevel> items = levels;
 				checked
 				{
-					using (List<GuildConfig.BuildingLevel>.Enumerator enumerator2 = list2.GetEnumerator())
+					using (List<GuildConfig.BuildingLevel>.Enumerator enumerator = items.GetEnumerator())
 					{
-						while (enumerator2.MoveNext())
+						while (enumerator.MoveNext())
 						{
-							GuildConfig.BuildingLevel item2 = enumerator2.Current;
+							GuildConfig.BuildingLevel item = enumerator.Current;
 							ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-							SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
-							Write(item2, writer);
-							ProtoWriter.EndSubItem(token2, writer);
+							SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+							Write(item, writer);
+							ProtoWriter.EndSubItem(token, writer);
 						}
 					}
 				}
 			}
 		}
 		{
-			bool val2 = obj.open;
-			if (val2)
+			bool open = obj.open;
+			if (open)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(val2, writer);
+				ProtoWriter.WriteBoolean(open, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -492,8 +492,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building5 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building5, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -502,13 +502,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building6 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building6, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					obj.name = text;
+					obj.name = name;
 				}
 				break;
 			}
@@ -519,19 +519,19 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					GuildConfig.Building building = (obj = new GuildConfig.Building());
 					ProtoReader.NoteObject(building, reader);
 				}
-				List<GuildConfig.Requirement> list = obj.openRequirements;
-				if (list == null)
+				List<GuildConfig.Requirement> openRequirements = obj.openRequirements;
+				if (openRequirements == null)
 				{
-					list = new List<GuildConfig.Requirement>();
+					openRequirements = new List<GuildConfig.Requirement>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GuildConfig.Requirement> list4 = list;
+					List<GuildConfig.Requirement> items = openRequirements;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					GuildConfig.Requirement item2 = Read((GuildConfig.Requirement)null, reader);
+					GuildConfig.Requirement item = Read((GuildConfig.Requirement)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list4.Add(item2);
+					items.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -540,22 +540,22 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building3 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building3, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
-				List<GuildConfig.BuildingLevel> list2 = obj.levels;
-				if (list2 == null)
+				List<GuildConfig.BuildingLevel> levels = obj.levels;
+				if (levels == null)
 				{
-					list2 = new List<GuildConfig.BuildingLevel>();
+					levels = new List<GuildConfig.BuildingLevel>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GuildConfig.BuildingLevel> list3 = list2;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					List<GuildConfig.BuildingLevel> items = levels;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GuildConfig.BuildingLevel item = Read((GuildConfig.BuildingLevel)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					list3.Add(item);
+					ProtoReader.EndSubItem(token, reader);
+					items.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -564,8 +564,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building4 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building4, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				obj.open = reader.ReadBoolean();
 				break;
@@ -574,8 +574,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building7 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building7, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -584,47 +584,47 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			GuildConfig.Building building2 = (obj = new GuildConfig.Building());
-			ProtoReader.NoteObject(building2, reader);
+			GuildConfig.Building building = (obj = new GuildConfig.Building());
+			ProtoReader.NoteObject(building, reader);
 		}
 		return obj;
 	}
     private static void Write(global::ClientServerCommon.GuildConfig.Texture obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.Texture))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Texture))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Texture), obj.GetType());
         
         
-        int val0 = obj.id;
-        if(val0 != default(int)) {
+        int id = obj.id;
+        if(id != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         
         
-        global::ClientServerCommon.Cost val1 = obj.cost;
-        if (val1 != null) {
+        global::ClientServerCommon.Cost cost = obj.cost;
+        if (cost != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val1, writer); 
-            Write(val1, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, writer); 
+            Write(cost, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ClientServerCommon.GuildConfig.Texture Read(global::ClientServerCommon.GuildConfig.Texture obj, global::ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);
                     obj.id = reader.ReadInt32();
                     break;
                 case 2: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);
-                    global::ClientServerCommon.Cost val0 = obj.cost;
+                    global::ClientServerCommon.Cost cost = obj.cost;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    val0 = Read(val0, reader);
+                    cost = Read(cost, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if (val0 != null) obj.cost = val0;
+                    if (cost != null) obj.cost = cost;
                     break;
                 default:
                     if(obj == null)global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);
@@ -635,28 +635,28 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(global::ClientServerCommon.GuildConfig.Layer obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.Layer))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Layer))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Layer), obj.GetType());
         
         
-        int val0 = obj.type;
-        if(val0 != default(int)) {
+        int type = obj.type;
+        if(type != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         
         
-        string val1 = obj.name;
-        if(val1 != null && val1 != "") {
+        string name = obj.name;
+        if(name != null && name != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
         
         
-        int val2 = obj.defaultTextureId;
-        if(val2 != default(int)) {
+        int defaultTextureId = obj.defaultTextureId;
+        if(defaultTextureId != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(defaultTextureId, writer);
         }
         
         
@@ -672,26 +672,26 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
         
         
-        int val3 = obj.idHead;
-        if(val3 != default(int)) {
+        int idHead = obj.idHead;
+        if(idHead != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(idHead, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ClientServerCommon.GuildConfig.Layer Read(global::ClientServerCommon.GuildConfig.Layer obj, global::ProtoBuf.ProtoReader reader) {
-        int num, fieldNumber;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field, fieldNumber;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Layer(), reader);
                     obj.type = reader.ReadInt32();
                     break;
                 case 2: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Layer(), reader);
-                    string val0 = reader.ReadString();
-                    if(val0 != null)
-                    obj.name = val0;
+                    string name = reader.ReadString();
+                    if(name != null)
+                    obj.name = name;
                     break;
                 case 3: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Layer(), reader);
@@ -728,24 +728,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildRoleConfig), value.GetType());
         }
-        var tmpRoles9 = value.roles;
-        if(tmpRoles9 != null)
+        var roles = value.roles;
+        if(roles != null)
         {
-        var tmpRoles11 = tmpRoles9;
+        var items = roles;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>.Enumerator enumerator10 = tmpRoles11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -754,24 +754,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpRights13 = value.rights;
-        if(tmpRights13 != null)
+        var rights = value.rights;
+        if(rights != null)
         {
-        var tmpRights15 = tmpRights13;
+        var items = rights;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>.Enumerator enumerator14 = tmpRights15.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator14.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator14.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token16 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token16, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator14 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -792,31 +792,31 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildRoleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.roles;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var roles = value.roles;
+                        if(roles == null) {roles = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Role)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var role = Read((global::ClientServerCommon.GuildConfig.Role)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            roles.Add(role);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildRoleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.rights;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var rights = value.rights;
+                        if(rights == null) {rights = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.RoleRight)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var roleRight = Read((global::ClientServerCommon.GuildConfig.RoleRight)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            rights.Add(roleRight);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
@@ -836,24 +836,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildBuildingConfig), value.GetType());
         }
-        var tmpBuildings9 = value.buildings;
-        if(tmpBuildings9 != null)
+        var buildings = value.buildings;
+        if(buildings != null)
         {
-        var tmpBuildings11 = tmpBuildings9;
+        var items = buildings;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>.Enumerator enumerator10 = tmpBuildings11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -874,16 +874,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBuildingConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.buildings;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var buildings = value.buildings;
+                        if(buildings == null) {buildings = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Building)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var building = Read((global::ClientServerCommon.GuildConfig.Building)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            buildings.Add(building);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
@@ -903,24 +903,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildIconConfig), value.GetType());
         }
-        var tmpLayers1 = value.layers;
-        if(tmpLayers1 != null)
+        var layers = value.layers;
+        if(layers != null)
         {
-        var tmpLayers3 = tmpLayers1;
+        var items = layers;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>.Enumerator enumerator2 = tmpLayers3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -941,16 +941,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildIconConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.layers;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var layers = value.layers;
+                        if(layers == null) {layers = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Layer)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var layer = Read((global::ClientServerCommon.GuildConfig.Layer)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            layers.Add(layer);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
@@ -970,24 +970,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildTaskConfig), value.GetType());
         }
-        var tmpRefreshCosts1 = value.refreshCosts;
-        if(tmpRefreshCosts1 != null)
+        var refreshCosts = value.refreshCosts;
+        if(refreshCosts != null)
         {
-        var tmpRefreshCosts3 = tmpRefreshCosts1;
+        var items = refreshCosts;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>.Enumerator enumerator2 = tmpRefreshCosts3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -996,24 +996,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpRefreshRewards5 = value.refreshRewards;
-        if(tmpRefreshRewards5 != null)
+        var refreshRewards = value.refreshRewards;
+        if(refreshRewards != null)
         {
-        var tmpRefreshRewards7 = tmpRefreshRewards5;
+        var items = refreshRewards;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>.Enumerator enumerator6 = tmpRefreshRewards7.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator6.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator6.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token8 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator6 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -1022,24 +1022,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpTasks9 = value.tasks;
-        if(tmpTasks9 != null)
+        var tasks = value.tasks;
+        if(tasks != null)
         {
-        var tmpTasks11 = tmpTasks9;
+        var items = tasks;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>.Enumerator enumerator10 = tmpTasks11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -1060,46 +1060,46 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.refreshCosts;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var refreshCosts = value.refreshCosts;
+                        if(refreshCosts == null) {refreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.RefreshTaskCost)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var refreshCost = Read((global::ClientServerCommon.GuildConfig.RefreshTaskCost)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            refreshCosts.Add(refreshCost);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.refreshRewards;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var refreshRewards = value.refreshRewards;
+                        if(refreshRewards == null) {refreshRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.RefreshTaskReward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var refreshReward = Read((global::ClientServerCommon.GuildConfig.RefreshTaskReward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            refreshRewards.Add(refreshReward);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 3:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp15 = value.tasks;
-                        if(tmp15 == null) {tmp15 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>();}
-                        int fieldVar3 = source.FieldNumber;
+                        var tasks = value.tasks;
+                        if(tasks == null) {tasks = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem20 = Read((global::ClientServerCommon.GuildConfig.Task)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token19, source);
-                            tmp15.Add(tmpitem20);
-                        } while (source.TryReadFieldHeader(fieldVar3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var task = Read((global::ClientServerCommon.GuildConfig.Task)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            tasks.Add(task);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
@@ -1119,24 +1119,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildBattleConfig), value.GetType());
         }
-        var tmpDefendPositions1 = value.defendPositions;
-        if(tmpDefendPositions1 != null)
+        var defendPositions = value.defendPositions;
+        if(defendPositions != null)
         {
-        var tmpDefendPositions3 = tmpDefendPositions1;
+        var items = defendPositions;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>.Enumerator enumerator2 = tmpDefendPositions3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -1145,71 +1145,71 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
 
         }
-        long tmpInvincibleTime5 = value.invincibleTime;
-        if (tmpInvincibleTime5 != default(long))
+        long invincibleTime = value.invincibleTime;
+        if (invincibleTime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmpInvincibleTime5, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(invincibleTime, dest);
         }
-        long tmpDefaultInvinceStartTime6 = value.defaultInvinceStartTime;
-        if (tmpDefaultInvinceStartTime6 != default(long))
+        long defaultInvinceStartTime = value.defaultInvinceStartTime;
+        if (defaultInvinceStartTime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmpDefaultInvinceStartTime6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(defaultInvinceStartTime, dest);
         }
-        int tmpConquerCount7 = value.conquerCount;
-        if (tmpConquerCount7 != default(int))
+        int conquerCount = value.conquerCount;
+        if (conquerCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpConquerCount7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(conquerCount, dest);
         }
-        int tmpAttackIconId8 = value.attackIconId;
-        if (tmpAttackIconId8 != default(int))
+        int attackIconId = value.attackIconId;
+        if (attackIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpAttackIconId8, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(attackIconId, dest);
         }
-        int tmpDefendIconId9 = value.defendIconId;
-        if (tmpDefendIconId9 != default(int))
+        int defendIconId = value.defendIconId;
+        if (defendIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpDefendIconId9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(defendIconId, dest);
         }
-        int tmpInvinceIconId10 = value.invinceIconId;
-        if (tmpInvinceIconId10 != default(int))
+        int invinceIconId = value.invinceIconId;
+        if (invinceIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpInvinceIconId10, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(invinceIconId, dest);
         }
-        var tmpAttackControl11 = value.attackControl;
-        if(tmpAttackControl11 != null)
+        var attackControl = value.attackControl;
+        if(attackControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            var tokenWritten12 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpAttackControl11, dest);
-            Write(tmpAttackControl11, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten12, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(attackControl, dest);
+            Write(attackControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmpRevengeControl13 = value.revengeControl;
-        if(tmpRevengeControl13 != null)
+        var revengeControl = value.revengeControl;
+        if(revengeControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            var tokenWritten14 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpRevengeControl13, dest);
-            Write(tmpRevengeControl13, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten14, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(revengeControl, dest);
+            Write(revengeControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmpExceedAttackControl15 = value.exceedAttackControl;
-        if(tmpExceedAttackControl15 != null)
+        var exceedAttackControl = value.exceedAttackControl;
+        if(exceedAttackControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            var tokenWritten16 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpExceedAttackControl15, dest);
-            Write(tmpExceedAttackControl15, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten16, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(exceedAttackControl, dest);
+            Write(exceedAttackControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int tmpCombatingMinutes17 = value.combatingMinutes;
-        if (tmpCombatingMinutes17 != default(int))
+        int combatingMinutes = value.combatingMinutes;
+        if (combatingMinutes != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpCombatingMinutes17, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(combatingMinutes, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -1223,16 +1223,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.defendPositions;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var defendPositions = value.defendPositions;
+                        if(defendPositions == null) {defendPositions = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.DefendPosition)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var defendPosition = Read((global::ClientServerCommon.GuildConfig.DefendPosition)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            defendPositions.Add(defendPosition);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 2:
@@ -1274,42 +1274,42 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 8:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.attackControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.AttackControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var attackControl = value.attackControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(attackControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.AttackControl merged = result;
+                        if(merged != null)
                         {
-                            value.attackControl = tmpSubItem2;
+                            value.attackControl = merged;
                         }
                         break;
                     }
                 case 9:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.revengeControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.RevengeControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var revengeControl = value.revengeControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(revengeControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.RevengeControl merged = result;
+                        if(merged != null)
                         {
-                            value.revengeControl = tmpSubItem2;
+                            value.revengeControl = merged;
                         }
                         break;
                     }
                 case 10:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.exceedAttackControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.ExceedAttackControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var exceedAttackControl = value.exceedAttackControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(exceedAttackControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.ExceedAttackControl merged = result;
+                        if(merged != null)
                         {
-                            value.exceedAttackControl = tmpSubItem2;
+                            value.exceedAttackControl = merged;
                         }
                         break;
                     }
@@ -1336,24 +1336,24 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildLevelConfig), value.GetType());
         }
-        var tmpGuildLevels1 = value.guildLevels;
-        if(tmpGuildLevels1 != null)
+        var guildLevels = value.guildLevels;
+        if(guildLevels != null)
         {
-        var tmpGuildLevels3 = tmpGuildLevels1;
+        var items = guildLevels;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>.Enumerator enumerator2 = tmpGuildLevels3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -1366,10 +1366,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.GuildConfig.GuildLevelConfig Read(global::ClientServerCommon.GuildConfig.GuildLevelConfig obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
                 if(obj==null)
                 {
@@ -1384,21 +1384,21 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 obj = new global::ClientServerCommon.GuildConfig.GuildLevelConfig();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> item = obj.guildLevels;
-            if(item == null)
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> guildLevels = obj.guildLevels;
+            if(guildLevels == null)
             {
-                item = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>();
+                guildLevels = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>();
             }
-            int index2 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
-                global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> list = item;
+                global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> items = guildLevels;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::ClientServerCommon.GuildConfig.GuildLevel level = Read((global::ClientServerCommon.GuildConfig.GuildLevel)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                list.Add(level);
+                items.Add(level);
             }
-            while(reader.TryReadFieldHeader(index2));
+            while(reader.TryReadFieldHeader(fieldNumber));
         }
         if(obj==null)
         {
@@ -1409,8 +1409,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ClientServerCommon.GuildConfig.GuildNews obj, global::ProtoBuf.ProtoWriter writer)
     {
-        bool flag = obj.GetType() == typeof (global::ClientServerCommon.GuildConfig.GuildNews);
-        if(!flag)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.GuildConfig.GuildNews);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.GuildConfig.GuildNews), obj.GetType());
         int newsType = obj.newsType;
         if(newsType != 0)
@@ -1428,12 +1428,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     }
     private static global::ClientServerCommon.GuildConfig.GuildNews Read(global::ClientServerCommon.GuildConfig.GuildNews obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
-                if(num != 2)
+                if(field != 2)
                 {
                     if(obj==null)
                     {
@@ -1466,8 +1466,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(global::ClientServerCommon.GuildConfig.RefreshTaskCost obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskCost), obj.GetType());
         }
         int fromCount = obj.fromCount;
         if ((fromCount != 0)) {
@@ -1479,13 +1479,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(toCount, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> localVar;
-        localVar = obj.costs;
-        if ((localVar == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs;
+        costs = obj.costs;
+        if ((costs == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.Cost item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> items;
+            items = costs;
+            foreach (global::ClientServerCommon.Cost item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1497,9 +1497,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::ClientServerCommon.GuildConfig.RefreshTaskCost Read(global::ClientServerCommon.GuildConfig.RefreshTaskCost obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        int field;
+        while (((field = source.ReadFieldHeader()) > 0)) {
+            switch (field) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.RefreshTaskCost newObj;
@@ -1525,25 +1525,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.Cost> localVar;
-                    localVar = obj.costs;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
+                    global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costs;
+                    costs = obj.costs;
+                    if ((costs == null)) {
+                        costs = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
                     }
-                    int field;
-                    field = source.FieldNumber;
+                    int fieldNumber;
+                    fieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> items;
+                        items = costs;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Cost val;
-                            val = Read((global::ClientServerCommon.Cost)null, source);
+                            global::ClientServerCommon.Cost cost;
+                            cost = Read((global::ClientServerCommon.Cost)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            items.Add(cost);
                             ;
                         }
-                    } while (source.TryReadFieldHeader(field));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
             }
@@ -1564,8 +1564,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(global::ClientServerCommon.GuildConfig.RefreshTaskReward obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RefreshTaskReward), obj.GetType());
         }
         int fromCount = obj.fromCount;
         if ((fromCount != 0)) {
@@ -1580,9 +1580,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::ClientServerCommon.GuildConfig.RefreshTaskReward Read(global::ClientServerCommon.GuildConfig.RefreshTaskReward obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        int field;
+        while (((field = source.ReadFieldHeader()) > 0)) {
+            switch (field) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.RefreshTaskReward newObj;
@@ -1620,8 +1620,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(global::ClientServerCommon.GuildConfig.Task obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.Task))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Task), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Task))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Task), obj.GetType());
         }
         int id = obj.id;
         if ((id != 0)) {
@@ -1658,13 +1658,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rewardSetId, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
-        localVar = obj.taskRequirements;
-        if ((localVar == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirements;
+        taskRequirements = obj.taskRequirements;
+        if ((taskRequirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> items;
+            items = taskRequirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1673,13 +1673,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar0;
-        localVar0 = obj.fixRewards;
-        if ((localVar0 == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewards;
+        fixRewards = obj.fixRewards;
+        if ((fixRewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> items;
+            items = fixRewards;
+            foreach (global::ClientServerCommon.Reward item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1691,9 +1691,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::ClientServerCommon.GuildConfig.Task Read(global::ClientServerCommon.GuildConfig.Task obj, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while (((num = source.ReadFieldHeader()) > 0)) {
-            switch (num) {
+        int field;
+        while (((field = source.ReadFieldHeader()) > 0)) {
+            switch (field) {
                 case 1: {
                     if ((obj == null)) {
                         global::ClientServerCommon.GuildConfig.Task newObj;
@@ -1710,10 +1710,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    string tmp;
-                    tmp = source.ReadString();
-                    if ((tmp != null)) {
-                        obj.name = tmp;
+                    string name;
+                    name = source.ReadString();
+                    if ((name != null)) {
+                        obj.name = name;
                     }
                     ;
                     continue;
@@ -1724,10 +1724,10 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    string tmp0;
-                    tmp0 = source.ReadString();
-                    if ((tmp0 != null)) {
-                        obj.desc = tmp0;
+                    string desc;
+                    desc = source.ReadString();
+                    if ((desc != null)) {
+                        obj.desc = desc;
                     }
                     ;
                     continue;
@@ -1774,25 +1774,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
-                    localVar = obj.taskRequirements;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();
+                    global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> taskRequirements;
+                    taskRequirements = obj.taskRequirements;
+                    if ((taskRequirements == null)) {
+                        taskRequirements = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();
                     }
-                    int field;
-                    field = source.FieldNumber;
+                    int fieldNumber;
+                    fieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> items;
+                        items = taskRequirements;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.GuildConfig.Requirement val;
-                            val = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ClientServerCommon.GuildConfig.Requirement requirement;
+                            requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            items.Add(requirement);
                             ;
                         }
-                    } while (source.TryReadFieldHeader(field));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 } case 9: {
                     if ((obj == null)) {
@@ -1801,25 +1801,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar;
-                    localVar = obj.fixRewards;
-                    if ((localVar == null)) {
-                        localVar = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixRewards;
+                    fixRewards = obj.fixRewards;
+                    if ((fixRewards == null)) {
+                        fixRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                     }
-                    int field;
-                    field = source.FieldNumber;
+                    int fieldNumber;
+                    fieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-                        typedVal = localVar;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> items;
+                        items = fixRewards;
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward val;
-                            val = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ClientServerCommon.Reward reward;
+                            reward = Read((global::ClientServerCommon.Reward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedVal.Add(val);
+                            items.Add(reward);
                             ;
                         }
-                    } while (source.TryReadFieldHeader(field));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
             }
@@ -1840,8 +1840,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(global::ClientServerCommon.GuildConfig.DefendPosition obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.DefendPosition))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.DefendPosition), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.DefendPosition))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.DefendPosition), obj.GetType());
         }
         int id = obj.id;
         if ((id != 0)) {
@@ -1853,13 +1853,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> localVar;
-        localVar = obj.openRequirements;
-        if ((localVar == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> requirements;
+        requirements = obj.openRequirements;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> items;
+            items = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1868,12 +1868,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        localVar = obj.defendRequirement;
-        if ((localVar == null)) {
+        requirements = obj.defendRequirement;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> items;
+            items = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1882,12 +1882,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        localVar = obj.attackRequirement;
-        if ((localVar == null)) {
+        requirements = obj.attackRequirement;
+        if ((requirements == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> typedVal;
-            typedVal = localVar;
-            foreach (global::ClientServerCommon.GuildConfig.Requirement item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> items;
+            items = requirements;
+            foreach (global::ClientServerCommon.GuildConfig.Requirement item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1896,13 +1896,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> localVar0;
-        localVar0 = obj.conquerRewards;
-        if ((localVar0 == null)) {
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewards;
+        rewards = obj.conquerRewards;
+        if ((rewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> items;
+            items = rewards;
+            foreach (global::ClientServerCommon.Reward item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1911,12 +1911,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        localVar0 = obj.comfortRewards;
-        if ((localVar0 == null)) {
+        rewards = obj.comfortRewards;
+        if ((rewards == null)) {
         } else {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> typedVal;
-            typedVal = localVar0;
-            foreach (global::ClientServerCommon.Reward item in typedVal) {
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> items;
+            items = rewards;
+            foreach (global::ClientServerCommon.Reward item in items) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -1948,83 +1948,83 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        string s0 = source.ReadString();
-                        if(s0 != null) {value.name = s0;}
+                        string name = source.ReadString();
+                        if(name != null) {value.name = name;}
                         break;
                     }
                 case 3:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.openRequirements;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var openRequirements = value.openRequirements;
+                        if(openRequirements == null) {openRequirements = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            openRequirements.Add(requirement);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 4:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.defendRequirement;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var defendRequirement = value.defendRequirement;
+                        if(defendRequirement == null) {defendRequirement = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            defendRequirement.Add(requirement);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 5:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp15 = value.attackRequirement;
-                        if(tmp15 == null) {tmp15 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
-                        int fieldVar3 = source.FieldNumber;
+                        var attackRequirement = value.attackRequirement;
+                        if(attackRequirement == null) {attackRequirement = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem20 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token19, source);
-                            tmp15.Add(tmpitem20);
-                        } while (source.TryReadFieldHeader(fieldVar3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            attackRequirement.Add(requirement);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 6:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp22 = value.conquerRewards;
-                        if(tmp22 == null) {tmp22 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
-                        int fieldVar4 = source.FieldNumber;
+                        var conquerRewards = value.conquerRewards;
+                        if(conquerRewards == null) {conquerRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem27 = Read((global::ClientServerCommon.Reward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
-                            tmp22.Add(tmpitem27);
-                        } while (source.TryReadFieldHeader(fieldVar4));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var reward = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            conquerRewards.Add(reward);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 7:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp29 = value.comfortRewards;
-                        if(tmp29 == null) {tmp29 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
-                        int fieldVar5 = source.FieldNumber;
+                        var comfortRewards = value.comfortRewards;
+                        if(comfortRewards == null) {comfortRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token33 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem34 = Read((global::ClientServerCommon.Reward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token33, source);
-                            tmp29.Add(tmpitem34);
-                        } while (source.TryReadFieldHeader(fieldVar5));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var reward = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            comfortRewards.Add(reward);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 8:
@@ -2050,17 +2050,17 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.AttackControl), value.GetType());
         }
-        int tmpWinCountTodayNotAttack1 = value.winCountTodayNotAttack;
-        if (tmpWinCountTodayNotAttack1 != default(int))
+        int winCountTodayNotAttack = value.winCountTodayNotAttack;
+        if (winCountTodayNotAttack != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpWinCountTodayNotAttack1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(winCountTodayNotAttack, dest);
         }
-        int tmpSendToClientCountLimit2 = value.sendToClientCountLimit;
-        if (tmpSendToClientCountLimit2 != default(int))
+        int sendToClientCountLimit = value.sendToClientCountLimit;
+        if (sendToClientCountLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpSendToClientCountLimit2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sendToClientCountLimit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -2100,17 +2100,17 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RevengeControl), value.GetType());
         }
-        int tmpCountLimit1 = value.countLimit;
-        if (tmpCountLimit1 != default(int))
+        int countLimit = value.countLimit;
+        if (countLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpCountLimit1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(countLimit, dest);
         }
-        int tmpDayLimit2 = value.dayLimit;
-        if (tmpDayLimit2 != default(int))
+        int dayLimit = value.dayLimit;
+        if (dayLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpDayLimit2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dayLimit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -2150,30 +2150,30 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.ExceedAttackControl), value.GetType());
         }
-        int tmpMaxExceedCount7 = value.maxExceedCount;
-        if (tmpMaxExceedCount7 != default(int))
+        int maxExceedCount = value.maxExceedCount;
+        if (maxExceedCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxExceedCount7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxExceedCount, dest);
         }
-        var tmpExceedAttacks8 = value.exceedAttacks;
-        if(tmpExceedAttacks8 != null)
+        var exceedAttacks = value.exceedAttacks;
+        if(exceedAttacks != null)
         {
-        var tmpExceedAttacks10 = tmpExceedAttacks8;
+        var items = exceedAttacks;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>.Enumerator enumerator9 = tmpExceedAttacks10.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator9.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator9.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token11 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token11, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator9 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -2200,16 +2200,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.ExceedAttackControl(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.exceedAttacks;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var exceedAttacks = value.exceedAttacks;
+                        if(exceedAttacks == null) {exceedAttacks = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.ExceedAttack)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var exceedAttack = Read((global::ClientServerCommon.GuildConfig.ExceedAttack)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            exceedAttacks.Add(exceedAttack);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
@@ -2229,60 +2229,60 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildLevel), value.GetType());
         }
-        int tmpLevel18 = value.level;
-        if (tmpLevel18 != default(int))
+        int level = value.level;
+        if (level != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpLevel18, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
-        int tmpMaxInsideAnnounceLength19 = value.maxInsideAnnounceLength;
-        if (tmpMaxInsideAnnounceLength19 != default(int))
+        int maxInsideAnnounceLength = value.maxInsideAnnounceLength;
+        if (maxInsideAnnounceLength != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxInsideAnnounceLength19, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxInsideAnnounceLength, dest);
         }
-        int tmpMaxOutsideAnnounceLength20 = value.maxOutsideAnnounceLength;
-        if (tmpMaxOutsideAnnounceLength20 != default(int))
+        int maxOutsideAnnounceLength = value.maxOutsideAnnounceLength;
+        if (maxOutsideAnnounceLength != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxOutsideAnnounceLength20, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxOutsideAnnounceLength, dest);
         }
-        int tmpMaxApplicationCount21 = value.maxApplicationCount;
-        if (tmpMaxApplicationCount21 != default(int))
+        int maxApplicationCount = value.maxApplicationCount;
+        if (maxApplicationCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxApplicationCount21, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxApplicationCount, dest);
         }
-        int tmpMaxRefreshTaskCount22 = value.maxRefreshTaskCount;
-        if (tmpMaxRefreshTaskCount22 != default(int))
+        int maxRefreshTaskCount = value.maxRefreshTaskCount;
+        if (maxRefreshTaskCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRefreshTaskCount22, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxRefreshTaskCount, dest);
         }
-        int tmpMaxRobCount23 = value.maxRobCount;
-        if (tmpMaxRobCount23 != default(int))
+        int maxRobCount = value.maxRobCount;
+        if (maxRobCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRobCount23, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxRobCount, dest);
         }
-        var tmpRoleCounts24 = value.roleCounts;
-        if(tmpRoleCounts24 != null)
+        var roleCounts = value.roleCounts;
+        if(roleCounts != null)
         {
-        var tmpRoleCounts26 = tmpRoleCounts24;
+        var items = roleCounts;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>.Enumerator enumerator25 = tmpRoleCounts26.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>.Enumerator enumerator = items.GetEnumerator();
             try
             {
-                while (enumerator25.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator25.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest); var token27 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token27, dest);
+                    var item = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator25 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -2291,17 +2291,17 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
 
         }
-        int tmpMaxMemberCount29 = value.maxMemberCount;
-        if (tmpMaxMemberCount29 != default(int))
+        int maxMemberCount = value.maxMemberCount;
+        if (maxMemberCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxMemberCount29, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxMemberCount, dest);
         }
-        int tmpMaxJoinNumPerDay30 = value.maxJoinNumPerDay;
-        if (tmpMaxJoinNumPerDay30 != default(int))
+        int maxJoinNumPerDay = value.maxJoinNumPerDay;
+        if (maxJoinNumPerDay != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxJoinNumPerDay30, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxJoinNumPerDay, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -2351,16 +2351,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 case 7:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildLevel(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.roleCounts;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var roleCounts = value.roleCounts;
+                        if(roleCounts == null) {roleCounts = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>();}
+                        int fieldNumber = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.RoleControl)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var roleControl = Read((global::ClientServerCommon.GuildConfig.RoleControl)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            roleCounts.Add(roleControl);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 8:

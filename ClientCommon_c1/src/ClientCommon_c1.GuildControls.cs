@@ -9,84 +9,84 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
     	/// </summary>
     	private static global::ClientServerCommon.color Read(global::ClientServerCommon.color value, global::ProtoBuf.ProtoReader source)
 				{
-					int num;
+					int field;
 					// ReadFieldHeader returns 0 at the end of the current message or sub-item,
 					// which ends the loop. The same field number can appear more than once, and
 					// the last occurrence wins.
-					while ((num = source.ReadFieldHeader()) > 0)
+					while ((field = source.ReadFieldHeader()) > 0)
 					{
-						float num2;
-						if (num != 1)
+						float fieldValue;
+						if (field != 1)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.color globalClientServerCommoncolor = new global::ClientServerCommon.color();
+								global::ClientServerCommon.color color = new global::ClientServerCommon.color();
 								// NoteObject registers the instance with the reader as soon as it
 								// exists, before any of its fields are read. This keeps reference
 								// tracking consistent for objects created partway through a
 								// stream.
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor, source);
-								value = globalClientServerCommoncolor;
+								global::ProtoBuf.ProtoReader.NoteObject(color, source);
+								value = color;
 							}
-							num2 = source.ReadSingle();
-							value.r = num2;
+							fieldValue = source.ReadSingle();
+							value.r = fieldValue;
 							continue;
 						}
-						if (num != 2)
+						if (field != 2)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.color globalClientServerCommoncolor2 = new global::ClientServerCommon.color();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor2, source);
-								value = globalClientServerCommoncolor2;
+								global::ClientServerCommon.color color = new global::ClientServerCommon.color();
+								global::ProtoBuf.ProtoReader.NoteObject(color, source);
+								value = color;
 							}
-							num2 = source.ReadSingle();
-							value.g = num2;
+							fieldValue = source.ReadSingle();
+							value.g = fieldValue;
 							continue;
 						}
-						if (num != 3)
+						if (field != 3)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.color globalClientServerCommoncolor3 = new global::ClientServerCommon.color();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor3, source);
-								value = globalClientServerCommoncolor3;
+								global::ClientServerCommon.color color = new global::ClientServerCommon.color();
+								global::ProtoBuf.ProtoReader.NoteObject(color, source);
+								value = color;
 							}
-							num2 = source.ReadSingle();
-							value.b = num2;
+							fieldValue = source.ReadSingle();
+							value.b = fieldValue;
 							continue;
 						}
-						if (num != 4)
+						if (field != 4)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.color globalClientServerCommoncolor4 = new global::ClientServerCommon.color();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor4, source);
-								value = globalClientServerCommoncolor4;
+								global::ClientServerCommon.color color = new global::ClientServerCommon.color();
+								global::ProtoBuf.ProtoReader.NoteObject(color, source);
+								value = color;
 							}
-							num2 = source.ReadSingle();
-							value.a = num2;
+							fieldValue = source.ReadSingle();
+							value.a = fieldValue;
 							continue;
 						}
 						// Unknown field numbers are not dropped. They are kept as extension data
 						// on the object, so a later write can send them out again.
 						if (value == null)
 						{
-							global::ClientServerCommon.color globalClientServerCommoncolor5 = new global::ClientServerCommon.color();
-							global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor5, source);
-							value = globalClientServerCommoncolor5;
+							global::ClientServerCommon.color color = new global::ClientServerCommon.color();
+							global::ProtoBuf.ProtoReader.NoteObject(color, source);
+							value = color;
 						}
 						source.AppendExtensionData(value);
 					}
@@ -94,9 +94,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					// instance. This method never returns null.
 					if (value == null)
 					{
-						global::ClientServerCommon.color globalClientServerCommoncolor6 = new global::ClientServerCommon.color();
-						global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommoncolor6, source);
-						value = globalClientServerCommoncolor6;
+						global::ClientServerCommon.color color = new global::ClientServerCommon.color();
+						global::ProtoBuf.ProtoReader.NoteObject(color, source);
+						value = color;
 					}
 					return value;
 				}
@@ -113,14 +113,14 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.ExceedAttack), value.GetType());
 					}
-					int num = value.fromCount;
+					int fromCount = value.fromCount;
 					// Zero is left out, following the protobuf default-value rule. On read the
 					// field then keeps whatever a new ExceedAttack holds, so a constructor default
 					// other than 0 would not survive a round trip of 0.
-					if (num != 0)
+					if (fromCount != 0)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-						global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(fromCount, dest);
 					}
 					else
 					{
@@ -152,34 +152,34 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				/// </summary>
 				private static global::ClientServerCommon.GuildConfig.ExceedAttack Read(global::ClientServerCommon.GuildConfig.ExceedAttack value, global::ProtoBuf.ProtoReader source)
 				{
-					int num;
-					while ((num = source.ReadFieldHeader()) > 0)
+					int field;
+					while ((field = source.ReadFieldHeader()) > 0)
 					{
-						if (num != 1)
+						if (field != 1)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.GuildConfig.ExceedAttack globalClientServerCommonGuildConfigExceedAttack = new global::ClientServerCommon.GuildConfig.ExceedAttack();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigExceedAttack, source);
-								value = globalClientServerCommonGuildConfigExceedAttack;
+								global::ClientServerCommon.GuildConfig.ExceedAttack exceedAttack = new global::ClientServerCommon.GuildConfig.ExceedAttack();
+								global::ProtoBuf.ProtoReader.NoteObject(exceedAttack, source);
+								value = exceedAttack;
 							}
-							int num2 = source.ReadInt32();
-							value.fromCount = num2;
+							int fromCount = source.ReadInt32();
+							value.fromCount = fromCount;
 							continue;
 						}
-						if (num != 2)
+						if (field != 2)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.GuildConfig.ExceedAttack globalClientServerCommonGuildConfigExceedAttack2 = new global::ClientServerCommon.GuildConfig.ExceedAttack();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigExceedAttack2, source);
-								value = globalClientServerCommonGuildConfigExceedAttack2;
+								global::ClientServerCommon.GuildConfig.ExceedAttack exceedAttack = new global::ClientServerCommon.GuildConfig.ExceedAttack();
+								global::ProtoBuf.ProtoReader.NoteObject(exceedAttack, source);
+								value = exceedAttack;
 							}
 							// The existing cost is passed in, so the nested fields are merged into
 							// it rather than replacing it. If value.cost is null, the Cost reader
@@ -188,30 +188,30 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 							// The token limits the nested read to the sub-item's length.
 							// EndSubItem checks that the Cost reader consumed exactly that much.
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::ClientServerCommon.Cost cost2 = Read(cost, source);
+							global::ClientServerCommon.Cost result = Read(cost, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-							global::ClientServerCommon.Cost cost3 = cost2;
+							global::ClientServerCommon.Cost merged = result;
 							// The assignment is skipped on null, so an existing cost is never
 							// cleared by a nested read.
-							if (cost3 != null)
+							if (merged != null)
 							{
-								value.cost = cost3;
+								value.cost = merged;
 							}
 							continue;
 						}
 						if (value == null)
 						{
-							global::ClientServerCommon.GuildConfig.ExceedAttack globalClientServerCommonGuildConfigExceedAttack3 = new global::ClientServerCommon.GuildConfig.ExceedAttack();
-							global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigExceedAttack3, source);
-							value = globalClientServerCommonGuildConfigExceedAttack3;
+							global::ClientServerCommon.GuildConfig.ExceedAttack exceedAttack = new global::ClientServerCommon.GuildConfig.ExceedAttack();
+							global::ProtoBuf.ProtoReader.NoteObject(exceedAttack, source);
+							value = exceedAttack;
 						}
 						source.AppendExtensionData(value);
 					}
 					if (value == null)
 					{
-						global::ClientServerCommon.GuildConfig.ExceedAttack globalClientServerCommonGuildConfigExceedAttack4 = new global::ClientServerCommon.GuildConfig.ExceedAttack();
-						global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigExceedAttack4, source);
-						value = globalClientServerCommonGuildConfigExceedAttack4;
+						global::ClientServerCommon.GuildConfig.ExceedAttack exceedAttack = new global::ClientServerCommon.GuildConfig.ExceedAttack();
+						global::ProtoBuf.ProtoReader.NoteObject(exceedAttack, source);
+						value = exceedAttack;
 					}
 					return value;
 				}
@@ -226,22 +226,22 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RoleControl), value.GetType());
 					}
-					int num = value.roleId;
-					if (num != 0)
+					int roleId = value.roleId;
+					if (roleId != 0)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 						// Negative values are still written here. As Int32 varints they take ten
 						// bytes on the wire.
-						global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(roleId, dest);
 					}
 					else
 					{
 					}
-					int num2 = value.count;
-					if (num2 != 0)
+					int count = value.count;
+					if (count != 0)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-						global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 					}
 					else
 					{
@@ -255,53 +255,53 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				/// </summary>
 				private static global::ClientServerCommon.GuildConfig.RoleControl Read(global::ClientServerCommon.GuildConfig.RoleControl value, global::ProtoBuf.ProtoReader source)
 				{
-					int num;
-					while ((num = source.ReadFieldHeader()) > 0)
+					int field;
+					while ((field = source.ReadFieldHeader()) > 0)
 					{
-						int num2;
-						if (num != 1)
+						int fieldValue;
+						if (field != 1)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.GuildConfig.RoleControl globalClientServerCommonGuildConfigRoleControl = new global::ClientServerCommon.GuildConfig.RoleControl();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigRoleControl, source);
-								value = globalClientServerCommonGuildConfigRoleControl;
+								global::ClientServerCommon.GuildConfig.RoleControl roleControl = new global::ClientServerCommon.GuildConfig.RoleControl();
+								global::ProtoBuf.ProtoReader.NoteObject(roleControl, source);
+								value = roleControl;
 							}
-							num2 = source.ReadInt32();
-							value.roleId = num2;
+							fieldValue = source.ReadInt32();
+							value.roleId = fieldValue;
 							continue;
 						}
-						if (num != 2)
+						if (field != 2)
 						{
 						}
 						else
 						{
 							if (value == null)
 							{
-								global::ClientServerCommon.GuildConfig.RoleControl globalClientServerCommonGuildConfigRoleControl2 = new global::ClientServerCommon.GuildConfig.RoleControl();
-								global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigRoleControl2, source);
-								value = globalClientServerCommonGuildConfigRoleControl2;
+								global::ClientServerCommon.GuildConfig.RoleControl roleControl = new global::ClientServerCommon.GuildConfig.RoleControl();
+								global::ProtoBuf.ProtoReader.NoteObject(roleControl, source);
+								value = roleControl;
 							}
-							num2 = source.ReadInt32();
-							value.count = num2;
+							fieldValue = source.ReadInt32();
+							value.count = fieldValue;
 							continue;
 						}
 						if (value == null)
 						{
-							global::ClientServerCommon.GuildConfig.RoleControl globalClientServerCommonGuildConfigRoleControl3 = new global::ClientServerCommon.GuildConfig.RoleControl();
-							global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigRoleControl3, source);
-							value = globalClientServerCommonGuildConfigRoleControl3;
+							global::ClientServerCommon.GuildConfig.RoleControl roleControl = new global::ClientServerCommon.GuildConfig.RoleControl();
+							global::ProtoBuf.ProtoReader.NoteObject(roleControl, source);
+							value = roleControl;
 						}
 						source.AppendExtensionData(value);
 					}
 					if (value == null)
 					{
-						global::ClientServerCommon.GuildConfig.RoleControl globalClientServerCommonGuildConfigRoleControl4 = new global::ClientServerCommon.GuildConfig.RoleControl();
-						global::ProtoBuf.ProtoReader.NoteObject(globalClientServerCommonGuildConfigRoleControl4, source);
-						value = globalClientServerCommonGuildConfigRoleControl4;
+						global::ClientServerCommon.GuildConfig.RoleControl roleControl = new global::ClientServerCommon.GuildConfig.RoleControl();
+						global::ProtoBuf.ProtoReader.NoteObject(roleControl, source);
+						value = roleControl;
 					}
 					return value;
 				}		
@@ -326,16 +326,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         /// </summary>
         protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
-            int num = key;
+            int typeKey = key;
 					// Keys are split into blocks of 128, and the inner switch then matches the
 					// exact key. For example, key 129 gives 129 / 128 = 1, so it goes to the
 					// second block, which holds ExceedAttack (128) and RoleControl (129). A new
 					// key of 130 or more needs a case in the right block; adding it to the first
 					// inner switch would never be reached.
-					switch (num / 128)
+					switch (typeKey / 128)
 					{
 					case 0:
-						switch (num)
+						switch (typeKey)
 						{
 						case 0:
 							Write((global::ClientServerCommon.AssetDescConfig)value, dest);
@@ -726,7 +726,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 						// so it lands here), leaves the switch without writing anything.
 						break;
 					case 1:
-						switch (num)
+						switch (typeKey)
 						{
 						case 128:
 							Write((global::ClientServerCommon.GuildConfig.ExceedAttack)value, dest);

@@ -13,12 +13,12 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ClientServerCommon.SixDoorsConfig.RankRewardMoney Read (ClientServerCommon.SixDoorsConfig.RankRewardMoney object_instantiate, ProtoBuf.ProtoReader source ) 
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns zero at the end of the message or of the enclosing sub-item, and
 		// that ends the loop.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				{
@@ -30,8 +30,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 						ClientServerCommon.SixDoorsConfig.RankRewardMoney new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RankRewardMoney(); ProtoReader.NoteObject(new_object_instantiate, source);
 						object_instantiate = new_object_instantiate;
 					}
-					int r = source.ReadInt32();
-					object_instantiate.fromRank = r;
+					int fromRank = source.ReadInt32();
+					object_instantiate.fromRank = fromRank;
 					break;
 				}
 			case 2:
@@ -41,8 +41,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 						ClientServerCommon.SixDoorsConfig.RankRewardMoney new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RankRewardMoney(); ProtoReader.NoteObject(new_object_instantiate, source);
 						object_instantiate = new_object_instantiate;
 					}
-					int r = source.ReadInt32();
-					object_instantiate.toRank = r;
+					int toRank = source.ReadInt32();
+					object_instantiate.toRank = toRank;
 					break;
 				}
 			case 3:
@@ -52,8 +52,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 						ClientServerCommon.SixDoorsConfig.RankRewardMoney new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RankRewardMoney(); ProtoReader.NoteObject(new_object_instantiate, source);
 						object_instantiate = new_object_instantiate;
 					}
-					float r = source.ReadSingle();
-					object_instantiate.backMoneyFactor = r;
+					float backMoneyFactor = source.ReadSingle();
+					object_instantiate.backMoneyFactor = backMoneyFactor;
 					break;
 				}
 			default:
@@ -91,22 +91,22 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		if (object_serialized.GetType () != typeof(ClientServerCommon.SixDoorsConfig.RuleDesc)) {
 			TypeModel.ThrowUnexpectedSubtype (typeof(ClientServerCommon.SixDoorsConfig.RuleDesc), object_serialized.GetType());
 		}
-		string s = object_serialized.desc;
-		if (s != null)
+		string desc = object_serialized.desc;
+		if (desc != null)
 		{
 			// Null and empty strings are both left out. On read, either one comes back as whatever
 			// the constructor set, so an empty title cannot be told apart from a missing one.
-			if (s != "") { 
+			if (desc != "") { 
 				ProtoWriter.WriteFieldHeader(1, WireType.String, destination);
-				ProtoWriter.WriteString(s, destination); 
+				ProtoWriter.WriteString(desc, destination); 
 			} 
 		}
-		string s0 = object_serialized.title;
-		if (s0 != null)
+		string title = object_serialized.title;
+		if (title != null)
 		{
-			if (s0 != "") { 
+			if (title != "") { 
 				ProtoWriter.WriteFieldHeader(2, WireType.String, destination);
-				ProtoWriter.WriteString(s0, destination); 
+				ProtoWriter.WriteString(title, destination); 
 			} 
 		}
 		// Extension data goes last, so unknown fields read earlier are written back unchanged
@@ -115,39 +115,39 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	}
 	private static ClientServerCommon.SixDoorsConfig.RuleDesc Read (ClientServerCommon.SixDoorsConfig.RuleDesc object_instantiate, ProtoBuf.ProtoReader source ) 
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 				{
-					if (object_instantiate == (ClientServerCommon.SixDoorsConfig.RuleDesc)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.SixDoorsConfig.RuleDesc new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RuleDesc (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					string s1 = source.ReadString();
+					string desc = source.ReadString();
 					// This keeps the current value if the reader yields null.
-					if (s1 != null) { 
-						object_instantiate.desc = s1; 
+					if (desc != null) { 
+						object_instantiate.desc = desc; 
 					}
 
 					break;
 				}
 				case 2:
 				{
-					if (object_instantiate == (ClientServerCommon.SixDoorsConfig.RuleDesc)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.SixDoorsConfig.RuleDesc new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RuleDesc (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					string s2 = source.ReadString();
-					if (s2 != null) { 
-						object_instantiate.title = s2; 
+					string title = source.ReadString();
+					if (title != null) { 
+						object_instantiate.title = title; 
 					}
 
 					break;
 				}
 				default:
 				{
-					if (object_instantiate == (ClientServerCommon.SixDoorsConfig.RuleDesc)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.SixDoorsConfig.RuleDesc new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RuleDesc (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
@@ -156,7 +156,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (object_instantiate == (ClientServerCommon.SixDoorsConfig.RuleDesc)null) {
+		if (object_instantiate == null) {
 			ClientServerCommon.SixDoorsConfig.RuleDesc new_object_instantiate = new ClientServerCommon.SixDoorsConfig.RuleDesc (); ProtoReader.NoteObject (new_object_instantiate, source); 
 			object_instantiate = new_object_instantiate;
 		}
@@ -168,23 +168,23 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		if (object_serialized.GetType () != typeof(ClientServerCommon.MonthCardConfig)) {
 			TypeModel.ThrowUnexpectedSubtype (typeof(ClientServerCommon.MonthCardConfig), object_serialized.GetType());
 		}
-		int s = object_serialized.maxQuota;
+		int maxQuota = object_serialized.maxQuota;
 		// Zero counts as absent and is not written. If the constructor ever sets a non-zero
 		// default, a stored zero will read back as that default.
-		if (s != default(int))
+		if (maxQuota != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s, destination);
+			ProtoWriter.WriteInt32(maxQuota, destination);
 		}
-		List<ClientServerCommon.MonthCardConfig.MonthCard> s0 = object_serialized.monthCards;
-		if (s0 != null)
+		List<ClientServerCommon.MonthCardConfig.MonthCard> monthCards = object_serialized.monthCards;
+		if (monthCards != null)
 		{
-			List<ClientServerCommon.MonthCardConfig.MonthCard> subItem = s0;
-			using (List<ClientServerCommon.MonthCardConfig.MonthCard>.Enumerator GetEnumerator_cache_0 = subItem.GetEnumerator())
+			List<ClientServerCommon.MonthCardConfig.MonthCard> items = monthCards;
+			using (List<ClientServerCommon.MonthCardConfig.MonthCard>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ClientServerCommon.MonthCardConfig.MonthCard current = GetEnumerator_cache_0.Current;
+					ClientServerCommon.MonthCardConfig.MonthCard monthCard = enumerator.Current;
 					// Each card is written as its own length-delimited field 2, with one header
 					// per element and never packed. The reader keeps looping while the next header
 					// is still field 2.
@@ -192,18 +192,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 					// StartSubItem reserves the length prefix, and EndSubItem fills it in once the
 					// nested Write has finished. The nested call must write only between this
 					// pair.
-					SubItemToken token = ProtoWriter.StartSubItem (current, destination);
-					    Write (current, destination); 
+					SubItemToken token = ProtoWriter.StartSubItem (monthCard, destination);
+					    Write (monthCard, destination); 
 					ProtoWriter.EndSubItem (token, destination);
 				}
 			}
 		}
-		string s1 = object_serialized.explain;
-		if (s1 != null)
+		string explain = object_serialized.explain;
+		if (explain != null)
 		{
-			if (s1 != "") { 
+			if (explain != "") { 
 				ProtoWriter.WriteFieldHeader(3, WireType.String, destination);
-				ProtoWriter.WriteString(s1, destination); 
+				ProtoWriter.WriteString(explain, destination); 
 			} 
 		}
 		ProtoWriter.AppendExtensionData (object_serialized, destination);
@@ -214,60 +214,60 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ClientServerCommon.MonthCardConfig Read (ClientServerCommon.MonthCardConfig object_instantiate, ProtoBuf.ProtoReader source ) 
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig new_object_instantiate = new ClientServerCommon.MonthCardConfig (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					int r0 = source.ReadInt32();
-					object_instantiate.maxQuota = r0;
+					int maxQuota = source.ReadInt32();
+					object_instantiate.maxQuota = maxQuota;
 					break;
 				}
 				case 2:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig new_object_instantiate = new ClientServerCommon.MonthCardConfig (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					List<ClientServerCommon.MonthCardConfig.MonthCard> s = object_instantiate.monthCards;
-					if (s == null)
+					List<ClientServerCommon.MonthCardConfig.MonthCard> monthCards = object_instantiate.monthCards;
+					if (monthCards == null)
 					{ 
-						s = new List<ClientServerCommon.MonthCardConfig.MonthCard>(); 
+						monthCards = new List<ClientServerCommon.MonthCardConfig.MonthCard>(); 
 					}
 					// Consecutive elements with the same field number are read in one pass.
 					// TryReadFieldHeader consumes the next header only if it matches; otherwise it
 					// leaves the header for the outer loop.
-					int num0 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoReader.StartSubItem (source);
 						// Each element starts from default, so every card is a new instance rather
 						// than a merge into an existing one.
-						ClientServerCommon.MonthCardConfig.MonthCard fk = Read (default(ClientServerCommon.MonthCardConfig.MonthCard) , source);
+						ClientServerCommon.MonthCardConfig.MonthCard monthCard = Read (default(ClientServerCommon.MonthCardConfig.MonthCard) , source);
 						ProtoReader.EndSubItem (token, source);
-						s.Add (fk);
-					} while ( source.TryReadFieldHeader (num0));
+						monthCards.Add (monthCard);
+					} while ( source.TryReadFieldHeader (fieldNumber));
 					break;
 				}
 				case 3:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig new_object_instantiate = new ClientServerCommon.MonthCardConfig (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					string s0 = source.ReadString();
-					if (s0 != null) { 
-						object_instantiate.explain = s0; 
+					string explain = source.ReadString();
+					if (explain != null) { 
+						object_instantiate.explain = explain; 
 					}
 
 					break;
 				}
 				default:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig new_object_instantiate = new ClientServerCommon.MonthCardConfig (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
@@ -276,7 +276,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (object_instantiate == (ClientServerCommon.MonthCardConfig)null) {
+		if (object_instantiate == null) {
 			ClientServerCommon.MonthCardConfig new_object_instantiate = new ClientServerCommon.MonthCardConfig (); ProtoReader.NoteObject (new_object_instantiate, source); 
 			object_instantiate = new_object_instantiate;
 		}
@@ -290,76 +290,76 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		}
 		// If every other member is at its default, a card with id 5 encodes as just two bytes: the
 		// header 0x08, which is (1 << 3) | 0 for a varint, then 0x05.
-		int s = object_serialized.id;
-		if (s != default(int))
+		int id = object_serialized.id;
+		if (id != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s, destination);
+			ProtoWriter.WriteInt32(id, destination);
 		}
-		int s0 = object_serialized.quotaLimit;
-		if (s0 != default(int))
+		int quotaLimit = object_serialized.quotaLimit;
+		if (quotaLimit != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s0, destination);
+			ProtoWriter.WriteInt32(quotaLimit, destination);
 		}
-		int s1 = object_serialized.durationDay;
-		if (s1 != default(int))
+		int durationDay = object_serialized.durationDay;
+		if (durationDay != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s1, destination);
+			ProtoWriter.WriteInt32(durationDay, destination);
 		}
-		ClientServerCommon.Cost t = object_serialized.moneyCost;
+		ClientServerCommon.Cost moneyCost = object_serialized.moneyCost;
 		// A null cost writes nothing. Reading then leaves moneyCost as the constructor left it.
-		if (t != null)
+		if (moneyCost != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (t, destination);
-				Write (t, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (moneyCost, destination);
+				Write (moneyCost, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.Cost t0 = object_serialized.quotaCost;
-		if (t0 != null)
+		ClientServerCommon.Cost quotaCost = object_serialized.quotaCost;
+		if (quotaCost != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (t0, destination);
-				Write (t0, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (quotaCost, destination);
+				Write (quotaCost, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.Reward t1 = object_serialized.dailyReward;
-		if (t1 != null)
+		ClientServerCommon.Reward dailyReward = object_serialized.dailyReward;
+		if (dailyReward != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (t1, destination);
-				Write (t1, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (dailyReward, destination);
+				Write (dailyReward, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		List<int> s2 = object_serialized.openFunctions;
-		if (s2 != null)
+		List<int> openFunctions = object_serialized.openFunctions;
+		if (openFunctions != null)
 		{
-			List<int> subItem0 = s2;
-			using (List<int>.Enumerator GetEnumerator_cache_0 = subItem0.GetEnumerator())
+			List<int> items = openFunctions;
+			using (List<int>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int current = GetEnumerator_cache_0.Current;
+					int openFunction = enumerator.Current;
 					// Values are written unpacked, one varint per value, each with its own header.
 					// A negative value takes ten bytes as an int32 varint.
 					ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
-					ProtoWriter.WriteInt32(current, destination);
+					ProtoWriter.WriteInt32(openFunction, destination);
 				}
 			}
 		}
-		List<string> s3 = object_serialized.privilegeDescs;
-		if (s3 != null)
+		List<string> privilegeDescs = object_serialized.privilegeDescs;
+		if (privilegeDescs != null)
 		{
-			List<string> subItem0 = s3;
-			using (List<string>.Enumerator GetEnumerator_cache_0 = subItem0.GetEnumerator())
+			List<string> items = privilegeDescs;
+			using (List<string>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					string current = GetEnumerator_cache_0.Current;
+					string privilegeDesc = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(8, WireType.String, destination);
-					ProtoWriter.WriteString(current, destination);
+					ProtoWriter.WriteString(privilegeDesc, destination);
 				}
 			}
 		}
@@ -370,105 +370,105 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static ClientServerCommon.MonthCardConfig.MonthCard Read (ClientServerCommon.MonthCardConfig.MonthCard object_instantiate, ProtoBuf.ProtoReader source ) 
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					int r0 = source.ReadInt32();
-					object_instantiate.id = r0;
+					int id = source.ReadInt32();
+					object_instantiate.id = id;
 					break;
 				}
 				case 2:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					int r1 = source.ReadInt32();
-					object_instantiate.quotaLimit = r1;
+					int quotaLimit = source.ReadInt32();
+					object_instantiate.quotaLimit = quotaLimit;
 					break;
 				}
 				case 3:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					int r2 = source.ReadInt32();
-					object_instantiate.durationDay = r2;
+					int durationDay = source.ReadInt32();
+					object_instantiate.durationDay = durationDay;
 					break;
 				}
 				case 4:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
 					// The existing cost is passed in so the nested Read can merge into it instead
 					// of starting fresh. The result replaces the member only when it is not null.
-					ClientServerCommon.Cost s0 = object_instantiate.moneyCost;
+					ClientServerCommon.Cost moneyCost = object_instantiate.moneyCost;
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem (source);
-					ClientServerCommon.Cost s1 = Read (s0, source);
+					ClientServerCommon.Cost result = Read (moneyCost, source);
 					ProtoReader.EndSubItem (token, source);
-					ClientServerCommon.Cost s = s1;
-					if (s != null)
+					ClientServerCommon.Cost merged = result;
+					if (merged != null)
 					{ 
-						object_instantiate.moneyCost = s;
+						object_instantiate.moneyCost = merged;
 					}
 
 					break;
 				}
 				case 5:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					ClientServerCommon.Cost s2 = object_instantiate.quotaCost;
+					ClientServerCommon.Cost quotaCost = object_instantiate.quotaCost;
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem (source);
-					ClientServerCommon.Cost s3 = Read (s2, source);
+					ClientServerCommon.Cost result = Read (quotaCost, source);
 					ProtoReader.EndSubItem (token, source);
-					ClientServerCommon.Cost s = s3;
-					if (s != null)
+					ClientServerCommon.Cost merged = result;
+					if (merged != null)
 					{ 
-						object_instantiate.quotaCost = s;
+						object_instantiate.quotaCost = merged;
 					}
 
 					break;
 				}
 				case 6:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					ClientServerCommon.Reward s0 = object_instantiate.dailyReward;
+					ClientServerCommon.Reward dailyReward = object_instantiate.dailyReward;
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem (source);
-					ClientServerCommon.Reward s1 = Read (s0, source);
+					ClientServerCommon.Reward result = Read (dailyReward, source);
 					ProtoReader.EndSubItem (token, source);
-					ClientServerCommon.Reward s = s1;
-					if (s != null)
+					ClientServerCommon.Reward merged = result;
+					if (merged != null)
 					{ 
-						object_instantiate.dailyReward = s;
+						object_instantiate.dailyReward = merged;
 					}
 
 					break;
 				}
 				case 7:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					List<int> s0 = object_instantiate.openFunctions;
-					if (s0 == null)
+					List<int> openFunctions = object_instantiate.openFunctions;
+					if (openFunctions == null)
 					{ 
-						s0 = new List<int>(); 
+						openFunctions = new List<int>(); 
 					}
 					// Field 7 accepts both forms: length-delimited packed varints, and the
 					// unpacked repeated fields that Write emits.
@@ -478,37 +478,37 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 						// HasSubValue stops at the end of the packed block, so the block's length
 						// alone limits how many values are read.
 						while (ProtoReader.HasSubValue (WireType.Variant, source))
-						    s0.Add (source.ReadInt32());
+						    openFunctions.Add (source.ReadInt32());
 						ProtoReader.EndSubItem (token, source); 
 					}
 					else {
-						int num0 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do {
-							s0.Add (source.ReadInt32());
-						} while ( source.TryReadFieldHeader (num0));
+							openFunctions.Add (source.ReadInt32());
+						} while ( source.TryReadFieldHeader (fieldNumber));
 					}
 					break;
 				}
 				case 8:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
-					List<string> s = object_instantiate.privilegeDescs;
-					if (s == null)
+					List<string> privilegeDescs = object_instantiate.privilegeDescs;
+					if (privilegeDescs == null)
 					{ 
-						s = new List<string>(); 
+						privilegeDescs = new List<string>(); 
 					}
-					int num0 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
-						s.Add (source.ReadString());
-					} while ( source.TryReadFieldHeader (num0));
+						privilegeDescs.Add (source.ReadString());
+					} while ( source.TryReadFieldHeader (fieldNumber));
 					break;
 				}
 				default:
 				{
-					if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+					if (object_instantiate == null) {
 						ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 						object_instantiate = new_object_instantiate;
 					} 
@@ -517,7 +517,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (object_instantiate == (ClientServerCommon.MonthCardConfig.MonthCard)null) {
+		if (object_instantiate == null) {
 			ClientServerCommon.MonthCardConfig.MonthCard new_object_instantiate = new ClientServerCommon.MonthCardConfig.MonthCard (); ProtoReader.NoteObject (new_object_instantiate, source); 
 			object_instantiate = new_object_instantiate;
 		}
@@ -533,179 +533,179 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 		if (object_serialized.GetType () != typeof(ClientServerCommon.GuildConfig)) {
 			TypeModel.ThrowUnexpectedSubtype (typeof(ClientServerCommon.GuildConfig), object_serialized.GetType());
 		}
-		int s = object_serialized.maxNameLength;
-		if (s != default(int))
+		int maxNameLength = object_serialized.maxNameLength;
+		if (maxNameLength != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s, destination);
+			ProtoWriter.WriteInt32(maxNameLength, destination);
 		}
-		int s0 = object_serialized.resetType;
-		if (s0 != default(int))
+		int resetType = object_serialized.resetType;
+		if (resetType != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s0, destination);
+			ProtoWriter.WriteInt32(resetType, destination);
 		}
 		// Written as a plain varint, so a negative time costs ten bytes. Zero is skipped like the
 		// int fields.
-		long s1 = object_serialized.resetTime;
-		if (s1 != default(long))
+		long resetTime = object_serialized.resetTime;
+		if (resetTime != default(long))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
-			ProtoWriter.WriteInt64(s1, destination);
+			ProtoWriter.WriteInt64(resetTime, destination);
 		}
-		int s2 = object_serialized.defaultGuildMoney;
-		if (s2 != default(int))
+		int defaultGuildMoney = object_serialized.defaultGuildMoney;
+		if (defaultGuildMoney != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s2, destination);
+			ProtoWriter.WriteInt32(defaultGuildMoney, destination);
 		}
 		// The formula strings are passed through as text; nothing here parses or checks them.
-		string s3 = object_serialized.securMoneyAmountFormula;
-		if (s3 != null)
+		string securMoneyAmountFormula = object_serialized.securMoneyAmountFormula;
+		if (securMoneyAmountFormula != null)
 		{
-			if (s3 != "") { 
+			if (securMoneyAmountFormula != "") { 
 				ProtoWriter.WriteFieldHeader(5, WireType.String, destination);
-				ProtoWriter.WriteString(s3, destination); 
+				ProtoWriter.WriteString(securMoneyAmountFormula, destination); 
 			} 
 		}
-		string s4 = object_serialized.safeMoneyAmountFormula;
-		if (s4 != null)
+		string safeMoneyAmountFormula = object_serialized.safeMoneyAmountFormula;
+		if (safeMoneyAmountFormula != null)
 		{
-			if (s4 != "") { 
+			if (safeMoneyAmountFormula != "") { 
 				ProtoWriter.WriteFieldHeader(6, WireType.String, destination);
-				ProtoWriter.WriteString(s4, destination); 
+				ProtoWriter.WriteString(safeMoneyAmountFormula, destination); 
 			} 
 		}
-		string s5 = object_serialized.robableMoneyAmountFormula;
-		if (s5 != null)
+		string robableMoneyAmountFormula = object_serialized.robableMoneyAmountFormula;
+		if (robableMoneyAmountFormula != null)
 		{
-			if (s5 != "") { 
+			if (robableMoneyAmountFormula != "") { 
 				ProtoWriter.WriteFieldHeader(7, WireType.String, destination);
-				ProtoWriter.WriteString(s5, destination); 
+				ProtoWriter.WriteString(robableMoneyAmountFormula, destination); 
 			} 
 		}
-		string s6 = object_serialized.defaultInsideAnnouncement;
-		if (s6 != null)
+		string defaultInsideAnnouncement = object_serialized.defaultInsideAnnouncement;
+		if (defaultInsideAnnouncement != null)
 		{
-			if (s6 != "") { 
+			if (defaultInsideAnnouncement != "") { 
 				ProtoWriter.WriteFieldHeader(8, WireType.String, destination);
-				ProtoWriter.WriteString(s6, destination); 
+				ProtoWriter.WriteString(defaultInsideAnnouncement, destination); 
 			} 
 		}
-		string s7 = object_serialized.defaultOutsideAnnouncement;
-		if (s7 != null)
+		string defaultOutsideAnnouncement = object_serialized.defaultOutsideAnnouncement;
+		if (defaultOutsideAnnouncement != null)
 		{
-			if (s7 != "") { 
+			if (defaultOutsideAnnouncement != "") { 
 				ProtoWriter.WriteFieldHeader(9, WireType.String, destination);
-				ProtoWriter.WriteString(s7, destination); 
+				ProtoWriter.WriteString(defaultOutsideAnnouncement, destination); 
 			} 
 		}
-		List<ClientServerCommon.Cost> s8 = object_serialized.createCosts;
-		if (s8 != null)
+		List<ClientServerCommon.Cost> createCosts = object_serialized.createCosts;
+		if (createCosts != null)
 		{
-			List<ClientServerCommon.Cost> subItem = s8;
-			using (List<ClientServerCommon.Cost>.Enumerator GetEnumerator_cache_0 = subItem.GetEnumerator())
+			List<ClientServerCommon.Cost> items = createCosts;
+			using (List<ClientServerCommon.Cost>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ClientServerCommon.Cost current = GetEnumerator_cache_0.Current;
+					ClientServerCommon.Cost createCost = enumerator.Current;
 					// Each cost in the list becomes its own field 10 entry, with header byte 0x52,
 					// which is (10 << 3) | 2. Entries are written in list order, which is how the
 					// reader gets the same order back.
 					ProtoWriter.WriteFieldHeader(10, WireType.String, destination);
-					SubItemToken token = ProtoWriter.StartSubItem (current, destination);
-						Write (current, destination); 
+					SubItemToken token = ProtoWriter.StartSubItem (createCost, destination);
+						Write (createCost, destination); 
 					ProtoWriter.EndSubItem (token, destination);
 				}
 			}
 		}
-		List<ClientServerCommon.GuildConfig.QuitGuildControl> s9 = object_serialized.quitControls;
-		if (s9 != null)
+		List<ClientServerCommon.GuildConfig.QuitGuildControl> quitControls = object_serialized.quitControls;
+		if (quitControls != null)
 		{
-			List<ClientServerCommon.GuildConfig.QuitGuildControl> subItem = s9;
-			using (List<ClientServerCommon.GuildConfig.QuitGuildControl>.Enumerator GetEnumerator_cache_0 = subItem.GetEnumerator())
+			List<ClientServerCommon.GuildConfig.QuitGuildControl> items = quitControls;
+			using (List<ClientServerCommon.GuildConfig.QuitGuildControl>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ClientServerCommon.GuildConfig.QuitGuildControl current = GetEnumerator_cache_0.Current;
+					ClientServerCommon.GuildConfig.QuitGuildControl quitControl = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(11, WireType.String, destination);
-					SubItemToken token = ProtoWriter.StartSubItem (current, destination);
-						Write (current, destination); 
+					SubItemToken token = ProtoWriter.StartSubItem (quitControl, destination);
+						Write (quitControl, destination); 
 					ProtoWriter.EndSubItem (token, destination);
 				}
 			}
 		}
-		ClientServerCommon.GuildConfig.GuildRoleConfig s10 = object_serialized.guildRoleConfig;
-		if (s10 != null)
+		ClientServerCommon.GuildConfig.GuildRoleConfig guildRoleConfig = object_serialized.guildRoleConfig;
+		if (guildRoleConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s10, destination);
-				Write (s10, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildRoleConfig, destination);
+				Write (guildRoleConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.GuildConfig.GuildBuildingConfig s11 = object_serialized.guildBuildingConfig;
-		if (s11 != null)
+		ClientServerCommon.GuildConfig.GuildBuildingConfig guildBuildingConfig = object_serialized.guildBuildingConfig;
+		if (guildBuildingConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s11, destination);
-				Write (s11, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildBuildingConfig, destination);
+				Write (guildBuildingConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.GuildConfig.GuildIconConfig s12 = object_serialized.guildIconConfig;
-		if (s12 != null)
+		ClientServerCommon.GuildConfig.GuildIconConfig guildIconConfig = object_serialized.guildIconConfig;
+		if (guildIconConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s12, destination);
-				Write (s12, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildIconConfig, destination);
+				Write (guildIconConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.GuildConfig.GuildTaskConfig s13 = object_serialized.guildTaskConfig;
-		if (s13 != null)
+		ClientServerCommon.GuildConfig.GuildTaskConfig guildTaskConfig = object_serialized.guildTaskConfig;
+		if (guildTaskConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s13, destination);
-				Write (s13, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildTaskConfig, destination);
+				Write (guildTaskConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.GuildConfig.GuildBattleConfig s14 = object_serialized.guildBattleConfig;
-		if (s14 != null)
+		ClientServerCommon.GuildConfig.GuildBattleConfig guildBattleConfig = object_serialized.guildBattleConfig;
+		if (guildBattleConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(16, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s14, destination);
-				Write (s14, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildBattleConfig, destination);
+				Write (guildBattleConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		ClientServerCommon.GuildConfig.GuildLevelConfig s15 = object_serialized.guildLevelConfig;
-		if (s15 != null)
+		ClientServerCommon.GuildConfig.GuildLevelConfig guildLevelConfig = object_serialized.guildLevelConfig;
+		if (guildLevelConfig != null)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.String, destination);
-			SubItemToken token = ProtoWriter.StartSubItem (s15, destination);
-				Write (s15, destination); 
+			SubItemToken token = ProtoWriter.StartSubItem (guildLevelConfig, destination);
+				Write (guildLevelConfig, destination); 
 			ProtoWriter.EndSubItem (token, destination);
 		}
-		int s16 = object_serialized.rankListDisplayCount;
-		if (s16 != default(int))
+		int rankListDisplayCount = object_serialized.rankListDisplayCount;
+		if (rankListDisplayCount != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(18, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s16, destination);
+			ProtoWriter.WriteInt32(rankListDisplayCount, destination);
 		}
-		int s17 = object_serialized.defaultSafeMoneyBeforeCreate;
-		if (s17 != default(int))
+		int defaultSafeMoneyBeforeCreate = object_serialized.defaultSafeMoneyBeforeCreate;
+		if (defaultSafeMoneyBeforeCreate != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s17, destination);
+			ProtoWriter.WriteInt32(defaultSafeMoneyBeforeCreate, destination);
 		}
-		int s18 = object_serialized.defaultMinMoneyBeforeCreate;
-		if (s18 != default(int))
+		int defaultMinMoneyBeforeCreate = object_serialized.defaultMinMoneyBeforeCreate;
+		if (defaultMinMoneyBeforeCreate != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s18, destination);
+			ProtoWriter.WriteInt32(defaultMinMoneyBeforeCreate, destination);
 		}
-		long s19 = object_serialized.distributeCoolDownTime;
-		if (s19 != default(long))
+		long distributeCoolDownTime = object_serialized.distributeCoolDownTime;
+		if (distributeCoolDownTime != default(long))
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, destination);
-			ProtoWriter.WriteInt64(s19, destination);
+			ProtoWriter.WriteInt64(distributeCoolDownTime, destination);
 		}
 		bool active = object_serialized.open;
 		// Only true is written, as field 22; false is simply absent on the wire.
@@ -714,58 +714,58 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, destination);
 			ProtoWriter.WriteBoolean(active, destination);
 		}
-		List<ClientServerCommon.GuildConfig.GuildNews> s20 = object_serialized.guildNews;
-		if (s20 != null)
+		List<ClientServerCommon.GuildConfig.GuildNews> guildNews = object_serialized.guildNews;
+		if (guildNews != null)
 		{
-			List<ClientServerCommon.GuildConfig.GuildNews> subItem = s20;
-			using (List<ClientServerCommon.GuildConfig.GuildNews>.Enumerator GetEnumerator_cache_0 = subItem.GetEnumerator())
+			List<ClientServerCommon.GuildConfig.GuildNews> items = guildNews;
+			using (List<ClientServerCommon.GuildConfig.GuildNews>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ClientServerCommon.GuildConfig.GuildNews current = GetEnumerator_cache_0.Current;
+					ClientServerCommon.GuildConfig.GuildNews news = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(23, WireType.String, destination);
-					SubItemToken token = ProtoWriter.StartSubItem (current, destination);
-						Write (current, destination); 
+					SubItemToken token = ProtoWriter.StartSubItem (news, destination);
+						Write (news, destination); 
 					ProtoWriter.EndSubItem (token, destination);
 				}
 			}
 		}
-		int s21 = object_serialized.defaultNewsCount;
-		if (s21 != default(int))
+		int defaultNewsCount = object_serialized.defaultNewsCount;
+		if (defaultNewsCount != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, destination);
-			ProtoWriter.WriteInt32(s21, destination);
+			ProtoWriter.WriteInt32(defaultNewsCount, destination);
 		}
-		long s22 = object_serialized.maxNewsStayTime;
-		if (s22 != default(long))
+		long maxNewsStayTime = object_serialized.maxNewsStayTime;
+		if (maxNewsStayTime != default(long))
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.Variant, destination);
-			ProtoWriter.WriteInt64(s22, destination);
+			ProtoWriter.WriteInt64(maxNewsStayTime, destination);
 		}
-		List<string> s23 = object_serialized.leaderAvatarTips;
-		if (s23 != null)
+		List<string> leaderAvatarTips = object_serialized.leaderAvatarTips;
+		if (leaderAvatarTips != null)
 		{
-			List<string> subItem = s23;
-			using (List<string>.Enumerator GetEnumerator_cache_0 = subItem.GetEnumerator())
+			List<string> items = leaderAvatarTips;
+			using (List<string>.Enumerator enumerator = items.GetEnumerator())
 			{
-				while (GetEnumerator_cache_0.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					string current = GetEnumerator_cache_0.Current;
+					string leaderAvatarTip = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(26, WireType.String, destination);
 					// Each element gets its own header and no empty check, unlike the single
 					// string fields above, so empty tips keep their place in the list.
-					ProtoWriter.WriteString(current, destination);
+					ProtoWriter.WriteString(leaderAvatarTip, destination);
 				}
 			}
 		}
-		float s24 = object_serialized.monologRate;
+		float monologRate = object_serialized.monologRate;
 		// Both 0.0f and -0.0f compare equal to the default and are skipped, so a negative zero
 		// reads back as the constructor's value. When the value is written, the header is (27 <<
 		// 3) | 5 = 221, which takes two varint bytes, followed by the four bytes of the float.
-		if (s24 != default(float))
+		if (monologRate != default(float))
 		{
 			ProtoWriter.WriteFieldHeader(27, WireType.Fixed32, destination);
-			ProtoWriter.WriteSingle(s24, destination);
+			ProtoWriter.WriteSingle(monologRate, destination);
 		}
 		ProtoWriter.AppendExtensionData (object_serialized, destination);
 	}

@@ -13,162 +13,162 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::ClientServerCommon.TavernConfig.Tavern)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.TavernConfig.Tavern), obj.GetType());
         // Field numbers are the wire contract: renumbering or reusing one makes existing data
         // decode into the wrong member.
-        int tmp1 = obj.id;
+        int id = obj.id;
         // A zero is never written, so Read leaves the member at whatever the parameterless
         // constructor sets; a constructor default other than zero would not survive a round trip
         // of an explicit zero.
-        if(tmp1 != default(int))
+        if(id != default(int))
         {
             // Variant ints cost one byte per 7 bits, e.g. 300 takes 2 bytes; a negative int32 is
             // sign-extended and always takes 10 bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
-        int tmp2 = obj.needVipLevel;
-        if(tmp2 != default(int))
+        int needVipLevel = obj.needVipLevel;
+        if(needVipLevel != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(needVipLevel, writer);
         }
-        int tmp3 = obj.needPlayerLevel;
-        if(tmp3 != default(int))
+        int needPlayerLevel = obj.needPlayerLevel;
+        if(needPlayerLevel != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(needPlayerLevel, writer);
         }
-        bool tmp4 = obj.allowFree;
+        bool allowFree = obj.allowFree;
         // Only true is written; false is indistinguishable from an absent field on read.
-        if(tmp4 != default(bool))
+        if(allowFree != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp4, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(allowFree, writer);
         }
-        int tmp5 = obj.freeFirstRewardSetId;
-        if(tmp5 != default(int))
+        int freeFirstRewardSetId = obj.freeFirstRewardSetId;
+        if(freeFirstRewardSetId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(freeFirstRewardSetId, writer);
         }
-        int tmp6 = obj.freeNormalRewardSetId;
-        if(tmp6 != default(int))
+        int freeNormalRewardSetId = obj.freeNormalRewardSetId;
+        if(freeNormalRewardSetId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(freeNormalRewardSetId, writer);
         }
-        int tmp7 = obj.freeRestoreTimeSecond;
-        if(tmp7 != default(int))
+        int freeRestoreTimeSecond = obj.freeRestoreTimeSecond;
+        if(freeRestoreTimeSecond != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(freeRestoreTimeSecond, writer);
         }
-        bool tmp8 = obj.allowNotFree;
-        if(tmp8 != default(bool))
+        bool allowNotFree = obj.allowNotFree;
+        if(allowNotFree != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp8, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(allowNotFree, writer);
         }
-        global::ClientServerCommon.Cost tmp9 = obj.notFreePriceCost;
+        global::ClientServerCommon.Cost notFreePriceCost = obj.notFreePriceCost;
         // A null cost is omitted entirely; on read the member then keeps its constructed value.
-        if(tmp9 != null)
+        if(notFreePriceCost != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must pair: the token lets the writer fill in the nested
             // message's length prefix once its body is known.
-            global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp9, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(notFreePriceCost, writer);
             
-            Write(tmp9, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token9, writer);
+            Write(notFreePriceCost, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        int tmp10 = obj.notFreeFirstRewardSetId;
-        if(tmp10 != default(int))
+        int notFreeFirstRewardSetId = obj.notFreeFirstRewardSetId;
+        if(notFreeFirstRewardSetId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(notFreeFirstRewardSetId, writer);
         }
-        int tmp11 = obj.notFreeNormalRewardSetId;
-        if(tmp11 != default(int))
+        int notFreeNormalRewardSetId = obj.notFreeNormalRewardSetId;
+        if(notFreeNormalRewardSetId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(notFreeNormalRewardSetId, writer);
         }
-        int tmp12 = obj.notFreeBuyLimitCount;
-        if(tmp12 != default(int))
+        int notFreeBuyLimitCount = obj.notFreeBuyLimitCount;
+        if(notFreeBuyLimitCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(notFreeBuyLimitCount, writer);
         }
-        string tmp13 = obj.desc;
+        string desc = obj.desc;
         // Both null and the empty string are omitted, so a reader cannot tell them apart; it just
         // keeps the constructed value.
-        if(tmp13 != null && tmp13 != "")
+        if(desc != null && desc != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp13, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(desc, writer);
         }
-        string tmp14 = obj.tip;
-        if(tmp14 != null && tmp14 != "")
+        string tip = obj.tip;
+        if(tip != null && tip != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp14, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(tip, writer);
         }
-        string tmp15 = obj.buttonName;
-        if(tmp15 != null && tmp15 != "")
+        string buttonName = obj.buttonName;
+        if(buttonName != null && buttonName != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp15, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(buttonName, writer);
         }
-        int tmp16 = obj.firstIcon;
-        if(tmp16 != default(int))
+        int firstIcon = obj.firstIcon;
+        if(firstIcon != default(int))
         {
             // Field numbers from 16 upward need a two-byte tag, e.g. (16 << 3) | 0 = 128, which
             // does not fit in one 7-bit varint byte.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(firstIcon, writer);
         }
-        int tmp17 = obj.maxLuckyPoint;
-        if(tmp17 != default(int))
+        int maxLuckyPoint = obj.maxLuckyPoint;
+        if(maxLuckyPoint != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxLuckyPoint, writer);
         }
-        int tmp18 = obj.rewardGroupId;
-        if(tmp18 != default(int))
+        int rewardGroupId = obj.rewardGroupId;
+        if(rewardGroupId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(rewardGroupId, writer);
         }
-        int tmp19 = obj.inevitableRewardSetId;
-        if(tmp19 != default(int))
+        int inevitableRewardSetId = obj.inevitableRewardSetId;
+        if(inevitableRewardSetId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(inevitableRewardSetId, writer);
         }
-        string tmp20 = obj.luckyPointDesc;
-        if(tmp20 != null && tmp20 != "")
+        string luckyPointDesc = obj.luckyPointDesc;
+        if(luckyPointDesc != null && luckyPointDesc != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp20, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(luckyPointDesc, writer);
         }
         // Each reward is emitted as its own field-21 record, not as one packed block; an empty
         // list and a null list both write nothing.
-        var tmp21 = obj.fixReward;
-        if(tmp21 != null)
+        var fixReward = obj.fixReward;
+        if(fixReward != null)
         {
-            var tmp21Elements = (tmp21);
-            foreach (var item in tmp21Elements)
+            var items = (fixReward);
+            foreach (var item in items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token21sub = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 
                 Write(item, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token21sub, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        string tmp22 = obj.fixRewardDesc;
-        if(tmp22 != null && tmp22 != "")
+        string fixRewardDesc = obj.fixRewardDesc;
+        if(fixRewardDesc != null && fixRewardDesc != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp22, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(fixRewardDesc, writer);
         }
         // Unknown fields kept from an earlier Read are re-emitted after all known fields, so data
         // from a newer schema survives a read-write cycle.
@@ -180,68 +180,68 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.TavernConfig.Tavern Read(global::ClientServerCommon.TavernConfig.Tavern obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int field;
         // A header of zero ends the loop, which happens at the end of the stream or of the
         // enclosing sub-item.
-        while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+        while((field = reader.ReadFieldHeader()) > 0)
+        switch(field)
         {
             case 1:
                 // The instance is created lazily on the first field, and NoteObject registers it
                 // with the reader before any member is filled.
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.id = val;
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                 }
                 break;
             case 2:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.needVipLevel = val;
+                    int needVipLevel = reader.ReadInt32();
+                    obj.needVipLevel = needVipLevel;
                 }
                 break;
             case 3:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.needPlayerLevel = val;
+                    int needPlayerLevel = reader.ReadInt32();
+                    obj.needPlayerLevel = needPlayerLevel;
                 }
                 break;
             case 4:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    bool val = reader.ReadBoolean();
-                    obj.allowFree = val;
+                    bool allowFree = reader.ReadBoolean();
+                    obj.allowFree = allowFree;
                 }
                 break;
             case 5:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.freeFirstRewardSetId = val;
+                    int freeFirstRewardSetId = reader.ReadInt32();
+                    obj.freeFirstRewardSetId = freeFirstRewardSetId;
                 }
                 break;
             case 6:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.freeNormalRewardSetId = val;
+                    int freeNormalRewardSetId = reader.ReadInt32();
+                    obj.freeNormalRewardSetId = freeNormalRewardSetId;
                 }
                 break;
             case 7:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.freeRestoreTimeSecond = val;
+                    int freeRestoreTimeSecond = reader.ReadInt32();
+                    obj.freeRestoreTimeSecond = freeRestoreTimeSecond;
                 }
                 break;
             case 8:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    bool val = reader.ReadBoolean();
-                    obj.allowNotFree = val;
+                    bool allowNotFree = reader.ReadBoolean();
+                    obj.allowNotFree = allowNotFree;
                 }
                 break;
             case 9:
@@ -249,122 +249,122 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 {
                     // The existing cost is handed to the nested Read so its fields are merged
                     // rather than discarded.
-                    var tmp9 = obj.notFreePriceCost;
-                    var token9 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp9b = 
-                    Read(tmp9, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token9, reader);
+                    var notFreePriceCost = obj.notFreePriceCost;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var result = 
+                    Read(notFreePriceCost, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The member is replaced only by a non-null result, so a nested read never
                     // clears an existing cost.
-                    if(tmp9b != default(global::ClientServerCommon.Cost)) 
+                    if(result != default(global::ClientServerCommon.Cost)) 
                     {
-                        obj.notFreePriceCost = tmp9b;
+                        obj.notFreePriceCost = result;
                     }
                 }
                 break;
             case 10:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.notFreeFirstRewardSetId = val;
+                    int notFreeFirstRewardSetId = reader.ReadInt32();
+                    obj.notFreeFirstRewardSetId = notFreeFirstRewardSetId;
                 }
                 break;
             case 11:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.notFreeNormalRewardSetId = val;
+                    int notFreeNormalRewardSetId = reader.ReadInt32();
+                    obj.notFreeNormalRewardSetId = notFreeNormalRewardSetId;
                 }
                 break;
             case 12:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.notFreeBuyLimitCount = val;
+                    int notFreeBuyLimitCount = reader.ReadInt32();
+                    obj.notFreeBuyLimitCount = notFreeBuyLimitCount;
                 }
                 break;
             case 13:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
+                    string desc = reader.ReadString();
                     // A null string leaves the current value in place instead of overwriting it.
-                    if (val != default(string)) obj.desc = val;
+                    if (desc != default(string)) obj.desc = desc;
                 }
                 break;
             case 14:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
-                    if (val != default(string)) obj.tip = val;
+                    string tip = reader.ReadString();
+                    if (tip != default(string)) obj.tip = tip;
                 }
                 break;
             case 15:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
-                    if (val != default(string)) obj.buttonName = val;
+                    string buttonName = reader.ReadString();
+                    if (buttonName != default(string)) obj.buttonName = buttonName;
                 }
                 break;
             case 16:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.firstIcon = val;
+                    int firstIcon = reader.ReadInt32();
+                    obj.firstIcon = firstIcon;
                 }
                 break;
             case 17:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.maxLuckyPoint = val;
+                    int maxLuckyPoint = reader.ReadInt32();
+                    obj.maxLuckyPoint = maxLuckyPoint;
                 }
                 break;
             case 18:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.rewardGroupId = val;
+                    int rewardGroupId = reader.ReadInt32();
+                    obj.rewardGroupId = rewardGroupId;
                 }
                 break;
             case 19:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.inevitableRewardSetId = val;
+                    int inevitableRewardSetId = reader.ReadInt32();
+                    obj.inevitableRewardSetId = inevitableRewardSetId;
                 }
                 break;
             case 20:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
-                    if (val != default(string)) obj.luckyPointDesc = val;
+                    string luckyPointDesc = reader.ReadString();
+                    if (luckyPointDesc != default(string)) obj.luckyPointDesc = luckyPointDesc;
                 }
                 break;
             case 21:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    var tmp21 = obj.fixReward;
+                    var fixReward = obj.fixReward;
                     // Decoded rewards are appended, so any items already in an existing list are
                     // kept.
-                    if(tmp21 == null) tmp21 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    if(fixReward == null) fixReward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                     // The do-while drains consecutive records carrying the same field number; a
                     // later, non-adjacent field-21 record re-enters this case and appends again.
-                    int field = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        var tmp21a = tmp21;
-                        var tmp21b = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp21c = 
+                        var items = fixReward;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var reward = 
                         Read(default(global::ClientServerCommon.Reward), reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp21b, reader);
-                        tmp21a.Add(tmp21c);
-                    } while (reader.TryReadFieldHeader(field));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        items.Add(reward);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 22:
                 if(obj == default(global::ClientServerCommon.TavernConfig.Tavern)) { obj = new global::ClientServerCommon.TavernConfig.Tavern(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
-                    if (val != default(string)) obj.fixRewardDesc = val;
+                    string fixRewardDesc = reader.ReadString();
+                    if (fixRewardDesc != default(string)) obj.fixRewardDesc = fixRewardDesc;
                 }
                 break;
             default:
@@ -385,38 +385,38 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel), obj.GetType());
-        int tmp1 = obj.level;
+        int level = obj.level;
         // Level 0 is not written and reads back as the constructed value.
-        if(tmp1 != default(int))
+        if(level != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
-        int tmp2 = obj.totalIntegration;
-        if(tmp2 != default(int))
+        int totalIntegration = obj.totalIntegration;
+        if(totalIntegration != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(totalIntegration, writer);
         }
-        string tmp3 = obj.title;
-        if(tmp3 != null && tmp3 != "")
+        string title = obj.title;
+        if(title != null && title != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(title, writer);
         }
         // Each level item becomes its own length-prefixed field-4 record; a null or empty list
         // writes nothing.
-        var tmp4 = obj.levelItems;
-        if(tmp4 != null)
+        var levelItems = obj.levelItems;
+        if(levelItems != null)
         {
-            var tmp4Elements = (tmp4);
-            foreach (var item in tmp4Elements)
+            var items = (levelItems);
+            foreach (var item in items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token4sub = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 
                 Write(item, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token4sub, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -426,47 +426,47 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel Read(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+        int field;
+        while((field = reader.ReadFieldHeader()) > 0)
+        switch(field)
         {
             case 1:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.level = val;
+                    int level = reader.ReadInt32();
+                    obj.level = level;
                 }
                 break;
             case 2:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.totalIntegration = val;
+                    int totalIntegration = reader.ReadInt32();
+                    obj.totalIntegration = totalIntegration;
                 }
                 break;
             case 3:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    string val = reader.ReadString();
-                    if (val != default(string)) obj.title = val;
+                    string title = reader.ReadString();
+                    if (title != default(string)) obj.title = title;
                 }
                 break;
             case 4:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    var tmp4 = obj.levelItems;
+                    var levelItems = obj.levelItems;
                     // Level items are appended after any already present in an existing list.
-                    if(tmp4 == null) tmp4 = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
+                    if(levelItems == null) levelItems = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
                     // Consecutive field-4 records are consumed in one pass of this loop.
-                    int field = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        var tmp4a = tmp4;
-                        var tmp4b = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp4c = 
+                        var items = levelItems;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var levelItem = 
                         Read(default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem), reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp4b, reader);
-                        tmp4a.Add(tmp4c);
-                    } while (reader.TryReadFieldHeader(field));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        items.Add(levelItem);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             default:
@@ -485,37 +485,37 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem), obj.GetType());
-        int tmp1 = obj.id;
-        if(tmp1 != default(int))
+        int id = obj.id;
+        if(id != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
-        int tmp2 = obj.backgroundId;
-        if(tmp2 != default(int))
+        int backgroundId = obj.backgroundId;
+        if(backgroundId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(backgroundId, writer);
         }
-        int tmp3 = obj.wordId;
-        if(tmp3 != default(int))
+        int wordId = obj.wordId;
+        if(wordId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(wordId, writer);
         }
-        int tmp4 = obj.needLevel;
-        if(tmp4 != default(int))
+        int needLevel = obj.needLevel;
+        if(needLevel != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(needLevel, writer);
         }
         // Resource ids are written unpacked: one field-5 header per int, so three ids cost three
         // tags plus their varints.
-        var tmp5 = obj.resourceIds;
-        if(tmp5 != null)
+        var resourceIds = obj.resourceIds;
+        if(resourceIds != null)
         {
-            var tmp5Elements = (tmp5);
-            foreach (var item in tmp5Elements)
+            var items = (resourceIds);
+            foreach (var item in items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 // Zero ids inside the list are still written; only scalar fields skip defaults.
@@ -529,58 +529,58 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem Read(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0)
-        switch(num)
+        int field;
+        while((field = reader.ReadFieldHeader()) > 0)
+        switch(field)
         {
             case 1:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.id = val;
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                 }
                 break;
             case 2:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.backgroundId = val;
+                    int backgroundId = reader.ReadInt32();
+                    obj.backgroundId = backgroundId;
                 }
                 break;
             case 3:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.wordId = val;
+                    int wordId = reader.ReadInt32();
+                    obj.wordId = wordId;
                 }
                 break;
             case 4:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    int val = reader.ReadInt32();
-                    obj.needLevel = val;
+                    int needLevel = reader.ReadInt32();
+                    obj.needLevel = needLevel;
                 }
                 break;
             case 5:
                 if(obj == default(global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)) { obj = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
-                    var tmp5 = obj.resourceIds;
+                    var resourceIds = obj.resourceIds;
                     // Ids are appended to any existing list, never replacing it.
-                    if(tmp5 == null) tmp5 = new global::System.Collections.Generic.List<int>();
+                    if(resourceIds == null) resourceIds = new global::System.Collections.Generic.List<int>();
                     // Both encodings are accepted: repeated variant records, as this writer
                     // produces, and a single packed length-delimited block.
                     if (reader.WireType != global::ProtoBuf.WireType.String) {
-                        int field = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         // Adjacent field-5 variant records are consumed here until a different
                         // field number appears.
-                        do { tmp5.Add(reader.ReadInt32()); }
-                        while (reader.TryReadFieldHeader(field));
+                        do { resourceIds.Add(reader.ReadInt32()); }
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
-                        var token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // In packed form, ints are read until the sub-item's length is used up; an
                         // empty packed block adds nothing.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { tmp5.Add(reader.ReadInt32()); }
-                        global::ProtoBuf.ProtoReader.EndSubItem(token5, reader);
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { resourceIds.Add(reader.ReadInt32()); }
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                 }
                 break;
@@ -602,34 +602,34 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::ClientServerCommon.StartServerRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.StartServerRewardConfig), obj.GetType());
         // The reset time is a 64-bit value; zero is omitted and reads back as the constructed
         // value.
-        long tmp1 = obj.resetTime;
-        if(tmp1 != default(long))
+        long resetTime = obj.resetTime;
+        if(resetTime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // As a varint, a value below 2^35 takes at most 5 bytes, while any negative value
             // takes 10.
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(resetTime, writer);
         }
-        string tmp2 = obj.resetTimeStr;
+        string resetTimeStr = obj.resetTimeStr;
         // Null and empty text are both omitted and cannot be told apart after a round trip.
-        if(tmp2 != null && tmp2 != "")
+        if(resetTimeStr != null && resetTimeStr != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(resetTimeStr, writer);
         }
         // Each reward is written as its own length-prefixed field-3 record, in list order.
-        var tmp3 = obj.startServerRewards;
-        if(tmp3 != null)
+        var startServerRewards = obj.startServerRewards;
+        if(startServerRewards != null)
         {
-            var tmp3Elements = (tmp3);
-            foreach (var item in tmp3Elements)
+            var items = (startServerRewards);
+            foreach (var item in items)
             {
                 // A null or empty list produces no field-3 records at all.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token3sub = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 
                 Write(item, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token3sub, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data from an earlier read is appended after the known fields.

@@ -17,16 +17,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBuildingConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.buildings;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var buildings = value.buildings;
+                        if(buildings == null) {buildings = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Building)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var building = Read((global::ClientServerCommon.GuildConfig.Building)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            buildings.Add(building);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 default:
@@ -47,24 +47,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildIconConfig), value.GetType());
         }
-        var tmpLayers1 = value.layers;
-        if(tmpLayers1 != null)
+        var layers = value.layers;
+        if(layers != null)
         {
-        var tmpLayers3 = tmpLayers1;
+        var layerList = layers;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>.Enumerator enumerator2 = tmpLayers3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>.Enumerator enumerator = layerList.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var layer = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(layer, dest); Write(layer, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -86,16 +86,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildIconConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.layers;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var layers = value.layers;
+                        if(layers == null) {layers = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Layer>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Layer)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var layer = Read((global::ClientServerCommon.GuildConfig.Layer)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            layers.Add(layer);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 default:
@@ -116,24 +116,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildTaskConfig), value.GetType());
         }
-        var tmpRefreshCosts1 = value.refreshCosts;
-        if(tmpRefreshCosts1 != null)
+        var refreshCosts = value.refreshCosts;
+        if(refreshCosts != null)
         {
-        var tmpRefreshCosts3 = tmpRefreshCosts1;
+        var refreshCostList = refreshCosts;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>.Enumerator enumerator2 = tmpRefreshCosts3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>.Enumerator enumerator = refreshCostList.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var refreshTaskCost = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(refreshTaskCost, dest); Write(refreshTaskCost, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -142,24 +142,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpRefreshRewards5 = value.refreshRewards;
-        if(tmpRefreshRewards5 != null)
+        var refreshRewards = value.refreshRewards;
+        if(refreshRewards != null)
         {
-        var tmpRefreshRewards7 = tmpRefreshRewards5;
+        var refreshRewardList = refreshRewards;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>.Enumerator enumerator6 = tmpRefreshRewards7.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>.Enumerator enumerator = refreshRewardList.GetEnumerator();
             try
             {
-                while (enumerator6.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator6.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token8 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+                    var refreshTaskReward = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(refreshTaskReward, dest); Write(refreshTaskReward, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator6 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -168,24 +168,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpTasks9 = value.tasks;
-        if(tmpTasks9 != null)
+        var tasks = value.tasks;
+        if(tasks != null)
         {
-        var tmpTasks11 = tmpTasks9;
+        var taskList = tasks;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>.Enumerator enumerator10 = tmpTasks11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>.Enumerator enumerator = taskList.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    var task = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(task, dest); Write(task, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -207,46 +207,46 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.refreshCosts;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var refreshCosts = value.refreshCosts;
+                        if(refreshCosts == null) {refreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskCost>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.RefreshTaskCost)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var refreshTaskCost = Read((global::ClientServerCommon.GuildConfig.RefreshTaskCost)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            refreshCosts.Add(refreshTaskCost);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.refreshRewards;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var refreshRewards = value.refreshRewards;
+                        if(refreshRewards == null) {refreshRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RefreshTaskReward>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.RefreshTaskReward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var refreshTaskReward = Read((global::ClientServerCommon.GuildConfig.RefreshTaskReward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            refreshRewards.Add(refreshTaskReward);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 3:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildTaskConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp15 = value.tasks;
-                        if(tmp15 == null) {tmp15 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>();}
-                        int fieldVar3 = source.FieldNumber;
+                        var tasks = value.tasks;
+                        if(tasks == null) {tasks = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Task>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem20 = Read((global::ClientServerCommon.GuildConfig.Task)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token19, source);
-                            tmp15.Add(tmpitem20);
-                        } while (source.TryReadFieldHeader(fieldVar3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var task = Read((global::ClientServerCommon.GuildConfig.Task)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            tasks.Add(task);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 default:
@@ -267,24 +267,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildBattleConfig), value.GetType());
         }
-        var tmpDefendPositions1 = value.defendPositions;
-        if(tmpDefendPositions1 != null)
+        var defendPositions = value.defendPositions;
+        if(defendPositions != null)
         {
-        var tmpDefendPositions3 = tmpDefendPositions1;
+        var defendPositionList = defendPositions;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>.Enumerator enumerator2 = tmpDefendPositions3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>.Enumerator enumerator = defendPositionList.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var defendPosition = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(defendPosition, dest); Write(defendPosition, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -293,71 +293,71 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         }
 
         }
-        long tmpInvincibleTime5 = value.invincibleTime;
-        if (tmpInvincibleTime5 != default(long))
+        long invincibleTime = value.invincibleTime;
+        if (invincibleTime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmpInvincibleTime5, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(invincibleTime, dest);
         }
-        long tmpDefaultInvinceStartTime6 = value.defaultInvinceStartTime;
-        if (tmpDefaultInvinceStartTime6 != default(long))
+        long defaultInvinceStartTime = value.defaultInvinceStartTime;
+        if (defaultInvinceStartTime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmpDefaultInvinceStartTime6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(defaultInvinceStartTime, dest);
         }
-        int tmpConquerCount7 = value.conquerCount;
-        if (tmpConquerCount7 != default(int))
+        int conquerCount = value.conquerCount;
+        if (conquerCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpConquerCount7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(conquerCount, dest);
         }
-        int tmpAttackIconId8 = value.attackIconId;
-        if (tmpAttackIconId8 != default(int))
+        int attackIconId = value.attackIconId;
+        if (attackIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpAttackIconId8, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(attackIconId, dest);
         }
-        int tmpDefendIconId9 = value.defendIconId;
-        if (tmpDefendIconId9 != default(int))
+        int defendIconId = value.defendIconId;
+        if (defendIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpDefendIconId9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(defendIconId, dest);
         }
-        int tmpInvinceIconId10 = value.invinceIconId;
-        if (tmpInvinceIconId10 != default(int))
+        int invinceIconId = value.invinceIconId;
+        if (invinceIconId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpInvinceIconId10, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(invinceIconId, dest);
         }
-        var tmpAttackControl11 = value.attackControl;
-        if(tmpAttackControl11 != null)
+        var attackControl = value.attackControl;
+        if(attackControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            var tokenWritten12 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpAttackControl11, dest);
-            Write(tmpAttackControl11, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten12, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(attackControl, dest);
+            Write(attackControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmpRevengeControl13 = value.revengeControl;
-        if(tmpRevengeControl13 != null)
+        var revengeControl = value.revengeControl;
+        if(revengeControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            var tokenWritten14 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpRevengeControl13, dest);
-            Write(tmpRevengeControl13, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten14, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(revengeControl, dest);
+            Write(revengeControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmpExceedAttackControl15 = value.exceedAttackControl;
-        if(tmpExceedAttackControl15 != null)
+        var exceedAttackControl = value.exceedAttackControl;
+        if(exceedAttackControl != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            var tokenWritten16 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpExceedAttackControl15, dest);
-            Write(tmpExceedAttackControl15, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten16, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(exceedAttackControl, dest);
+            Write(exceedAttackControl, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int tmpCombatingMinutes17 = value.combatingMinutes;
-        if (tmpCombatingMinutes17 != default(int))
+        int combatingMinutes = value.combatingMinutes;
+        if (combatingMinutes != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpCombatingMinutes17, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(combatingMinutes, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -372,16 +372,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.defendPositions;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var defendPositions = value.defendPositions;
+                        if(defendPositions == null) {defendPositions = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.DefendPosition>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.DefendPosition)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var defendPosition = Read((global::ClientServerCommon.GuildConfig.DefendPosition)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            defendPositions.Add(defendPosition);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 2:
@@ -423,42 +423,42 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 8:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.attackControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.AttackControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var attackControl = value.attackControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var readAttackControl = Read(attackControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.AttackControl newAttackControl = readAttackControl;
+                        if(newAttackControl != null)
                         {
-                            value.attackControl = tmpSubItem2;
+                            value.attackControl = newAttackControl;
                         }
                         break;
                     }
                 case 9:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.revengeControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.RevengeControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var revengeControl = value.revengeControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var readRevengeControl = Read(revengeControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.RevengeControl newRevengeControl = readRevengeControl;
+                        if(newRevengeControl != null)
                         {
-                            value.revengeControl = tmpSubItem2;
+                            value.revengeControl = newRevengeControl;
                         }
                         break;
                     }
                 case 10:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildBattleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var token1 = value.exceedAttackControl;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.GuildConfig.ExceedAttackControl tmpSubItem2 = tmpSubItem4;
-                        if(tmpSubItem2 != null)
+                        var exceedAttackControl = value.exceedAttackControl;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var readExceedAttackControl = Read(exceedAttackControl, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.GuildConfig.ExceedAttackControl newExceedAttackControl = readExceedAttackControl;
+                        if(newExceedAttackControl != null)
                         {
-                            value.exceedAttackControl = tmpSubItem2;
+                            value.exceedAttackControl = newExceedAttackControl;
                         }
                         break;
                     }
@@ -486,17 +486,17 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.AttackControl), value.GetType());
         }
-        int tmpWinCountTodayNotAttack1 = value.winCountTodayNotAttack;
-        if (tmpWinCountTodayNotAttack1 != default(int))
+        int winCountTodayNotAttack = value.winCountTodayNotAttack;
+        if (winCountTodayNotAttack != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpWinCountTodayNotAttack1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(winCountTodayNotAttack, dest);
         }
-        int tmpSendToClientCountLimit2 = value.sendToClientCountLimit;
-        if (tmpSendToClientCountLimit2 != default(int))
+        int sendToClientCountLimit = value.sendToClientCountLimit;
+        if (sendToClientCountLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpSendToClientCountLimit2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sendToClientCountLimit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -538,17 +538,17 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RevengeControl), value.GetType());
         }
-        int tmpCountLimit1 = value.countLimit;
-        if (tmpCountLimit1 != default(int))
+        int countLimit = value.countLimit;
+        if (countLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpCountLimit1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(countLimit, dest);
         }
-        int tmpDayLimit2 = value.dayLimit;
-        if (tmpDayLimit2 != default(int))
+        int dayLimit = value.dayLimit;
+        if (dayLimit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpDayLimit2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dayLimit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -590,24 +590,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildLevelConfig), value.GetType());
         }
-        var tmpGuildLevels1 = value.guildLevels;
-        if(tmpGuildLevels1 != null)
+        var guildLevels = value.guildLevels;
+        if(guildLevels != null)
         {
-        var tmpGuildLevels3 = tmpGuildLevels1;
+        var guildLevelList = guildLevels;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>.Enumerator enumerator2 = tmpGuildLevels3.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>.Enumerator enumerator = guildLevelList.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var guildLevel = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(guildLevel, dest); Write(guildLevel, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator2 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -623,10 +623,10 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 public sealed partial class ClientCommon_c2 : TypeModel
 {
 	[DebuggerNonUserCode]
-	private static AppleGoodConfig.AppleGood Read(AppleGoodConfig.AppleGood instance, ProtoReader r)
+	private static AppleGoodConfig.AppleGood Read(AppleGoodConfig.AppleGood instance, ProtoReader source)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -649,18 +649,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 												if (instance == null)
 												{
 													instance = new AppleGoodConfig.AppleGood();
-													ProtoReader.NoteObject(instance, r);
+													ProtoReader.NoteObject(instance, source);
 												}
-												r.AppendExtensionData(instance);
+												source.AppendExtensionData(instance);
 											}
 											else
 											{
 												if (instance == null)
 												{
 													instance = new AppleGoodConfig.AppleGood();
-													ProtoReader.NoteObject(instance, r);
+													ProtoReader.NoteObject(instance, source);
 												}
-												instance.isCentCost = r.ReadBoolean();
+												instance.isCentCost = source.ReadBoolean();
 											}
 										}
 										else
@@ -668,12 +668,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 											if (instance == null)
 											{
 												instance = new AppleGoodConfig.AppleGood();
-												ProtoReader.NoteObject(instance, r);
+												ProtoReader.NoteObject(instance, source);
 											}
-											string text = r.ReadString();
-											if (text != null)
+											string desc = source.ReadString();
+											if (desc != null)
 											{
-												instance.desc = text;
+												instance.desc = desc;
 											}
 										}
 									}
@@ -682,9 +682,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 										if (instance == null)
 										{
 											instance = new AppleGoodConfig.AppleGood();
-											ProtoReader.NoteObject(instance, r);
+											ProtoReader.NoteObject(instance, source);
 										}
-										instance.realMoneyCountExtra = r.ReadInt32();
+										instance.realMoneyCountExtra = source.ReadInt32();
 									}
 								}
 								else
@@ -692,9 +692,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 									if (instance == null)
 									{
 										instance = new AppleGoodConfig.AppleGood();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
-									instance.realMoneyCount = r.ReadInt32();
+									instance.realMoneyCount = source.ReadInt32();
 								}
 							}
 							else
@@ -702,9 +702,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 								if (instance == null)
 								{
 									instance = new AppleGoodConfig.AppleGood();
-									ProtoReader.NoteObject(instance, r);
+									ProtoReader.NoteObject(instance, source);
 								}
-								instance.costRMB = r.ReadInt32();
+								instance.costRMB = source.ReadInt32();
 							}
 						}
 						else
@@ -712,12 +712,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new AppleGoodConfig.AppleGood();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							string text2 = r.ReadString();
-							if (text2 != null)
+							string productId = source.ReadString();
+							if (productId != null)
 							{
-								instance.productId = text2;
+								instance.productId = productId;
 							}
 						}
 					}
@@ -726,9 +726,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new AppleGoodConfig.AppleGood();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, source);
 						}
-						instance.hideInApple = r.ReadBoolean();
+						instance.hideInApple = source.ReadBoolean();
 					}
 				}
 				else
@@ -736,9 +736,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new AppleGoodConfig.AppleGood();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, source);
 					}
-					instance.minDisplayVIPLevel = r.ReadInt32();
+					instance.minDisplayVIPLevel = source.ReadInt32();
 				}
 			}
 			else
@@ -746,21 +746,21 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new AppleGoodConfig.AppleGood();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, source);
 				}
-				instance.id = r.ReadInt32();
+				instance.id = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new AppleGoodConfig.AppleGood();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(AppleGoodConfig.GoodConfig instance, ProtoWriter w)
+	private static void Write(AppleGoodConfig.GoodConfig instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(AppleGoodConfig.GoodConfig))
 		{
@@ -773,11 +773,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					AppleGoodConfig.AppleGood current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-					SubItemToken token = ProtoWriter.StartSubItem(current, w);
-					ClientCommon_c2.Write(current, w);
-					ProtoWriter.EndSubItem(token, w);
+					AppleGoodConfig.AppleGood appleGood = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(appleGood, dest);
+					ClientCommon_c2.Write(appleGood, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -788,55 +788,55 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					Reward current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.String, w);
-					SubItemToken token2 = ProtoWriter.StartSubItem(current, w);
-					ClientCommon_c2.Write(current, w);
-					ProtoWriter.EndSubItem(token2, w);
+					Reward reward = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
+					ClientCommon_c2.Write(reward, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
-		int num = instance.firstFactor;
-		if (num != 0)
+		int firstFactor = instance.firstFactor;
+		if (firstFactor != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(firstFactor, dest);
 		}
-		int num2 = instance.chargeMaxAppleGoodId;
-		if (num2 != 0)
+		int chargeMaxAppleGoodId = instance.chargeMaxAppleGoodId;
+		if (chargeMaxAppleGoodId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(chargeMaxAppleGoodId, dest);
 		}
-		int num3 = instance.rechargeType;
-		if (num3 != 0)
+		int rechargeType = instance.rechargeType;
+		if (rechargeType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num3, w);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(rechargeType, dest);
 		}
-		int num4 = instance.exchangeRate;
-		if (num4 != 0)
+		int exchangeRate = instance.exchangeRate;
+		if (exchangeRate != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num4, w);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(exchangeRate, dest);
 		}
-		float num5 = instance.showFactor;
-		if (num5 != 0f)
+		float showFactor = instance.showFactor;
+		if (showFactor != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, w);
-			ProtoWriter.WriteSingle(num5, w);
+			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(showFactor, dest);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static AppleGoodConfig.GoodConfig Read(AppleGoodConfig.GoodConfig instance, ProtoReader r)
+	private static AppleGoodConfig.GoodConfig Read(AppleGoodConfig.GoodConfig instance, ProtoReader source)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -855,18 +855,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 										if (instance == null)
 										{
 											instance = new AppleGoodConfig.GoodConfig();
-											ProtoReader.NoteObject(instance, r);
+											ProtoReader.NoteObject(instance, source);
 										}
-										r.AppendExtensionData(instance);
+										source.AppendExtensionData(instance);
 									}
 									else
 									{
 										if (instance == null)
 										{
 											instance = new AppleGoodConfig.GoodConfig();
-											ProtoReader.NoteObject(instance, r);
+											ProtoReader.NoteObject(instance, source);
 										}
-										instance.showFactor = r.ReadSingle();
+										instance.showFactor = source.ReadSingle();
 									}
 								}
 								else
@@ -874,9 +874,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 									if (instance == null)
 									{
 										instance = new AppleGoodConfig.GoodConfig();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
-									instance.exchangeRate = r.ReadInt32();
+									instance.exchangeRate = source.ReadInt32();
 								}
 							}
 							else
@@ -884,9 +884,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 								if (instance == null)
 								{
 									instance = new AppleGoodConfig.GoodConfig();
-									ProtoReader.NoteObject(instance, r);
+									ProtoReader.NoteObject(instance, source);
 								}
-								instance.rechargeType = r.ReadInt32();
+								instance.rechargeType = source.ReadInt32();
 							}
 						}
 						else
@@ -894,9 +894,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new AppleGoodConfig.GoodConfig();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							instance.chargeMaxAppleGoodId = r.ReadInt32();
+							instance.chargeMaxAppleGoodId = source.ReadInt32();
 						}
 					}
 					else
@@ -904,9 +904,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new AppleGoodConfig.GoodConfig();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, source);
 						}
-						instance.firstFactor = r.ReadInt32();
+						instance.firstFactor = source.ReadInt32();
 					}
 				}
 				else
@@ -914,22 +914,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new AppleGoodConfig.GoodConfig();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, source);
 					}
-					List<Reward> list = instance.firstRewards;
-					if (list == null)
+					List<Reward> firstRewards = instance.firstRewards;
+					if (firstRewards == null)
 					{
-						list = new List<Reward>();
+						firstRewards = new List<Reward>();
 					}
-					int num = r.FieldNumber;
+					int repeatedField = source.FieldNumber;
 					do
 					{
-						SubItemToken token = ProtoReader.StartSubItem(r);
-						Reward item = ClientCommon_c2.Read((Reward)null, r);
-						ProtoReader.EndSubItem(token, r);
-						list.Add(item);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Reward reward = ClientCommon_c2.Read((Reward)null, source);
+						ProtoReader.EndSubItem(token, source);
+						firstRewards.Add(reward);
 					}
-					while (r.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(repeatedField));
 				}
 			}
 			else
@@ -937,56 +937,56 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new AppleGoodConfig.GoodConfig();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<AppleGoodConfig.AppleGood> list2 = instance.appleGoods;
-				if (list2 == null)
+				List<AppleGoodConfig.AppleGood> appleGoods = instance.appleGoods;
+				if (appleGoods == null)
 				{
-					list2 = new List<AppleGoodConfig.AppleGood>();
+					appleGoods = new List<AppleGoodConfig.AppleGood>();
 				}
-				int num2 = r.FieldNumber;
+				int repeatedField = source.FieldNumber;
 				do
 				{
-					SubItemToken token2 = ProtoReader.StartSubItem(r);
-					AppleGoodConfig.AppleGood item = ClientCommon_c2.Read((AppleGoodConfig.AppleGood)null, r);
-					ProtoReader.EndSubItem(token2, r);
-					list2.Add(item);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					AppleGoodConfig.AppleGood appleGood = ClientCommon_c2.Read((AppleGoodConfig.AppleGood)null, source);
+					ProtoReader.EndSubItem(token, source);
+					appleGoods.Add(appleGood);
 				}
-				while (r.TryReadFieldHeader(num2));
+				while (source.TryReadFieldHeader(repeatedField));
 			}
 		}
 		if (instance == null)
 		{
 			instance = new AppleGoodConfig.GoodConfig();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(LevelConfig instance, ProtoWriter w)
+	private static void Write(LevelConfig instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(LevelConfig))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(LevelConfig), instance.GetType());
 		}
-		int num = instance.playerMaxLevel;
-		if (num != 0)
+		int playerMaxLevel = instance.playerMaxLevel;
+		if (playerMaxLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(playerMaxLevel, dest);
 		}
-		int num2 = instance.avatarMaxLevel;
-		if (num2 != 0)
+		int avatarMaxLevel = instance.avatarMaxLevel;
+		if (avatarMaxLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(avatarMaxLevel, dest);
 		}
-		int num3 = instance.equipmentMaxLevel;
-		if (num3 != 0)
+		int equipmentMaxLevel = instance.equipmentMaxLevel;
+		if (equipmentMaxLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num3, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(equipmentMaxLevel, dest);
 		}
 		if (instance.levels != null)
 		{
@@ -995,11 +995,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					LevelConfig.Level current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.String, w);
-					SubItemToken token = ProtoWriter.StartSubItem(current, w);
-					ClientCommon_c2.Write(current, w);
-					ProtoWriter.EndSubItem(token, w);
+					LevelConfig.Level level = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(level, dest);
+					ClientCommon_c2.Write(level, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -1010,33 +1010,33 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					LevelConfig.PlayerLevel current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(5, WireType.String, w);
-					SubItemToken token2 = ProtoWriter.StartSubItem(current, w);
-					ClientCommon_c2.Write(current, w);
-					ProtoWriter.EndSubItem(token2, w);
+					LevelConfig.PlayerLevel playerLevel = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(playerLevel, dest);
+					ClientCommon_c2.Write(playerLevel, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 		if (instance.giveMeFiveConfig != null)
 		{
 			LevelConfig.GiveMeFiveConfig giveMeFiveConfig = instance.giveMeFiveConfig;
-			ProtoWriter.WriteFieldHeader(6, WireType.String, w);
-			SubItemToken token3 = ProtoWriter.StartSubItem(giveMeFiveConfig, w);
-			ClientCommon_c2.Write(giveMeFiveConfig, w);
-			ProtoWriter.EndSubItem(token3, w);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(giveMeFiveConfig, dest);
+			ClientCommon_c2.Write(giveMeFiveConfig, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static LevelConfig Read(LevelConfig instance, ProtoReader r)
+	private static LevelConfig Read(LevelConfig instance, ProtoReader source)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -1053,24 +1053,24 @@ public sealed partial class ClientCommon_c2 : TypeModel
 									if (instance == null)
 									{
 										instance = new LevelConfig();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
-									r.AppendExtensionData(instance);
+									source.AppendExtensionData(instance);
 								}
 								else
 								{
 									if (instance == null)
 									{
 										instance = new LevelConfig();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
 									LevelConfig.GiveMeFiveConfig giveMeFiveConfig = instance.giveMeFiveConfig;
-									SubItemToken token = ProtoReader.StartSubItem(r);
-									LevelConfig.GiveMeFiveConfig giveMeFiveConfig2 = ClientCommon_c2.Read(giveMeFiveConfig, r);
-									ProtoReader.EndSubItem(token, r);
-									if (giveMeFiveConfig2 != null)
+									SubItemToken token = ProtoReader.StartSubItem(source);
+									LevelConfig.GiveMeFiveConfig newGiveMeFiveConfig = ClientCommon_c2.Read(giveMeFiveConfig, source);
+									ProtoReader.EndSubItem(token, source);
+									if (newGiveMeFiveConfig != null)
 									{
-										instance.giveMeFiveConfig = giveMeFiveConfig2;
+										instance.giveMeFiveConfig = newGiveMeFiveConfig;
 									}
 								}
 							}
@@ -1079,22 +1079,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 								if (instance == null)
 								{
 									instance = new LevelConfig();
-									ProtoReader.NoteObject(instance, r);
+									ProtoReader.NoteObject(instance, source);
 								}
-								List<LevelConfig.PlayerLevel> list = instance.playerLevels;
-								if (list == null)
+								List<LevelConfig.PlayerLevel> playerLevels = instance.playerLevels;
+								if (playerLevels == null)
 								{
-									list = new List<LevelConfig.PlayerLevel>();
+									playerLevels = new List<LevelConfig.PlayerLevel>();
 								}
-								int num = r.FieldNumber;
+								int repeatedField = source.FieldNumber;
 								do
 								{
-									SubItemToken token2 = ProtoReader.StartSubItem(r);
-									LevelConfig.PlayerLevel item = ClientCommon_c2.Read((LevelConfig.PlayerLevel)null, r);
-									ProtoReader.EndSubItem(token2, r);
-									list.Add(item);
+									SubItemToken token = ProtoReader.StartSubItem(source);
+									LevelConfig.PlayerLevel playerLevel = ClientCommon_c2.Read((LevelConfig.PlayerLevel)null, source);
+									ProtoReader.EndSubItem(token, source);
+									playerLevels.Add(playerLevel);
 								}
-								while (r.TryReadFieldHeader(num));
+								while (source.TryReadFieldHeader(repeatedField));
 							}
 						}
 						else
@@ -1102,22 +1102,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new LevelConfig();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							List<LevelConfig.Level> list2 = instance.levels;
-							if (list2 == null)
+							List<LevelConfig.Level> levels = instance.levels;
+							if (levels == null)
 							{
-								list2 = new List<LevelConfig.Level>();
+								levels = new List<LevelConfig.Level>();
 							}
-							int num2 = r.FieldNumber;
+							int repeatedField = source.FieldNumber;
 							do
 							{
-								SubItemToken token3 = ProtoReader.StartSubItem(r);
-								LevelConfig.Level item = ClientCommon_c2.Read((LevelConfig.Level)null, r);
-								ProtoReader.EndSubItem(token3, r);
-								list2.Add(item);
+								SubItemToken token = ProtoReader.StartSubItem(source);
+								LevelConfig.Level level = ClientCommon_c2.Read((LevelConfig.Level)null, source);
+								ProtoReader.EndSubItem(token, source);
+								levels.Add(level);
 							}
-							while (r.TryReadFieldHeader(num2));
+							while (source.TryReadFieldHeader(repeatedField));
 						}
 					}
 					else
@@ -1125,9 +1125,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new LevelConfig();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, source);
 						}
-						instance.equipmentMaxLevel = r.ReadInt32();
+						instance.equipmentMaxLevel = source.ReadInt32();
 					}
 				}
 				else
@@ -1135,9 +1135,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new LevelConfig();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, source);
 					}
-					instance.avatarMaxLevel = r.ReadInt32();
+					instance.avatarMaxLevel = source.ReadInt32();
 				}
 			}
 			else
@@ -1145,73 +1145,73 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new LevelConfig();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, source);
 				}
-				instance.playerMaxLevel = r.ReadInt32();
+				instance.playerMaxLevel = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new LevelConfig();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(LevelConfig.Level instance, ProtoWriter w)
+	private static void Write(LevelConfig.Level instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(LevelConfig.Level))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(LevelConfig.Level), instance.GetType());
 		}
-		int num = instance.playerExp;
-		if (num != 0)
+		int playerExp = instance.playerExp;
+		if (playerExp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(playerExp, dest);
 		}
-		int num2 = instance.avatarExp;
-		if (num2 != 0)
+		int avatarExp = instance.avatarExp;
+		if (avatarExp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(avatarExp, dest);
 		}
-		int num3 = instance.equipmentExp;
-		if (num3 != 0)
+		int equipmentExp = instance.equipmentExp;
+		if (equipmentExp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num3, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(equipmentExp, dest);
 		}
-		int num4 = instance.skillExp;
-		if (num4 != 0)
+		int skillExp = instance.skillExp;
+		if (skillExp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num4, w);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skillExp, dest);
 		}
-		int num5 = instance.vipLevel;
-		if (num5 != 0)
+		int vipLevel = instance.vipLevel;
+		if (vipLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num5, w);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(vipLevel, dest);
 		}
-		int num6 = instance.equipmentUpgradeMoney;
-		if (num6 != 0)
+		int equipmentUpgradeMoney = instance.equipmentUpgradeMoney;
+		if (equipmentUpgradeMoney != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num6, w);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(equipmentUpgradeMoney, dest);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static LevelConfig.Level Read(LevelConfig.Level instance, ProtoReader r)
+	private static LevelConfig.Level Read(LevelConfig.Level instance, ProtoReader source)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -1228,18 +1228,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 									if (instance == null)
 									{
 										instance = new LevelConfig.Level();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
-									r.AppendExtensionData(instance);
+									source.AppendExtensionData(instance);
 								}
 								else
 								{
 									if (instance == null)
 									{
 										instance = new LevelConfig.Level();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, source);
 									}
-									instance.equipmentUpgradeMoney = r.ReadInt32();
+									instance.equipmentUpgradeMoney = source.ReadInt32();
 								}
 							}
 							else
@@ -1247,9 +1247,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 								if (instance == null)
 								{
 									instance = new LevelConfig.Level();
-									ProtoReader.NoteObject(instance, r);
+									ProtoReader.NoteObject(instance, source);
 								}
-								instance.vipLevel = r.ReadInt32();
+								instance.vipLevel = source.ReadInt32();
 							}
 						}
 						else
@@ -1257,9 +1257,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new LevelConfig.Level();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							instance.skillExp = r.ReadInt32();
+							instance.skillExp = source.ReadInt32();
 						}
 					}
 					else
@@ -1267,9 +1267,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new LevelConfig.Level();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, source);
 						}
-						instance.equipmentExp = r.ReadInt32();
+						instance.equipmentExp = source.ReadInt32();
 					}
 				}
 				else
@@ -1277,9 +1277,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new LevelConfig.Level();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, source);
 					}
-					instance.avatarExp = r.ReadInt32();
+					instance.avatarExp = source.ReadInt32();
 				}
 			}
 			else
@@ -1287,43 +1287,43 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new LevelConfig.Level();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, source);
 				}
-				instance.playerExp = r.ReadInt32();
+				instance.playerExp = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new LevelConfig.Level();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(LevelConfig.PlayerLevel instance, ProtoWriter w)
+	private static void Write(LevelConfig.PlayerLevel instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(LevelConfig.PlayerLevel))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(LevelConfig.PlayerLevel), instance.GetType());
 		}
-		int num = instance.playerLevel;
-		if (num != 0)
+		int playerLevel = instance.playerLevel;
+		if (playerLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(playerLevel, dest);
 		}
-		string text = instance.levelUpDesc;
-		if (text != null && text != "")
+		string levelUpDesc = instance.levelUpDesc;
+		if (levelUpDesc != null && levelUpDesc != "")
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, w);
-			ProtoWriter.WriteString(text, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(levelUpDesc, dest);
 		}
-		int num2 = instance.linkedUIType;
-		if (num2 != 0)
+		int linkedUIType = instance.linkedUIType;
+		if (linkedUIType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(linkedUIType, dest);
 		}
 		if (instance.openFuncitons != null)
 		{
@@ -1332,23 +1332,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
-					ProtoWriter.WriteInt32(current, w);
+					int openFunciton = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+					ProtoWriter.WriteInt32(openFunciton, dest);
 				}
 			}
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static LevelConfig.PlayerLevel Read(LevelConfig.PlayerLevel instance, ProtoReader r)
+	private static LevelConfig.PlayerLevel Read(LevelConfig.PlayerLevel instance, ProtoReader source)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -1361,39 +1361,39 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new LevelConfig.PlayerLevel();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							r.AppendExtensionData(instance);
+							source.AppendExtensionData(instance);
 						}
 						else
 						{
 							if (instance == null)
 							{
 								instance = new LevelConfig.PlayerLevel();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, source);
 							}
-							List<int> list = instance.openFuncitons;
-							if (list == null)
+							List<int> openFuncitons = instance.openFuncitons;
+							if (openFuncitons == null)
 							{
-								list = new List<int>();
+								openFuncitons = new List<int>();
 							}
-							if (r.WireType != WireType.String)
+							if (source.WireType != WireType.String)
 							{
-								int num = r.FieldNumber;
+								int repeatedField = source.FieldNumber;
 								do
 								{
-									list.Add(r.ReadInt32());
+									openFuncitons.Add(source.ReadInt32());
 								}
-								while (r.TryReadFieldHeader(num));
+								while (source.TryReadFieldHeader(repeatedField));
 							}
 							else
 							{
-								SubItemToken token = ProtoReader.StartSubItem(r);
-								while (ProtoReader.HasSubValue(WireType.Variant, r))
+								SubItemToken token = ProtoReader.StartSubItem(source);
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 								{
-									list.Add(r.ReadInt32());
+									openFuncitons.Add(source.ReadInt32());
 								}
-								ProtoReader.EndSubItem(token, r);
+								ProtoReader.EndSubItem(token, source);
 							}
 						}
 					}
@@ -1402,9 +1402,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new LevelConfig.PlayerLevel();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, source);
 						}
-						instance.linkedUIType = r.ReadInt32();
+						instance.linkedUIType = source.ReadInt32();
 					}
 				}
 				else
@@ -1412,12 +1412,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new LevelConfig.PlayerLevel();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text = r.ReadString();
-					if (text != null)
+					string levelUpDesc = source.ReadString();
+					if (levelUpDesc != null)
 					{
-						instance.levelUpDesc = text;
+						instance.levelUpDesc = levelUpDesc;
 					}
 				}
 			}
@@ -1426,15 +1426,15 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new LevelConfig.PlayerLevel();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, source);
 				}
-				instance.playerLevel = r.ReadInt32();
+				instance.playerLevel = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new LevelConfig.PlayerLevel();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

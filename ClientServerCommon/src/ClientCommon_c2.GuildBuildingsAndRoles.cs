@@ -31,90 +31,90 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
                         // A null string from the reader leaves the existing name untouched instead
                         // of clearing it.
-                        string s0 = source.ReadString();
-                        if(s0 != null) {value.name = s0;}
+                        string name = source.ReadString();
+                        if(name != null) {value.name = name;}
                         break;
                     }
                 case 3:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.openRequirements;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        var openRequirements = value.openRequirements;
+                        if(openRequirements == null) {openRequirements = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
                         // The field number is kept so the loop below can go on reading consecutive
                         // entries of this same repeated field.
-                        int fieldVar1 = source.FieldNumber;
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
                             // Each requirement is a length-prefixed sub-message. StartSubItem
                             // limits the nested Read to that length, and EndSubItem returns to the
                             // outer message.
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes the nested Read create a fresh Requirement for
                             // every entry, so two entries never share an instance.
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            openRequirements.Add(requirement);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 4:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.defendRequirement;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var defendRequirement = value.defendRequirement;
+                        if(defendRequirement == null) {defendRequirement = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            defendRequirement.Add(requirement);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 5:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp15 = value.attackRequirement;
-                        if(tmp15 == null) {tmp15 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
-                        int fieldVar3 = source.FieldNumber;
+                        var attackRequirement = value.attackRequirement;
+                        if(attackRequirement == null) {attackRequirement = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem20 = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token19, source);
-                            tmp15.Add(tmpitem20);
-                        } while (source.TryReadFieldHeader(fieldVar3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            attackRequirement.Add(requirement);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 6:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp22 = value.conquerRewards;
-                        if(tmp22 == null) {tmp22 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
-                        int fieldVar4 = source.FieldNumber;
+                        var conquerRewards = value.conquerRewards;
+                        if(conquerRewards == null) {conquerRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem27 = Read((global::ClientServerCommon.Reward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
-                            tmp22.Add(tmpitem27);
-                        } while (source.TryReadFieldHeader(fieldVar4));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var reward = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            conquerRewards.Add(reward);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 7:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.DefendPosition(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp29 = value.comfortRewards;
-                        if(tmp29 == null) {tmp29 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
-                        int fieldVar5 = source.FieldNumber;
+                        var comfortRewards = value.comfortRewards;
+                        if(comfortRewards == null) {comfortRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token33 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmpitem34 = Read((global::ClientServerCommon.Reward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token33, source);
-                            tmp29.Add(tmpitem34);
-                        } while (source.TryReadFieldHeader(fieldVar5));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var reward = Read((global::ClientServerCommon.Reward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            comfortRewards.Add(reward);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 8:
@@ -151,24 +151,24 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.ExceedAttack), value.GetType());
         }
-        int tmpFromCount3 = value.fromCount;
+        int fromCount = value.fromCount;
         // Zero is the wire default and is not written. With fromCount = 5 the bytes are 0x08
         // (field 1, varint) and then 0x05. With 0 nothing is emitted, and a reader keeps whatever
         // a freshly constructed object holds.
-        if (tmpFromCount3 != default(int))
+        if (fromCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpFromCount3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(fromCount, dest);
         }
-        var tmpCost4 = value.cost;
+        var cost = value.cost;
         // A null cost writes nothing. Otherwise the header is 0x12 (field 2, length-delimited),
         // followed by the Cost body, whose length prefix StartSubItem and EndSubItem handle.
-        if(tmpCost4 != null)
+        if(cost != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            var tokenWritten6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpCost4, dest);
-            Write(tmpCost4, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tokenWritten6, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
+            Write(cost, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Writes back fields this code does not know, as captured by the default case in Read.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -191,15 +191,15 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.ExceedAttack(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
                         // The current cost is passed to the nested Read as its starting object.
-                        var token1 = value.cost;
-                        var tmpSubItem3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpSubItem4 = Read(token1, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem3, source);
-                        global::ClientServerCommon.Cost tmpSubItem2 = tmpSubItem4;
+                        var cost = value.cost;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var readCost = Read(cost, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::ClientServerCommon.Cost newCost = readCost;
                         // Cost is replaced only by a non-null result, so reading never clears it.
-                        if(tmpSubItem2 != null)
+                        if(newCost != null)
                         {
-                            value.cost = tmpSubItem2;
+                            value.cost = newCost;
                         }
                         break;
                     }
@@ -221,37 +221,37 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.ExceedAttackControl), value.GetType());
         }
-        int tmpMaxExceedCount7 = value.maxExceedCount;
+        int maxExceedCount = value.maxExceedCount;
         // A zero maxExceedCount is omitted. A reader therefore sees it as absent, not as an
         // explicit 0.
-        if (tmpMaxExceedCount7 != default(int))
+        if (maxExceedCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxExceedCount7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxExceedCount, dest);
         }
-        var tmpExceedAttacks8 = value.exceedAttacks;
+        var exceedAttacks = value.exceedAttacks;
         // A null list and an empty list both produce no bytes, and a reader cannot tell them
         // apart. Each element gets its own field 2 header (0x12) and length prefix rather than a
         // packed block, which matches the do/while loop in Read.
-        if(tmpExceedAttacks8 != null)
+        if(exceedAttacks != null)
         {
-        var tmpExceedAttacks10 = tmpExceedAttacks8;
+        var exceedAttackList = exceedAttacks;
         {
             
             // The struct enumerator inside try/finally is the expansion of foreach. The list must
             // not change while this runs, or MoveNext throws InvalidOperationException.
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>.Enumerator enumerator9 = tmpExceedAttacks10.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>.Enumerator enumerator = exceedAttackList.GetEnumerator();
             try
             {
-                while (enumerator9.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator9.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token11 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token11, dest);
+                    var exceedAttack = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(exceedAttack, dest); Write(exceedAttack, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator9 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -283,20 +283,20 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.ExceedAttackControl(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.exceedAttacks;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>();}
+                        var exceedAttacks = value.exceedAttacks;
+                        if(exceedAttacks == null) {exceedAttacks = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.ExceedAttack>();}
                         // Consecutive field 2 entries are read in one pass, as in the
                         // DefendPosition lists.
-                        int fieldVar1 = source.FieldNumber;
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each ExceedAttack entry starts from null, so every entry is a
                             // separate object.
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.ExceedAttack)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var exceedAttack = Read((global::ClientServerCommon.GuildConfig.ExceedAttack)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            exceedAttacks.Add(exceedAttack);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 default:
@@ -320,18 +320,18 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RoleControl), value.GetType());
         }
-        int tmpRoleId9 = value.roleId;
+        int roleId = value.roleId;
         // roleId 0 is not written, so it cannot be told apart from a missing roleId.
-        if (tmpRoleId9 != default(int))
+        if (roleId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpRoleId9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(roleId, dest);
         }
-        int tmpCount10 = value.count;
-        if (tmpCount10 != default(int))
+        int count = value.count;
+        if (count != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpCount10, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -380,66 +380,66 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildLevel), value.GetType());
         }
-        int tmpLevel18 = value.level;
+        int level = value.level;
         // Int32 goes out as a plain varint. For example, level = 300 takes two bytes (0xAC 0x02),
         // while a negative value is sign-extended to ten bytes.
-        if (tmpLevel18 != default(int))
+        if (level != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpLevel18, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
-        int tmpMaxInsideAnnounceLength19 = value.maxInsideAnnounceLength;
+        int maxInsideAnnounceLength = value.maxInsideAnnounceLength;
         // Announcement lengths follow the same rule: 0 is omitted and any other value is written
         // as a varint.
-        if (tmpMaxInsideAnnounceLength19 != default(int))
+        if (maxInsideAnnounceLength != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxInsideAnnounceLength19, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxInsideAnnounceLength, dest);
         }
-        int tmpMaxOutsideAnnounceLength20 = value.maxOutsideAnnounceLength;
-        if (tmpMaxOutsideAnnounceLength20 != default(int))
+        int maxOutsideAnnounceLength = value.maxOutsideAnnounceLength;
+        if (maxOutsideAnnounceLength != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxOutsideAnnounceLength20, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxOutsideAnnounceLength, dest);
         }
-        int tmpMaxApplicationCount21 = value.maxApplicationCount;
-        if (tmpMaxApplicationCount21 != default(int))
+        int maxApplicationCount = value.maxApplicationCount;
+        if (maxApplicationCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxApplicationCount21, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxApplicationCount, dest);
         }
-        int tmpMaxRefreshTaskCount22 = value.maxRefreshTaskCount;
-        if (tmpMaxRefreshTaskCount22 != default(int))
+        int maxRefreshTaskCount = value.maxRefreshTaskCount;
+        if (maxRefreshTaskCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRefreshTaskCount22, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxRefreshTaskCount, dest);
         }
-        int tmpMaxRobCount23 = value.maxRobCount;
-        if (tmpMaxRobCount23 != default(int))
+        int maxRobCount = value.maxRobCount;
+        if (maxRobCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxRobCount23, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxRobCount, dest);
         }
-        var tmpRoleCounts24 = value.roleCounts;
+        var roleCounts = value.roleCounts;
         // Each RoleControl is a separate field 7 entry (header 0x3A) with its own length prefix. A
         // null or empty list writes nothing.
-        if(tmpRoleCounts24 != null)
+        if(roleCounts != null)
         {
-        var tmpRoleCounts26 = tmpRoleCounts24;
+        var roleCountList = roleCounts;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>.Enumerator enumerator25 = tmpRoleCounts26.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>.Enumerator enumerator = roleCountList.GetEnumerator();
             try
             {
-                while (enumerator25.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator25.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest); var token27 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token27, dest);
+                    var roleControl = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleControl, dest); Write(roleControl, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator25 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -448,20 +448,20 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         }
 
         }
-        int tmpMaxMemberCount29 = value.maxMemberCount;
+        int maxMemberCount = value.maxMemberCount;
         // maxMemberCount is written after the list because field 8 follows field 7, even though it
         // is a scalar.
-        if (tmpMaxMemberCount29 != default(int))
+        if (maxMemberCount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxMemberCount29, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxMemberCount, dest);
         }
-        int tmpMaxJoinNumPerDay30 = value.maxJoinNumPerDay;
-        if (tmpMaxJoinNumPerDay30 != default(int))
+        int maxJoinNumPerDay = value.maxJoinNumPerDay;
+        if (maxJoinNumPerDay != default(int))
         {
             // Field 9 varint header is 0x48.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmpMaxJoinNumPerDay30, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxJoinNumPerDay, dest);
         }
         // Retained unknown fields go last, after every known field.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -517,20 +517,20 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 7:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildLevel(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.roleCounts;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>();}
+                        var roleCounts = value.roleCounts;
+                        if(roleCounts == null) {roleCounts = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleControl>();}
                         // The field number is kept so the loop reads only consecutive field 7
                         // entries. A later field 7 run comes back into this case.
-                        int fieldVar1 = source.FieldNumber;
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each RoleControl entry starts from null and becomes its own
                             // instance.
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.RoleControl)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var roleControl = Read((global::ClientServerCommon.GuildConfig.RoleControl)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            roleCounts.Add(roleControl);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 8:
@@ -566,25 +566,25 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildRoleConfig), value.GetType());
         }
-        var tmpRoles9 = value.roles;
+        var roles = value.roles;
         // A null roles list writes nothing, just as an empty one does.
-        if(tmpRoles9 != null)
+        if(roles != null)
         {
-        var tmpRoles11 = tmpRoles9;
+        var roleList = roles;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>.Enumerator enumerator10 = tmpRoles11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>.Enumerator enumerator = roleList.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    var role = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(role, dest); Write(role, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -593,26 +593,26 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         }
 
         }
-        var tmpRights13 = value.rights;
+        var rights = value.rights;
         // Rights are written after all roles. Read accepts them in any interleaving because each
         // run is handled by its own case.
-        if(tmpRights13 != null)
+        if(rights != null)
         {
-        var tmpRights15 = tmpRights13;
+        var rightList = rights;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>.Enumerator enumerator14 = tmpRights15.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>.Enumerator enumerator = rightList.GetEnumerator();
             try
             {
-                while (enumerator14.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator14.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token16 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token16, dest);
+                    var roleRight = enumerator.Current;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleRight, dest); Write(roleRight, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator14 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();
@@ -638,34 +638,34 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildRoleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp1 = value.roles;
-                        if(tmp1 == null) {tmp1 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>();}
-                        int fieldVar1 = source.FieldNumber;
+                        var roles = value.roles;
+                        if(roles == null) {roles = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Role>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each role entry starts from null, so no two entries share an object.
-                            var tmpitem6 = Read((global::ClientServerCommon.GuildConfig.Role)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                            tmp1.Add(tmpitem6);
-                        } while (source.TryReadFieldHeader(fieldVar1));
+                            var role = Read((global::ClientServerCommon.GuildConfig.Role)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            roles.Add(role);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 case 2:
                     {
                         if(value == null) { value = new global::ClientServerCommon.GuildConfig.GuildRoleConfig(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-                        var tmp8 = value.rights;
-                        if(tmp8 == null) {tmp8 = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>();}
-                        int fieldVar2 = source.FieldNumber;
+                        var rights = value.rights;
+                        if(rights == null) {rights = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.RoleRight>();}
+                        int repeatedField = source.FieldNumber;
                         do
                         { 
-                            var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each RoleRight entry is read within the bounds of its own length
                             // prefix.
-                            var tmpitem13 = Read((global::ClientServerCommon.GuildConfig.RoleRight)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                            tmp8.Add(tmpitem13);
-                        } while (source.TryReadFieldHeader(fieldVar2));
+                            var roleRight = Read((global::ClientServerCommon.GuildConfig.RoleRight)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            rights.Add(roleRight);
+                        } while (source.TryReadFieldHeader(repeatedField));
                         break;
                     }
                 default:
@@ -689,27 +689,27 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildBuildingConfig), value.GetType());
         }
-        var tmpBuildings9 = value.buildings;
+        var buildings = value.buildings;
         // A null or empty buildings list produces a message that holds only extension data.
-        if(tmpBuildings9 != null)
+        if(buildings != null)
         {
-        var tmpBuildings11 = tmpBuildings9;
+        var buildingList = buildings;
         {
             
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>.Enumerator enumerator10 = tmpBuildings11.GetEnumerator();
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Building>.Enumerator enumerator = buildingList.GetEnumerator();
             try
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var item = enumerator10.Current;
+                    var building = enumerator.Current;
                     // Field 1 length-delimited header is 0x0A. One header and length prefix are
                     // written per building.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token12 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(building, dest); Write(building, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                global::System.IDisposable disposable = enumerator10 as global::System.IDisposable;
+                global::System.IDisposable disposable = enumerator as global::System.IDisposable;
                 if (disposable != null)
                 {
                     disposable.Dispose();

@@ -6,45 +6,45 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
     private static void Write(global::ClientServerCommon.GuildConfig.Layer obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because a derived instance would have its extra members
         // dropped. A null obj fails here too, since GetType is called on it.
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.Layer))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Layer))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Layer), obj.GetType());
         
         
-        int val0 = obj.type;
+        int type = obj.type;
         // Zero is not written. On read an absent field is never assigned, so it keeps the value
         // the freshly constructed object has. A zero comes back as zero only if the constructor
         // leaves it at zero.
-        if(val0 != default(int)) {
+        if(type != default(int)) {
             // Field numbers 1 to 5 and their wire types are the contract with data already
             // encoded. Renumbering a field or changing its wire type breaks reading that data.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 uses a plain varint, so a negative value such as -1 takes ten bytes while
             // 1 takes one.
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         
         
-        string val1 = obj.name;
+        string name = obj.name;
         // Null and empty are both left out, so after a round trip the two cannot be told apart:
         // the field keeps what the new Layer holds.
-        if(val1 != null && val1 != "") {
+        if(name != null && name != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
         
         
-        int val2 = obj.defaultTextureId;
-        if(val2 != default(int)) {
+        int defaultTextureId = obj.defaultTextureId;
+        if(defaultTextureId != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(defaultTextureId, writer);
         }
         
         
         System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Texture> textures = obj.textures;
         if(textures != null) {
-            System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Texture>.Enumerator en = textures.GetEnumerator();
-            while (en.MoveNext()) {
-                var item = en.Current;
+            System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Texture>.Enumerator enumerator = textures.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                var texture = enumerator.Current;
                 // Each texture is written as its own length-delimited entry under field 4. A null
                 // or empty list writes nothing, and on read both cases leave textures as
                 // constructed.
@@ -52,17 +52,17 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
             // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested
             // message is written. Every start must be matched, in order, by an end with its own
             // token.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); 
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(texture, writer); 
                 // A null element fails inside the nested Write at its GetType check.
-                Write(item, writer);
+                Write(texture, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
         }
         
         
-        int val3 = obj.idHead;
-        if(val3 != default(int)) {
+        int idHead = obj.idHead;
+        if(idHead != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(idHead, writer);
         }
         // Fields captured on read under unknown numbers are written back after the known ones, so
         // data from a newer schema survives a read and write cycle.
@@ -74,11 +74,11 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
     /// fields overwrite its members and lists are appended to.
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.Layer Read(global::ClientServerCommon.GuildConfig.Layer obj, global::ProtoBuf.ProtoReader reader) {
-        int num, fieldNumber;
+        int field, fieldNumber;
         // ReadFieldHeader returns zero at the end of the current message or sub-item, which ends
         // the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     // NoteObject registers the new instance with the reader before any of its
                     // fields are read.
@@ -87,10 +87,10 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
                     break;
                 case 2: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Layer(), reader);
-                    string val0 = reader.ReadString();
+                    string name = reader.ReadString();
                     // A null result leaves the existing name untouched.
-                    if(val0 != null)
-                    obj.name = val0;
+                    if(name != null)
+                    obj.name = name;
                     break;
                 case 3: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Layer(), reader);
@@ -113,9 +113,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read build a fresh Texture for each
                         // element.
-                        global::ClientServerCommon.GuildConfig.Texture item = Read((global::ClientServerCommon.GuildConfig.Texture)null, reader);
+                        global::ClientServerCommon.GuildConfig.Texture texture = Read((global::ClientServerCommon.GuildConfig.Texture)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        textures.Add(item);
+                        textures.Add(texture);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 case 5: 
@@ -139,33 +139,33 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
     /// Writes an Attribute as an int type in field 1 and a double value in field 2.
     /// </summary>
     private static void Write(global::ClientServerCommon.Attribute obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.Attribute))
+        if(obj.GetType() != typeof(global::ClientServerCommon.Attribute))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.Attribute), obj.GetType());
         
         
-        int val0 = obj.type;
-        if(val0 != default(int)) {
+        int type = obj.type;
+        if(type != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         
         
-        double val1 = obj.value;
+        double value = obj.value;
         // Only a value equal to zero is skipped. Negative zero compares equal to 0.0 and is also
         // left out, while NaN compares unequal and is written. A skipped value is not assigned on
         // read, so the field keeps what the new Attribute holds.
-        if(val1 != default(double)) {
+        if(value != default(double)) {
             // Fixed64 always takes eight bytes after the header, whatever the value.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64, writer);
-            global::ProtoBuf.ProtoWriter.WriteDouble(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteDouble(value, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ClientServerCommon.Attribute Read(global::ClientServerCommon.Attribute obj, global::ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.Attribute(), reader);
                     obj.type = reader.ReadInt32();
@@ -187,69 +187,69 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
     /// Writes a BuildingLevel. Requirements and desc are repeated fields, one entry per element.
     /// </summary>
     private static void Write(global::ClientServerCommon.GuildConfig.BuildingLevel obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.BuildingLevel))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.BuildingLevel))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.BuildingLevel), obj.GetType());
         
         
-        int val0 = obj.level;
-        if(val0 != default(int)) {
+        int level = obj.level;
+        if(level != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         
         
-        int val1 = obj.assetId;
-        if(val1 != default(int)) {
+        int assetId = obj.assetId;
+        if(assetId != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(assetId, writer);
         }
         
         
-        int val2 = obj.guildMoneyCost;
-        if(val2 != default(int)) {
+        int guildMoneyCost = obj.guildMoneyCost;
+        if(guildMoneyCost != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildMoneyCost, writer);
         }
         
         
-        string val3 = obj.guildRes;
+        string guildRes = obj.guildRes;
         // As for name, null and empty are both left out and cannot be told apart after reading.
-        if(val3 != null && val3 != "") {
+        if(guildRes != null && guildRes != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(guildRes, writer);
         }
         
         
         System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement> upgradeRequirements = obj.upgradeRequirements;
         if(upgradeRequirements != null) {
-            System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>.Enumerator en = upgradeRequirements.GetEnumerator();
-            while (en.MoveNext()) {
-                var item = en.Current;
+            System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.Requirement>.Enumerator enumerator = upgradeRequirements.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                var requirement = enumerator.Current;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); 
-                Write(item, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(requirement, writer); 
+                Write(requirement, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
         }
         
         
         System.Collections.Generic.List<string> desc = obj.desc;
         if(desc != null) {
-            System.Collections.Generic.List<string>.Enumerator en = desc.GetEnumerator();
-            while (en.MoveNext()) {
+            System.Collections.Generic.List<string>.Enumerator enumerator = desc.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 // Unlike the single guildRes string, list entries are written even when empty, so
                 // empty lines keep their place and the list length survives. Each entry carries
                 // its own header, because strings are never packed.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(en.Current, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(enumerator.Current, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ClientServerCommon.GuildConfig.BuildingLevel Read(global::ClientServerCommon.GuildConfig.BuildingLevel obj, global::ProtoBuf.ProtoReader reader) {
-        int num, fieldNumber;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field, fieldNumber;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
                     obj.level = reader.ReadInt32();
@@ -264,9 +264,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
                     break;
                 case 4: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
-                    string val0 = reader.ReadString();
-                    if(val0 != null)
-                    obj.guildRes = val0;
+                    string guildRes = reader.ReadString();
+                    if(guildRes != null)
+                    obj.guildRes = guildRes;
                     break;
                 case 5: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.BuildingLevel(), reader);
@@ -278,9 +278,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
                     fieldNumber = reader.FieldNumber;
                     do { 
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ClientServerCommon.GuildConfig.Requirement item = Read((global::ClientServerCommon.GuildConfig.Requirement)null, reader);
+                        global::ClientServerCommon.GuildConfig.Requirement requirement = Read((global::ClientServerCommon.GuildConfig.Requirement)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        upgradeRequirements.Add(item);
+                        upgradeRequirements.Add(requirement);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 case 6: 
@@ -308,33 +308,33 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
     /// Writes a Texture with its id and an optional nested Cost.
     /// </summary>
     private static void Write(global::ClientServerCommon.GuildConfig.Texture obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::ClientServerCommon.GuildConfig.Texture))
+        if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.Texture))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.Texture), obj.GetType());
         
         
-        int val0 = obj.id;
-        if(val0 != default(int)) {
+        int id = obj.id;
+        if(id != default(int)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         
         
         // A null cost writes nothing, and on read the field then keeps whatever the new Texture
         // holds.
-        global::ClientServerCommon.Cost val1 = obj.cost;
-        if (val1 != null) {
+        global::ClientServerCommon.Cost cost = obj.cost;
+        if (cost != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val1, writer); 
-            Write(val1, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, writer); 
+            Write(cost, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::ClientServerCommon.GuildConfig.Texture Read(global::ClientServerCommon.GuildConfig.Texture obj, global::ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field) {
                 case 1: 
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);
                     obj.id = reader.ReadInt32();
@@ -343,13 +343,13 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel {
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);
                     // The current cost is passed in, so a preexisting Cost or a second occurrence
                     // of field 2 is merged into rather than replaced.
-                    global::ClientServerCommon.Cost val0 = obj.cost;
+                    global::ClientServerCommon.Cost cost = obj.cost;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    val0 = Read(val0, reader);
+                    cost = Read(cost, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // cost is replaced only by a non-null result, so a null from Read leaves the
                     // existing value.
-                    if (val0 != null) obj.cost = val0;
+                    if (cost != null) obj.cost = cost;
                     break;
                 default:
                     if(obj == null)global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Texture(), reader);

@@ -15,34 +15,34 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		// this type.
 		if(obj.GetType()!= typeof(CampaignConfig.RewardDesc))ThrowUnexpectedSubtype(typeof(CampaignConfig.RewardDesc), obj.GetType());
 		{
-			int val = (int)obj.type;
+			int type = obj.type;
 			// Zero is never written, so on read the field is absent and keeps the value the new
 			// instance starts with. The same rule applies below to false booleans and to null or
 			// empty strings.
-			if (val != (int)(0))
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			List<CampaignConfig.RewardDesc> tmp = obj.subDescs;
-			if (tmp != null)
+			List<CampaignConfig.RewardDesc> subDescs = obj.subDescs;
+			if (subDescs != null)
 			{
-				List<CampaignConfig.RewardDesc> list = tmp;
+				List<CampaignConfig.RewardDesc> subDescList = subDescs;
 				checked
 				{
-					using (List<CampaignConfig.RewardDesc>.Enumerator enumerator = list.GetEnumerator())
+					using (List<CampaignConfig.RewardDesc>.Enumerator enumerator = subDescList.GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
-							CampaignConfig.RewardDesc item = enumerator.Current;
+							CampaignConfig.RewardDesc subDesc = enumerator.Current;
 							ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 							// Each nested description becomes a length-delimited sub-message.
 							// StartSubItem and EndSubItem must bracket exactly one Write so that
 							// the length prefix covers it.
-							SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-							Write(item, writer);
+							SubItemToken token = ProtoWriter.StartSubItem(subDesc, writer);
+							Write(subDesc, writer);
 							ProtoWriter.EndSubItem(token, writer);
 						}
 					}
@@ -50,19 +50,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			}
 		}
 		{
-			List<string> tmp = obj.titles;
-			if (tmp != null)
+			List<string> titles = obj.titles;
+			if (titles != null)
 			{
-				List<string> list = tmp;
+				List<string> titleList = titles;
 				checked
 				{
-					using (List<string>.Enumerator enumerator2 = list.GetEnumerator())
+					using (List<string>.Enumerator enumerator = titleList.GetEnumerator())
 					{
-						while (enumerator2.MoveNext())
+						while (enumerator.MoveNext())
 						{
-							string item2 = enumerator2.Current;
+							string title = enumerator.Current;
 							ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-							ProtoWriter.WriteString(item2, writer);
+							ProtoWriter.WriteString(title, writer);
 						}
 					}
 				}
@@ -93,8 +93,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				// it before its nested members.
 				if (obj == null)
 				{
-					CampaignConfig.RewardDesc rewardDesc2 = (obj = new CampaignConfig.RewardDesc());
-					ProtoReader.NoteObject(rewardDesc2, reader);
+					CampaignConfig.RewardDesc rewardDesc = (obj = new CampaignConfig.RewardDesc());
+					ProtoReader.NoteObject(rewardDesc, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -103,15 +103,15 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					CampaignConfig.RewardDesc rewardDesc4 = (obj = new CampaignConfig.RewardDesc());
-					ProtoReader.NoteObject(rewardDesc4, reader);
+					CampaignConfig.RewardDesc rewardDesc = (obj = new CampaignConfig.RewardDesc());
+					ProtoReader.NoteObject(rewardDesc, reader);
 				}
 				// When obj already holds a list, the new descriptions are appended after its
 				// existing entries rather than replacing them.
-				List<CampaignConfig.RewardDesc> list = obj.subDescs;
-				if (list == null)
+				List<CampaignConfig.RewardDesc> subDescs = obj.subDescs;
+				if (subDescs == null)
 				{
-					list = new List<CampaignConfig.RewardDesc>();
+					subDescs = new List<CampaignConfig.RewardDesc>();
 				}
 				// Consecutive entries of the same field are read in one pass. TryReadFieldHeader
 				// consumes the next header only when it carries this field number; otherwise it
@@ -120,11 +120,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<CampaignConfig.RewardDesc> list2 = list;
+					List<CampaignConfig.RewardDesc> subDescList = subDescs;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					CampaignConfig.RewardDesc item = Read((CampaignConfig.RewardDesc)null, reader);
+					CampaignConfig.RewardDesc subDesc = Read((CampaignConfig.RewardDesc)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					subDescList.Add(subDesc);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -133,18 +133,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					CampaignConfig.RewardDesc rewardDesc5 = (obj = new CampaignConfig.RewardDesc());
-					ProtoReader.NoteObject(rewardDesc5, reader);
+					CampaignConfig.RewardDesc rewardDesc = (obj = new CampaignConfig.RewardDesc());
+					ProtoReader.NoteObject(rewardDesc, reader);
 				}
-				List<string> list3 = obj.titles;
-				if (list3 == null)
+				List<string> titles = obj.titles;
+				if (titles == null)
 				{
-					list3 = new List<string>();
+					titles = new List<string>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					list3.Add(reader.ReadString());
+					titles.Add(reader.ReadString());
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -153,8 +153,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					CampaignConfig.RewardDesc rewardDesc3 = (obj = new CampaignConfig.RewardDesc());
-					ProtoReader.NoteObject(rewardDesc3, reader);
+					CampaignConfig.RewardDesc rewardDesc = (obj = new CampaignConfig.RewardDesc());
+					ProtoReader.NoteObject(rewardDesc, reader);
 				}
 				// Unrecognized field numbers are stored on obj as extension data, which Write
 				// re-emits later. This cast requires the type to implement IExtensible.
@@ -181,46 +181,46 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(Cost))ThrowUnexpectedSubtype(typeof(Cost), obj.GetType());
 		{
-			int val = obj.id;
+			int id = obj.id;
 			// A negative id is still written. As a Variant int32 it takes ten bytes: -1 needs ten
 			// bytes on the wire, while 1 needs one.
-			if (val != 0)
+			if (id != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(id, writer);
 			}
 		}
 		{
-			int val2 = obj.count;
-			if (val2 != 0)
+			int count = obj.count;
+			if (count != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(count, writer);
 			}
 		}
 		{
 			// Only true is written. A stored false reads back as the instance's starting value.
-			bool val3 = obj.bind;
-			if (val3)
+			bool bind = obj.bind;
+			if (bind)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(val3, writer);
+				ProtoWriter.WriteBoolean(bind, writer);
 			}
 		}
 		{
-			int val4 = obj.fromStep;
-			if (val4 != 0)
+			int fromStep = obj.fromStep;
+			if (fromStep != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val4, writer);
+				ProtoWriter.WriteInt32(fromStep, writer);
 			}
 		}
 		{
-			int val5 = obj.increase;
-			if (val5 != 0)
+			int increase = obj.increase;
+			if (increase != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val5, writer);
+				ProtoWriter.WriteInt32(increase, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -237,8 +237,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Cost cost5 = (obj = new Cost());
-					ProtoReader.NoteObject(cost5, reader);
+					Cost cost = (obj = new Cost());
+					ProtoReader.NoteObject(cost, reader);
 				}
 				obj.id = reader.ReadInt32();
 				break;
@@ -247,8 +247,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Cost cost4 = (obj = new Cost());
-					ProtoReader.NoteObject(cost4, reader);
+					Cost cost = (obj = new Cost());
+					ProtoReader.NoteObject(cost, reader);
 				}
 				obj.count = reader.ReadInt32();
 				break;
@@ -267,8 +267,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Cost cost3 = (obj = new Cost());
-					ProtoReader.NoteObject(cost3, reader);
+					Cost cost = (obj = new Cost());
+					ProtoReader.NoteObject(cost, reader);
 				}
 				obj.fromStep = reader.ReadInt32();
 				break;
@@ -277,8 +277,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Cost cost2 = (obj = new Cost());
-					ProtoReader.NoteObject(cost2, reader);
+					Cost cost = (obj = new Cost());
+					ProtoReader.NoteObject(cost, reader);
 				}
 				obj.increase = reader.ReadInt32();
 				break;
@@ -287,8 +287,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Cost cost6 = (obj = new Cost());
-					ProtoReader.NoteObject(cost6, reader);
+					Cost cost = (obj = new Cost());
+					ProtoReader.NoteObject(cost, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -297,8 +297,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		}
 		if (obj == null)
 		{
-			Cost cost7 = (obj = new Cost());
-			ProtoReader.NoteObject(cost7, reader);
+			Cost cost = (obj = new Cost());
+			ProtoReader.NoteObject(cost, reader);
 		}
 		return obj;
 	}
@@ -307,27 +307,27 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Requirement))ThrowUnexpectedSubtype(typeof(GuildConfig.Requirement), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			int val2 = obj.subId;
-			if (val2 != 0)
+			int subId = obj.subId;
+			if (subId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(subId, writer);
 			}
 		}
 		{
-			int val3 = obj.value;
-			if (val3 != 0)
+			int value = obj.value;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val3, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -348,8 +348,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement3 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement3, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -358,8 +358,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement2 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement2, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.subId = reader.ReadInt32();
 				break;
@@ -368,8 +368,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement4 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement4, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				obj.value = reader.ReadInt32();
 				break;
@@ -378,8 +378,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Requirement requirement5 = (obj = new GuildConfig.Requirement());
-					ProtoReader.NoteObject(requirement5, reader);
+					GuildConfig.Requirement requirement = (obj = new GuildConfig.Requirement());
+					ProtoReader.NoteObject(requirement, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -402,53 +402,53 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(Reward))ThrowUnexpectedSubtype(typeof(Reward), obj.GetType());
 		{
-			int val = obj.id;
-			if (val != 0)
+			int id = obj.id;
+			if (id != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(id, writer);
 			}
 		}
 		{
-			int val2 = obj.level;
-			if (val2 != 0)
+			int level = obj.level;
+			if (level != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(level, writer);
 			}
 		}
 		{
-			int val3 = obj.breakthoughtLevel;
-			if (val3 != 0)
+			int breakthoughtLevel = obj.breakthoughtLevel;
+			if (breakthoughtLevel != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val3, writer);
+				ProtoWriter.WriteInt32(breakthoughtLevel, writer);
 			}
 		}
 		{
-			int val4 = obj.count;
-			if (val4 != 0)
+			int count = obj.count;
+			if (count != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val4, writer);
+				ProtoWriter.WriteInt32(count, writer);
 			}
 		}
 		{
 			// Possibility is written as Fixed32, always four bytes. -0f compares equal to 0f and
 			// is skipped, while NaN is not equal to zero and is written.
-			float val5 = obj.possibility;
-			if (val5 != 0f)
+			float possibility = obj.possibility;
+			if (possibility != 0f)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(val5, writer);
+				ProtoWriter.WriteSingle(possibility, writer);
 			}
 		}
 		{
-			bool val6 = obj.bind;
-			if (val6)
+			bool bind = obj.bind;
+			if (bind)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(val6, writer);
+				ProtoWriter.WriteBoolean(bind, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -465,8 +465,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward6 = (obj = new Reward());
-					ProtoReader.NoteObject(reward6, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				obj.id = reader.ReadInt32();
 				break;
@@ -475,8 +475,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward5 = (obj = new Reward());
-					ProtoReader.NoteObject(reward5, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				obj.level = reader.ReadInt32();
 				break;
@@ -495,8 +495,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward4 = (obj = new Reward());
-					ProtoReader.NoteObject(reward4, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				obj.count = reader.ReadInt32();
 				break;
@@ -505,8 +505,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward3 = (obj = new Reward());
-					ProtoReader.NoteObject(reward3, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				// Fixed32 matches the wire type Write uses for field 5. A Variant here would
 				// misread the four bytes.
@@ -517,8 +517,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward2 = (obj = new Reward());
-					ProtoReader.NoteObject(reward2, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				obj.bind = reader.ReadBoolean();
 				break;
@@ -527,8 +527,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Reward reward7 = (obj = new Reward());
-					ProtoReader.NoteObject(reward7, reader);
+					Reward reward = (obj = new Reward());
+					ProtoReader.NoteObject(reward, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -537,8 +537,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		}
 		if (obj == null)
 		{
-			Reward reward8 = (obj = new Reward());
-			ProtoReader.NoteObject(reward8, reader);
+			Reward reward = (obj = new Reward());
+			ProtoReader.NoteObject(reward, reader);
 		}
 		return obj;
 	}
@@ -547,50 +547,50 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Role))ThrowUnexpectedSubtype(typeof(GuildConfig.Role), obj.GetType());
 		{
-			int val = obj.id;
-			if (val != 0)
+			int id = obj.id;
+			if (id != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(id, writer);
 			}
 		}
 		{
 			// Null and empty names both skip field 2, so either one reads back as the instance's
 			// starting name.
-			string tmp = obj.name;
-			if (tmp != null && tmp != "")
+			string name = obj.name;
+			if (name != null && name != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
 		}
 		{
-			List<int> tmp2 = obj.rights;
-			if (tmp2 != null)
+			List<int> rights = obj.rights;
+			if (rights != null)
 			{
-				List<int> list = tmp2;
+				List<int> rightList = rights;
 				checked
 				{
 					// Each right is a separate field-3 entry. For example, rights [4, 7] give two
 					// headers and two varints.
-					using (List<int>.Enumerator enumerator = list.GetEnumerator())
+					using (List<int>.Enumerator enumerator = rightList.GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
-							int item = enumerator.Current;
+							int right = enumerator.Current;
 							ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-							ProtoWriter.WriteInt32(item, writer);
+							ProtoWriter.WriteInt32(right, writer);
 						}
 					}
 				}
 			}
 		}
 		{
-			int val2 = obj.maxInviteCount;
-			if (val2 != 0)
+			int maxInviteCount = obj.maxInviteCount;
+			if (maxInviteCount != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val2, writer);
+				ProtoWriter.WriteInt32(maxInviteCount, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -607,8 +607,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role4 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role4, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				obj.id = reader.ReadInt32();
 				break;
@@ -617,14 +617,14 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role5 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role5, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				// If ReadString returns null, the current name stays unchanged.
-				string text = reader.ReadString();
-				if (text != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					obj.name = text;
+					obj.name = name;
 				}
 				break;
 			}
@@ -632,13 +632,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role9 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role9, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
-				List<int> list = obj.rights;
-				if (list == null)
+				List<int> rights = obj.rights;
+				if (rights == null)
 				{
-					list = new List<int>();
+					rights = new List<int>();
 				}
 				// Field 3 is written unpacked, one Variant per value, but the reader also accepts
 				// the packed form (a single length-delimited block of varints). Data in either
@@ -648,7 +648,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					fieldNumber = reader.FieldNumber;
 					do
 					{
-						list.Add(reader.ReadInt32());
+						rights.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -660,7 +660,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list.Add(reader.ReadInt32());
+						rights.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -670,8 +670,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role3 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role3, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				obj.maxInviteCount = reader.ReadInt32();
 				break;
@@ -680,8 +680,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Role role7 = (obj = new GuildConfig.Role());
-					ProtoReader.NoteObject(role7, reader);
+					GuildConfig.Role role = (obj = new GuildConfig.Role());
+					ProtoReader.NoteObject(role, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -700,19 +700,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.RoleRight))ThrowUnexpectedSubtype(typeof(GuildConfig.RoleRight), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			string tmp = obj.desc;
-			if (tmp != null && tmp != "")
+			string desc = obj.desc;
+			if (desc != null && desc != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(desc, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -729,8 +729,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight2 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight2, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -739,13 +739,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight3 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight3, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string desc = reader.ReadString();
+				if (desc != null)
 				{
-					obj.desc = text;
+					obj.desc = desc;
 				}
 				break;
 			}
@@ -753,8 +753,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.RoleRight roleRight4 = (obj = new GuildConfig.RoleRight());
-					ProtoReader.NoteObject(roleRight4, reader);
+					GuildConfig.RoleRight roleRight = (obj = new GuildConfig.RoleRight());
+					ProtoReader.NoteObject(roleRight, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -773,38 +773,38 @@ public sealed partial class ClientCommon_c2 : TypeModel
 	{
 		if(obj.GetType()!= typeof(GuildConfig.Building))ThrowUnexpectedSubtype(typeof(GuildConfig.Building), obj.GetType());
 		{
-			int val = (int)obj.type;
-			if (val != (int)(0))
+			int type = obj.type;
+			if (type != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val, writer);
+				ProtoWriter.WriteInt32(type, writer);
 			}
 		}
 		{
-			string tmp = obj.name;
-			if (tmp != null && tmp != "")
+			string name = obj.name;
+			if (name != null && name != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(tmp, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
 		}
 		{
-			List<GuildConfig.Requirement> tmp2 = obj.openRequirements;
-			if (tmp2 != null)
+			List<GuildConfig.Requirement> openRequirements = obj.openRequirements;
+			if (openRequirements != null)
 			{
-				List<GuildConfig.Requirement> list = tmp2;
+				List<GuildConfig.Requirement> openRequirementList = openRequirements;
 				checked
 				{
-					using (List<GuildConfig.Requirement>.Enumerator enumerator = list.GetEnumerator())
+					using (List<GuildConfig.Requirement>.Enumerator enumerator = openRequirementList.GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
-							GuildConfig.Requirement item = enumerator.Current;
+							GuildConfig.Requirement requirement = enumerator.Current;
 							// Each open requirement is nested as its own length-delimited message
 							// under field 3, using the Requirement overload of Write.
 							ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-							SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-							Write(item, writer);
+							SubItemToken token = ProtoWriter.StartSubItem(requirement, writer);
+							Write(requirement, writer);
 							ProtoWriter.EndSubItem(token, writer);
 						}
 					}
@@ -812,34 +812,34 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			}
 		}
 		{
-			List<GuildConfig.BuildingLevel> tmp3 = obj.levels;
-			if (tmp3 != null)
+			List<GuildConfig.BuildingLevel> levels = obj.levels;
+			if (levels != null)
 			{
-				List<GuildConfig.BuildingLevel> list2 = tmp3;
+				List<GuildConfig.BuildingLevel> levelList = levels;
 				checked
 				{
-					using (List<GuildConfig.BuildingLevel>.Enumerator enumerator2 = list2.GetEnumerator())
+					using (List<GuildConfig.BuildingLevel>.Enumerator enumerator = levelList.GetEnumerator())
 					{
-						while (enumerator2.MoveNext())
+						while (enumerator.MoveNext())
 						{
-							GuildConfig.BuildingLevel item2 = enumerator2.Current;
+							GuildConfig.BuildingLevel buildingLevel = enumerator.Current;
 							// Levels follow the same pattern under field 4, one sub-message per
 							// entry in list order.
 							ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-							SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
-							Write(item2, writer);
-							ProtoWriter.EndSubItem(token2, writer);
+							SubItemToken token = ProtoWriter.StartSubItem(buildingLevel, writer);
+							Write(buildingLevel, writer);
+							ProtoWriter.EndSubItem(token, writer);
 						}
 					}
 				}
 			}
 		}
 		{
-			bool val2 = obj.open;
-			if (val2)
+			bool open = obj.open;
+			if (open)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(val2, writer);
+				ProtoWriter.WriteBoolean(open, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -856,8 +856,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building5 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building5, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				obj.type = reader.ReadInt32();
 				break;
@@ -866,13 +866,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building6 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building6, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					obj.name = text;
+					obj.name = name;
 				}
 				break;
 			}
@@ -883,21 +883,21 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					GuildConfig.Building building = (obj = new GuildConfig.Building());
 					ProtoReader.NoteObject(building, reader);
 				}
-				List<GuildConfig.Requirement> list = obj.openRequirements;
-				if (list == null)
+				List<GuildConfig.Requirement> openRequirements = obj.openRequirements;
+				if (openRequirements == null)
 				{
-					list = new List<GuildConfig.Requirement>();
+					openRequirements = new List<GuildConfig.Requirement>();
 				}
 				// Consecutive requirement entries are read in one pass. Each one is bracketed as a
 				// sub-item, so a short or overlong inner message is caught at EndSubItem.
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GuildConfig.Requirement> list4 = list;
+					List<GuildConfig.Requirement> openRequirementList = openRequirements;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					GuildConfig.Requirement item2 = Read((GuildConfig.Requirement)null, reader);
+					GuildConfig.Requirement requirement = Read((GuildConfig.Requirement)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list4.Add(item2);
+					openRequirementList.Add(requirement);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -906,23 +906,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building3 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building3, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
-				List<GuildConfig.BuildingLevel> list2 = obj.levels;
-				if (list2 == null)
+				List<GuildConfig.BuildingLevel> levels = obj.levels;
+				if (levels == null)
 				{
-					list2 = new List<GuildConfig.BuildingLevel>();
+					levels = new List<GuildConfig.BuildingLevel>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GuildConfig.BuildingLevel> list3 = list2;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					List<GuildConfig.BuildingLevel> levelList = levels;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// The cast selects the BuildingLevel overload of Read.
-					GuildConfig.BuildingLevel item = Read((GuildConfig.BuildingLevel)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					list3.Add(item);
+					GuildConfig.BuildingLevel buildingLevel = Read((GuildConfig.BuildingLevel)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					levelList.Add(buildingLevel);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -931,8 +931,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building4 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building4, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				obj.open = reader.ReadBoolean();
 				break;
@@ -941,8 +941,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					GuildConfig.Building building7 = (obj = new GuildConfig.Building());
-					ProtoReader.NoteObject(building7, reader);
+					GuildConfig.Building building = (obj = new GuildConfig.Building());
+					ProtoReader.NoteObject(building, reader);
 				}
 				reader.AppendExtensionData((IExtensible)obj);
 				break;
@@ -951,8 +951,8 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		}
 		if (obj == null)
 		{
-			GuildConfig.Building building2 = (obj = new GuildConfig.Building());
-			ProtoReader.NoteObject(building2, reader);
+			GuildConfig.Building building = (obj = new GuildConfig.Building());
+			ProtoReader.NoteObject(building, reader);
 		}
 		return obj;
 	}
