@@ -7,12 +7,12 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.GuildLevelConfig Read(global::ClientServerCommon.GuildConfig.GuildLevelConfig obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
         // the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
                 if(obj==null)
                 {
@@ -33,18 +33,18 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 obj = new global::ClientServerCommon.GuildConfig.GuildLevelConfig();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> item = obj.guildLevels;
-            if(item == null)
+            global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> guildLevels = obj.guildLevels;
+            if(guildLevels == null)
             {
-                item = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>();
+                guildLevels = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel>();
             }
             // The field number is kept so the inner loop can take every directly following entry
             // with the same number without going back through the outer dispatch. A later,
             // non-adjacent run of field 1 comes back through the outer loop.
-            int index2 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
-                global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> list = item;
+                global::System.Collections.Generic.List<global::ClientServerCommon.GuildConfig.GuildLevel> list = guildLevels;
                 // Each guild level is a length-prefixed sub-message. EndSubItem checks that the
                 // nested Read stopped exactly at the declared length, and a mismatch throws
                 // instead of misreading the next field.
@@ -55,7 +55,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(level);
             }
-            while(reader.TryReadFieldHeader(index2));
+            while(reader.TryReadFieldHeader(fieldNumber));
         }
         // A message with no fields still yields a new object, so callers get an instance with
         // default members rather than null.
@@ -74,8 +74,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written and a subclass throws. This model lists no subtypes, so a
         // subclass's extra members would otherwise be dropped without notice.
-        bool flag = obj.GetType() == typeof (global::ClientServerCommon.GuildConfig.GuildNews);
-        if(!flag)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.GuildConfig.GuildNews);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.GuildConfig.GuildNews), obj.GetType());
         int newsType = obj.newsType;
         if(newsType != 0)
@@ -103,12 +103,12 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.GuildConfig.GuildNews Read(global::ClientServerCommon.GuildConfig.GuildNews obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
-                if(num != 2)
+                if(field != 2)
                 {
                     if(obj==null)
                     {
@@ -146,8 +146,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ClientServerCommon.ClientConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        bool flag = obj.GetType() == typeof (global::ClientServerCommon.ClientConfig);
-        if(!flag)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.ClientConfig);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.ClientConfig), obj.GetType());
         string serverIp = obj.serverIP;
         // Null and empty are both omitted, so the two cannot be told apart after reading.
@@ -172,12 +172,12 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.ClientConfig Read(global::ClientServerCommon.ClientConfig obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
-                if(num != 2)
+                if(field != 2)
                 {
                     if(obj==null)
                     {
@@ -201,9 +201,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // The null check keeps the member's existing value if no string comes back.
-            string str = reader.ReadString();
-            if(str != null)
-                obj.serverIP = str;
+            string serverIPValue = reader.ReadString();
+            if(serverIPValue != null)
+                obj.serverIP = serverIPValue;
         }
         if(obj==null)
         {
@@ -219,14 +219,14 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ClientServerCommon.ItemConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        bool flag1 = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig);
-        if(!flag1)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.ItemConfig), obj.GetType());
-        global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> items1 = obj.items;
-        if(items1 != null)
+        global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> items = obj.items;
+        if(items != null)
         {
-            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> items2 = items1;
-            foreach (global::ClientServerCommon.ItemConfig.Item obj1 in items2)
+            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> list = items;
+            foreach (global::ClientServerCommon.ItemConfig.Item item in list)
             {
                 // Each Item gets its own field-1 header and length-prefixed body, one entry per
                 // list element. Null and empty lists both write nothing.
@@ -234,8 +234,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves the length prefix for the item body, and EndSubItem fills
                 // it in once the body size is known. The two calls must stay paired around the
                 // nested Write.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj1, writer);
-                Write(obj1, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -247,17 +247,17 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(avatarTrainItemId, writer);
         }
-        int throughItemId1 = obj.avatarBreakThroughItemId;
-        if(throughItemId1 != 0)
+        int avatarBreakThroughItemId = obj.avatarBreakThroughItemId;
+        if(avatarBreakThroughItemId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(throughItemId1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(avatarBreakThroughItemId, writer);
         }
-        int throughItemId2 = obj.equipmentBreakThroughItemId;
-        if(throughItemId2 != 0)
+        int equipmentBreakThroughItemId = obj.equipmentBreakThroughItemId;
+        if(equipmentBreakThroughItemId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(throughItemId2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(equipmentBreakThroughItemId, writer);
         }
         int cheerActiveItemId = obj.cheerActiveItemId;
         if(cheerActiveItemId != 0)
@@ -277,23 +277,23 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(bloodStoneItemId, writer);
         }
-        int giftItemId = obj.dailyTaskGiftItemId;
-        if(giftItemId != 0)
+        int dailyTaskGiftItemId = obj.dailyTaskGiftItemId;
+        if(dailyTaskGiftItemId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(giftItemId, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dailyTaskGiftItemId, writer);
         }
-        int meridianItemId1 = obj.changeMeridianItemId;
-        if(meridianItemId1 != 0)
+        int changeMeridianItemId = obj.changeMeridianItemId;
+        if(changeMeridianItemId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(meridianItemId1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(changeMeridianItemId, writer);
         }
-        int meridianItemId2 = obj.nurseMeridianItemId;
-        if(meridianItemId2 != 0)
+        int nurseMeridianItemId = obj.nurseMeridianItemId;
+        if(nurseMeridianItemId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(meridianItemId2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(nurseMeridianItemId, writer);
         }
         int cycleItemId = obj.cycleItemId;
         if(cycleItemId != 0)
@@ -331,17 +331,17 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(towerBadgeId, writer);
         }
-        global::System.Collections.Generic.List<int> specialConsumTypes1 = obj.specialConsumTypes;
-        if(specialConsumTypes1 != null)
+        global::System.Collections.Generic.List<int> specialConsumTypes = obj.specialConsumTypes;
+        if(specialConsumTypes != null)
         {
-            global::System.Collections.Generic.List<int> specialConsumTypes2 = specialConsumTypes1;
+            global::System.Collections.Generic.List<int> list = specialConsumTypes;
             // Values are written unpacked, with one header per value. For example, [3, 5] becomes
             // 0x88 0x01 0x03 0x88 0x01 0x05, because field 17 as Varint is key 136, a two-byte
             // varint.
-            foreach (int num in specialConsumTypes2)
+            foreach (int specialConsumType in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(specialConsumType, writer);
             }
         }
         // Unknown fields collected on read are appended after field 17.
@@ -353,42 +353,42 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.ItemConfig Read(global::ClientServerCommon.ItemConfig obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num1;
-        while ((num1 = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num1 != 1)
+            if(field != 1)
             {
-                if(num1 != 2)
+                if(field != 2)
                 {
-                    if(num1 != 3)
+                    if(field != 3)
                     {
-                        if(num1 != 4)
+                        if(field != 4)
                         {
-                            if(num1 != 5)
+                            if(field != 5)
                             {
-                                if(num1 != 6)
+                                if(field != 6)
                                 {
-                                    if(num1 != 7)
+                                    if(field != 7)
                                     {
-                                        if(num1 != 8)
+                                        if(field != 8)
                                         {
-                                            if(num1 != 9)
+                                            if(field != 9)
                                             {
-                                                if(num1 != 10)
+                                                if(field != 10)
                                                 {
-                                                    if(num1 != 11)
+                                                    if(field != 11)
                                                     {
-                                                        if(num1 != 12)
+                                                        if(field != 12)
                                                         {
-                                                            if(num1 != 13)
+                                                            if(field != 13)
                                                             {
-                                                                if(num1 != 14)
+                                                                if(field != 14)
                                                                 {
-                                                                    if(num1 != 15)
+                                                                    if(field != 15)
                                                                     {
-                                                                        if(num1 != 16)
+                                                                        if(field != 16)
                                                                         {
-                                                                            if(num1 != 17)
+                                                                            if(field != 17)
                                                                             {
                                                                                 if(obj==null)
                                                                                 {
@@ -403,10 +403,10 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                                                                                 obj = new global::ClientServerCommon.ItemConfig();
                                                                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                                                             }
-                                                                            global::System.Collections.Generic.List<int> collection = obj.specialConsumTypes;
-                                                                            if(collection == null)
+                                                                            global::System.Collections.Generic.List<int> specialConsumTypes = obj.specialConsumTypes;
+                                                                            if(specialConsumTypes == null)
                                                                             {
-                                                                                collection = new global::System.Collections.Generic.List<int>();
+                                                                                specialConsumTypes = new global::System.Collections.Generic.List<int>();
                                                                             }
                                                                             // Field 17 may arrive packed or unpacked, so data
                                                                             // from either encoding loads. A length-delimited
@@ -418,14 +418,14 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                                                                                 // In unpacked form each value has its own header,
                                                                                 // and directly following values with the same number
                                                                                 // are consumed in this loop.
-                                                                                int index2 = reader.FieldNumber;
+                                                                                int specialConsumTypesField = reader.FieldNumber;
                                                                                 do
                                                                                 {
-                                                                                    int num2 = reader.ReadInt32();
-                                                                                    global::System.Collections.Generic.List<int> source = collection;
-                                                                                    source.Add(num2);
+                                                                                    int specialConsumType = reader.ReadInt32();
+                                                                                    global::System.Collections.Generic.List<int> list = specialConsumTypes;
+                                                                                    list.Add(specialConsumType);
                                                                                 }
-                                                                                while(reader.TryReadFieldHeader(index2));
+                                                                                while(reader.TryReadFieldHeader(specialConsumTypesField));
                                                                             }
                                                                             else
                                                                             {
@@ -435,9 +435,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                                                                                 // nothing.
                                                                                 while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                                                                 {
-                                                                                    int num3 = reader.ReadInt32();
-                                                                                    global::System.Collections.Generic.List<int> source = collection;
-                                                                                    source.Add(num3);
+                                                                                    int specialConsumType = reader.ReadInt32();
+                                                                                    global::System.Collections.Generic.List<int> list = specialConsumTypes;
+                                                                                    list.Add(specialConsumType);
                                                                                 }
                                                                                 // EndSubItem verifies that the packed block was
                                                                                 // consumed exactly to its declared length.
@@ -570,17 +570,17 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 obj = new global::ClientServerCommon.ItemConfig();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> collection1 = obj.items;
-            if(collection1 == null)
+            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> items = obj.items;
+            if(items == null)
             {
-                collection1 = new global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item>();
+                items = new global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item>();
             }
             // Adjacent item entries are read in one pass. Later field-1 runs re-enter through the
             // outer loop and read further entries.
-            int index3 = reader.FieldNumber;
+            int itemsField = reader.FieldNumber;
             do
             {
-                global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> list = collection1;
+                global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Item> list = items;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Each entry is read into a fresh Item rather than merged into one already in the
                 // list.
@@ -588,7 +588,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(item);
             }
-            while(reader.TryReadFieldHeader(index3));
+            while(reader.TryReadFieldHeader(itemsField));
         }
         if(obj==null)
         {
@@ -603,8 +603,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ClientServerCommon.ItemConfig.Group obj, global::ProtoBuf.ProtoWriter writer)
     {
-        bool flag = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig.Group);
-        if(!flag)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig.Group);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.ItemConfig.Group), obj.GetType());
         string name = obj.name;
         if(name != null && name != "")
@@ -618,30 +618,30 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(desc, writer);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList1 = obj.consumeReward;
-        if(rewardList1 != null)
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> consumeReward = obj.consumeReward;
+        if(consumeReward != null)
         {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList2 = rewardList1;
-            foreach (global::ClientServerCommon.Reward reward in rewardList2)
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list = consumeReward;
+            foreach (global::ClientServerCommon.Reward reward in list)
             {
                 // Each consume reward is its own length-prefixed field-3 entry. The nested Write
                 // is bracketed by StartSubItem and EndSubItem so its length can be filled in.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) reward, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
                 Write(reward, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList3 = obj.fixReward;
-        if(rewardList3 != null)
+        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixReward = obj.fixReward;
+        if(fixReward != null)
         {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList2 = rewardList3;
-            foreach (global::ClientServerCommon.Reward reward in rewardList2)
+            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list = fixReward;
+            foreach (global::ClientServerCommon.Reward reward in list)
             {
                 // Fix rewards use field 4. Keeping this number distinct from 3 is what lets Read
                 // route each reward to the right list.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) reward, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
                 Write(reward, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -654,16 +654,16 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ClientServerCommon.ItemConfig.Group Read(global::ClientServerCommon.ItemConfig.Group obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if(num != 1)
+            if(field != 1)
             {
-                if(num != 2)
+                if(field != 2)
                 {
-                    if(num != 3)
+                    if(field != 3)
                     {
-                        if(num != 4)
+                        if(field != 4)
                         {
                             if(obj==null)
                             {
@@ -678,23 +678,23 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                             obj = new global::ClientServerCommon.ItemConfig.Group();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list = obj.fixReward;
-                        if(list == null)
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> fixReward = obj.fixReward;
+                        if(fixReward == null)
                         {
-                            list = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                            fixReward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                         }
-                        int index2 = reader.FieldNumber;
+                        int fixRewardField = reader.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList = list;
+                            global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list = fixReward;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each reward entry is read into a new Reward, never merged into an
                             // existing one.
                             global::ClientServerCommon.Reward reward = Read((global::ClientServerCommon.Reward)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            rewardList.Add(reward);
+                            list.Add(reward);
                         }
-                        while(reader.TryReadFieldHeader(index2));
+                        while(reader.TryReadFieldHeader(fixRewardField));
                         continue;
                     }
                     if(obj==null)
@@ -702,21 +702,21 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         obj = new global::ClientServerCommon.ItemConfig.Group();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list1 = obj.consumeReward;
-                    if(list1 == null)
+                    global::System.Collections.Generic.List<global::ClientServerCommon.Reward> consumeReward = obj.consumeReward;
+                    if(consumeReward == null)
                     {
-                        list1 = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                        consumeReward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                     }
-                    int index4 = reader.FieldNumber;
+                    int consumeRewardField = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewardList = list1;
+                        global::System.Collections.Generic.List<global::ClientServerCommon.Reward> list = consumeReward;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::ClientServerCommon.Reward reward = Read((global::ClientServerCommon.Reward)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        rewardList.Add(reward);
+                        list.Add(reward);
                     }
-                    while(reader.TryReadFieldHeader(index4));
+                    while(reader.TryReadFieldHeader(consumeRewardField));
                     continue;
                 }
                 if(obj==null)
@@ -754,14 +754,14 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ClientServerCommon.ItemConfig.Item obj, global::ProtoBuf.ProtoWriter writer)
     {
-        bool flag = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig.Item);
-        if(!flag)
+        bool isExactType = obj.GetType() == typeof (global::ClientServerCommon.ItemConfig.Item);
+        if(!isExactType)
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ClientServerCommon.ItemConfig.Item), obj.GetType());
-        int num1 = obj.id;
-        if(num1 != 0)
+        int id = obj.id;
+        if(id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         bool hideInPackage = obj.hideInPackage;
         // False is the default and is not written. True writes field 2 as varint 1, which is the
@@ -773,11 +773,11 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
         }
         // A zero maxUseCount is omitted, like playerLevel, vipLevel and sortIdx below. Reading it
         // back gives the member's initial value.
-        int num2 = obj.maxUseCount;
-        if(num2 != 0)
+        int maxUseCount = obj.maxUseCount;
+        if(maxUseCount != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxUseCount, writer);
         }
         int playerLevel = obj.playerLevel;
         if(playerLevel != 0)
@@ -797,38 +797,38 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(cannotUseTip, writer);
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costList1 = obj.consumeCost;
-        if(costList1 != null)
+        global::System.Collections.Generic.List<global::ClientServerCommon.Cost> consumeCost = obj.consumeCost;
+        if(consumeCost != null)
         {
-            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> costList2 = costList1;
-            foreach (global::ClientServerCommon.Cost cost in costList2)
+            global::System.Collections.Generic.List<global::ClientServerCommon.Cost> list = consumeCost;
+            foreach (global::ClientServerCommon.Cost cost in list)
             {
                 // Each cost is a length-prefixed field-7 sub-message written by the Cost overload.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) cost, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, writer);
                 Write(cost, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Group> groupList1 = obj.consumeRewardGroup;
-        if(groupList1 != null)
+        global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Group> consumeRewardGroup = obj.consumeRewardGroup;
+        if(consumeRewardGroup != null)
         {
-            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Group> groupList2 = groupList1;
-            foreach (global::ClientServerCommon.ItemConfig.Group group in groupList2)
+            global::System.Collections.Generic.List<global::ClientServerCommon.ItemConfig.Group> list = consumeRewardGroup;
+            foreach (global::ClientServerCommon.ItemConfig.Group group in list)
             {
                 // Each reward group is a field-8 sub-message whose body is the Group layout
                 // written above, with its own nested reward lists.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) group, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(group, writer);
                 Write(group, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int num3 = obj.sortIdx;
-        if(num3 != 0)
+        int sortIdx = obj.sortIdx;
+        if(sortIdx != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sortIdx, writer);
         }
         // Unknown fields from a previous read are re-emitted last, after sortIdx.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);

@@ -21,35 +21,33 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					BattleScore battleScore2;
+					BattleScore battleScore;
 					// NoteObject registers the instance with the reader as soon as it exists,
 					// before any field is set. The object is only created once a field arrives.
-					ProtoReader.NoteObject(battleScore2 = new BattleScore(), reader);
-					obj = battleScore2;
+					ProtoReader.NoteObject(battleScore = new BattleScore(), reader);
+					obj = battleScore;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.star2Factor = num;
+				int star2Factor = reader.ReadInt32();
+				obj.star2Factor = star2Factor;
 				continue;
 			}
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					BattleScore battleScore2;
-					ProtoReader.NoteObject(battleScore2 = new BattleScore(), reader);
-					obj = battleScore2;
+					BattleScore battleScore;
+					ProtoReader.NoteObject(battleScore = new BattleScore(), reader);
+					obj = battleScore;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.star3Factor = num;
+				int star3Factor = reader.ReadInt32();
+				obj.star3Factor = star3Factor;
 				continue;
 			}
 			if (obj == null)
 			{
-				BattleScore battleScore2;
-				ProtoReader.NoteObject(battleScore2 = new BattleScore(), reader);
-				obj = battleScore2;
+				BattleScore battleScore;
+				ProtoReader.NoteObject(battleScore = new BattleScore(), reader);
+				obj = battleScore;
 			}
 			// Unrecognised fields are kept on the object so Write can emit them again; without
 			// this a read-then-write would drop them.
@@ -59,9 +57,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		// returns null.
 		if (obj == null)
 		{
-			BattleScore battleScore2;
-			ProtoReader.NoteObject(battleScore2 = new BattleScore(), reader);
-			obj = battleScore2;
+			BattleScore battleScore;
+			ProtoReader.NoteObject(battleScore = new BattleScore(), reader);
+			obj = battleScore;
 		}
 		return obj;
 	}
@@ -80,23 +78,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		// A field holding its default (0, false, null or empty) is omitted. The reader then leaves
 		// the member at whatever a new object holds, so a zero survives a round trip only if that
 		// is also zero.
-		int num = obj.robberMaxNum;
-		if (num != 0)
+		int robberMaxNum = obj.robberMaxNum;
+		if (robberMaxNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(robberMaxNum, writer);
 		}
-		int num2 = obj.robberShowNum;
-		if (num2 != 0)
+		int robberShowNum = obj.robberShowNum;
+		if (robberShowNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(robberShowNum, writer);
 		}
-		int num3 = obj.robShowNum;
-		if (num3 != 0)
+		int robShowNum = obj.robShowNum;
+		if (robShowNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(robShowNum, writer);
 		}
 		Cost cost = obj.cost;
 		if (cost != null)
@@ -108,35 +106,35 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			Write(cost, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		string text = obj.randRateExpression;
+		string randRateExpression = obj.randRateExpression;
 		// Null and empty strings are both omitted, so the two cannot be told apart after a round
 		// trip.
-		if (text != null && text != "")
+		if (randRateExpression != null && randRateExpression != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(randRateExpression, writer);
 		}
 		// A negative int32 is written as a sign-extended varint and takes ten bytes on the wire.
-		int num6 = obj.dLevelLower;
-		if (num6 != 0)
+		int dLevelLower = obj.dLevelLower;
+		if (dLevelLower != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(dLevelLower, writer);
 		}
-		int num7 = obj.dLevelUpper;
-		if (num7 != 0)
+		int dLevelUpper = obj.dLevelUpper;
+		if (dLevelUpper != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(dLevelUpper, writer);
 		}
-		float num8 = obj.combatLoserGiveFactor_Experience;
+		float combatLoserGiveFactor_Experience = obj.combatLoserGiveFactor_Experience;
 		// Negative zero compares equal to 0f, so it is omitted as well.
-		if (num8 != 0f)
+		if (combatLoserGiveFactor_Experience != 0f)
 		{
 			// Floats use the fixed four-byte encoding whatever their value; the reader must use
 			// ReadSingle to match.
 			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(num8, writer);
+			ProtoWriter.WriteSingle(combatLoserGiveFactor_Experience, writer);
 		}
 		// Preserved unknown fields are appended after all known fields, so they always follow
 		// fields 1 to 8 in the output.
@@ -155,48 +153,45 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.robberMaxNum = num;
+				int robberMaxNum = reader.ReadInt32();
+				obj.robberMaxNum = robberMaxNum;
 				continue;
 			}
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.robberShowNum = num;
+				int robberShowNum = reader.ReadInt32();
+				obj.robberShowNum = robberShowNum;
 				continue;
 			}
 			if (reader.FieldNumber == 3)
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.robShowNum = num;
+				int robShowNum = reader.ReadInt32();
+				obj.robShowNum = robShowNum;
 				continue;
 			}
 			if (reader.FieldNumber == 4)
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// Passing the current cost lets the nested message merge into an instance already
@@ -213,15 +208,15 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				string text;
+				string randRateExpression;
 				// A null string from the reader keeps the previous value rather than clearing it.
-				if ((text = reader.ReadString()) != null)
+				if ((randRateExpression = reader.ReadString()) != null)
 				{
-					obj.randRateExpression = text;
+					obj.randRateExpression = randRateExpression;
 				}
 				continue;
 			}
@@ -229,52 +224,50 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.dLevelLower = num;
+				int dLevelLower = reader.ReadInt32();
+				obj.dLevelLower = dLevelLower;
 				continue;
 			}
 			if (reader.FieldNumber == 7)
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.dLevelUpper = num;
+				int dLevelUpper = reader.ReadInt32();
+				obj.dLevelUpper = dLevelUpper;
 				continue;
 			}
 			if (reader.FieldNumber == 8)
 			{
 				if (obj == null)
 				{
-					RobConfig robConfig2;
-					ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-					obj = robConfig2;
+					RobConfig robConfig;
+					ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+					obj = robConfig;
 				}
 				obj.combatLoserGiveFactor_Experience = reader.ReadSingle();
 				continue;
 			}
 			if (obj == null)
 			{
-				RobConfig robConfig2;
-				ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-				obj = robConfig2;
+				RobConfig robConfig;
+				ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+				obj = robConfig;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			RobConfig robConfig2;
-			ProtoReader.NoteObject(robConfig2 = new RobConfig(), reader);
-			obj = robConfig2;
+			RobConfig robConfig;
+			ProtoReader.NoteObject(robConfig = new RobConfig(), reader);
+			obj = robConfig;
 		}
 		return obj;
 	}
@@ -288,17 +281,17 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RecoveryItem), obj.GetType());
 		}
-		int num = obj.type;
-		if (num != 0)
+		int type = obj.type;
+		if (type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(type, writer);
 		}
-		int num2 = obj.goodsId;
-		if (num2 != 0)
+		int goodsId = obj.goodsId;
+		if (goodsId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(goodsId, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -315,41 +308,39 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RecoveryItem recoveryItem2;
-					ProtoReader.NoteObject(recoveryItem2 = new RecoveryItem(), reader);
-					obj = recoveryItem2;
+					RecoveryItem recoveryItem;
+					ProtoReader.NoteObject(recoveryItem = new RecoveryItem(), reader);
+					obj = recoveryItem;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.type = num;
+				int type = reader.ReadInt32();
+				obj.type = type;
 				continue;
 			}
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					RecoveryItem recoveryItem2;
-					ProtoReader.NoteObject(recoveryItem2 = new RecoveryItem(), reader);
-					obj = recoveryItem2;
+					RecoveryItem recoveryItem;
+					ProtoReader.NoteObject(recoveryItem = new RecoveryItem(), reader);
+					obj = recoveryItem;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.goodsId = num;
+				int goodsId = reader.ReadInt32();
+				obj.goodsId = goodsId;
 				continue;
 			}
 			if (obj == null)
 			{
-				RecoveryItem recoveryItem2;
-				ProtoReader.NoteObject(recoveryItem2 = new RecoveryItem(), reader);
-				obj = recoveryItem2;
+				RecoveryItem recoveryItem;
+				ProtoReader.NoteObject(recoveryItem = new RecoveryItem(), reader);
+				obj = recoveryItem;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			RecoveryItem recoveryItem2;
-			ProtoReader.NoteObject(recoveryItem2 = new RecoveryItem(), reader);
-			obj = recoveryItem2;
+			RecoveryItem recoveryItem;
+			ProtoReader.NoteObject(recoveryItem = new RecoveryItem(), reader);
+			obj = recoveryItem;
 		}
 		return obj;
 	}
@@ -372,12 +363,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					RecoveryItem obj2 = enumerator.Current;
+					RecoveryItem recoveryItem = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					// Each item is wrapped as a length-prefixed sub-message so the reader knows
 					// where it ends.
-					SubItemToken token = ProtoWriter.StartSubItem(obj2, writer);
-					Write(obj2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(recoveryItem, writer);
+					Write(recoveryItem, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -396,14 +387,14 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RecoveryConfig recoveryConfig2;
-					ProtoReader.NoteObject(recoveryConfig2 = new RecoveryConfig(), reader);
-					obj = recoveryConfig2;
+					RecoveryConfig recoveryConfig;
+					ProtoReader.NoteObject(recoveryConfig = new RecoveryConfig(), reader);
+					obj = recoveryConfig;
 				}
-				List<RecoveryItem> list;
-				if ((list = obj.recoveryItems) == null)
+				List<RecoveryItem> recoveryItems;
+				if ((recoveryItems = obj.recoveryItems) == null)
 				{
-					list = new List<RecoveryItem>();
+					recoveryItems = new List<RecoveryItem>();
 				}
 				// The field number is saved so TryReadFieldHeader can consume back-to-back entries
 				// of the same repeated field in one pass. A field-1 entry that comes after some
@@ -411,14 +402,14 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<RecoveryItem> list2 = list;
+					List<RecoveryItem> list = recoveryItems;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh object (null is passed), so every field-1
 					// entry yields its own item, in stream order, and never merges into an earlier
 					// one.
 					RecoveryItem item = Read((RecoveryItem)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -426,18 +417,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					RecoveryConfig recoveryConfig2;
-					ProtoReader.NoteObject(recoveryConfig2 = new RecoveryConfig(), reader);
-					obj = recoveryConfig2;
+					RecoveryConfig recoveryConfig;
+					ProtoReader.NoteObject(recoveryConfig = new RecoveryConfig(), reader);
+					obj = recoveryConfig;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			RecoveryConfig recoveryConfig3;
-			ProtoReader.NoteObject(recoveryConfig3 = new RecoveryConfig(), reader);
-			obj = recoveryConfig3;
+			RecoveryConfig recoveryConfig;
+			ProtoReader.NoteObject(recoveryConfig = new RecoveryConfig(), reader);
+			obj = recoveryConfig;
 		}
 		return obj;
 	}
@@ -451,30 +442,30 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(CombatSkipSetting), obj.GetType());
 		}
-		int num = obj.combatType;
-		if (num != 0)
+		int combatType = obj.combatType;
+		if (combatType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(combatType, writer);
 		}
-		int num2 = obj.rating;
-		if (num2 != 0)
+		int rating = obj.rating;
+		if (rating != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(rating, writer);
 		}
-		bool flag = obj.canSkip;
+		bool canSkip = obj.canSkip;
 		// False is not written, so false and absent read back the same.
-		if (flag)
+		if (canSkip)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag, writer);
+			ProtoWriter.WriteBoolean(canSkip, writer);
 		}
-		int num3 = obj.delayTime;
-		if (num3 != 0)
+		int delayTime = obj.delayTime;
+		if (delayTime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(delayTime, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -490,67 +481,64 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					CombatSkipSetting combatSkipSetting2;
-					ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-					obj = combatSkipSetting2;
+					CombatSkipSetting combatSkipSetting;
+					ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+					obj = combatSkipSetting;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.combatType = num;
+				int combatType = reader.ReadInt32();
+				obj.combatType = combatType;
 				continue;
 			}
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					CombatSkipSetting combatSkipSetting2;
-					ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-					obj = combatSkipSetting2;
+					CombatSkipSetting combatSkipSetting;
+					ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+					obj = combatSkipSetting;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.rating = num;
+				int rating = reader.ReadInt32();
+				obj.rating = rating;
 				continue;
 			}
 			if (reader.FieldNumber == 3)
 			{
 				if (obj == null)
 				{
-					CombatSkipSetting combatSkipSetting2;
-					ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-					obj = combatSkipSetting2;
+					CombatSkipSetting combatSkipSetting;
+					ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+					obj = combatSkipSetting;
 				}
-				bool flag;
-				bool flag2 = flag = reader.ReadBoolean();
-				obj.canSkip = flag;
+				bool canSkip;
+				bool unused = canSkip = reader.ReadBoolean();
+				obj.canSkip = canSkip;
 				continue;
 			}
 			if (reader.FieldNumber == 4)
 			{
 				if (obj == null)
 				{
-					CombatSkipSetting combatSkipSetting2;
-					ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-					obj = combatSkipSetting2;
+					CombatSkipSetting combatSkipSetting;
+					ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+					obj = combatSkipSetting;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.delayTime = num;
+				int delayTime = reader.ReadInt32();
+				obj.delayTime = delayTime;
 				continue;
 			}
 			if (obj == null)
 			{
-				CombatSkipSetting combatSkipSetting2;
-				ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-				obj = combatSkipSetting2;
+				CombatSkipSetting combatSkipSetting;
+				ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+				obj = combatSkipSetting;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			CombatSkipSetting combatSkipSetting2;
-			ProtoReader.NoteObject(combatSkipSetting2 = new CombatSkipSetting(), reader);
-			obj = combatSkipSetting2;
+			CombatSkipSetting combatSkipSetting;
+			ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
+			obj = combatSkipSetting;
 		}
 		return obj;
 	}
@@ -564,23 +552,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Setting), obj.GetType());
 		}
-		string text = obj.forumURL;
-		if (text != null && text != "")
+		string forumURL = obj.forumURL;
+		if (forumURL != null && forumURL != "")
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(forumURL, writer);
 		}
-		string text2 = obj.officialInfo;
-		if (text2 != null && text2 != "")
+		string officialInfo = obj.officialInfo;
+		if (officialInfo != null && officialInfo != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(officialInfo, writer);
 		}
-		bool flag = obj.showInvite;
-		if (flag)
+		bool showInvite = obj.showInvite;
+		if (showInvite)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag, writer);
+			ProtoWriter.WriteBoolean(showInvite, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -597,9 +585,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Setting setting2;
-					ProtoReader.NoteObject(setting2 = new Setting(), reader);
-					obj = setting2;
+					Setting setting;
+					ProtoReader.NoteObject(setting = new Setting(), reader);
+					obj = setting;
 				}
 				if ((text = reader.ReadString()) != null)
 				{
@@ -611,9 +599,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Setting setting2;
-					ProtoReader.NoteObject(setting2 = new Setting(), reader);
-					obj = setting2;
+					Setting setting;
+					ProtoReader.NoteObject(setting = new Setting(), reader);
+					obj = setting;
 				}
 				if ((text = reader.ReadString()) != null)
 				{
@@ -625,28 +613,28 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					Setting setting2;
-					ProtoReader.NoteObject(setting2 = new Setting(), reader);
-					obj = setting2;
+					Setting setting;
+					ProtoReader.NoteObject(setting = new Setting(), reader);
+					obj = setting;
 				}
-				bool flag;
-				bool flag2 = flag = reader.ReadBoolean();
-				obj.showInvite = flag;
+				bool showInvite;
+				bool unused = showInvite = reader.ReadBoolean();
+				obj.showInvite = showInvite;
 				continue;
 			}
 			if (obj == null)
 			{
-				Setting setting2;
-				ProtoReader.NoteObject(setting2 = new Setting(), reader);
-				obj = setting2;
+				Setting setting;
+				ProtoReader.NoteObject(setting = new Setting(), reader);
+				obj = setting;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			Setting setting2;
-			ProtoReader.NoteObject(setting2 = new Setting(), reader);
-			obj = setting2;
+			Setting setting;
+			ProtoReader.NoteObject(setting = new Setting(), reader);
+			obj = setting;
 		}
 		return obj;
 	}
@@ -660,17 +648,17 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(OfficialSetting), obj.GetType());
 		}
-		int num = obj.type;
-		if (num != 0)
+		int type = obj.type;
+		if (type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(type, writer);
 		}
-		string text;
-		if ((text = obj.value) != null && text != "")
+		string valueText;
+		if ((valueText = obj.value) != null && valueText != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(valueText, writer);
 		}
 		List<ChannelSetting> channelSetting;
 		// A null channel list writes nothing.
@@ -681,11 +669,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					ChannelSetting obj2 = enumerator.Current;
+					ChannelSetting channel = enumerator.Current;
 					// Each channel is a length-prefixed sub-message under field 3.
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(obj2, writer);
-					Write(obj2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(channel, writer);
+					Write(channel, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -704,27 +692,26 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					OfficialSetting officialSetting2;
-					ProtoReader.NoteObject(officialSetting2 = new OfficialSetting(), reader);
-					obj = officialSetting2;
+					OfficialSetting officialSetting;
+					ProtoReader.NoteObject(officialSetting = new OfficialSetting(), reader);
+					obj = officialSetting;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.type = num;
+				int type = reader.ReadInt32();
+				obj.type = type;
 				continue;
 			}
-			string text;
+			string valueText;
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					OfficialSetting officialSetting2;
-					ProtoReader.NoteObject(officialSetting2 = new OfficialSetting(), reader);
-					obj = officialSetting2;
+					OfficialSetting officialSetting;
+					ProtoReader.NoteObject(officialSetting = new OfficialSetting(), reader);
+					obj = officialSetting;
 				}
-				if ((text = reader.ReadString()) != null)
+				if ((valueText = reader.ReadString()) != null)
 				{
-					obj.value = text;
+					obj.value = valueText;
 				}
 				continue;
 			}
@@ -732,26 +719,26 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					OfficialSetting officialSetting2;
-					ProtoReader.NoteObject(officialSetting2 = new OfficialSetting(), reader);
-					obj = officialSetting2;
+					OfficialSetting officialSetting;
+					ProtoReader.NoteObject(officialSetting = new OfficialSetting(), reader);
+					obj = officialSetting;
 				}
-				List<ChannelSetting> list;
-				if ((list = obj.channelSetting) == null)
+				List<ChannelSetting> channelSetting;
+				if ((channelSetting = obj.channelSetting) == null)
 				{
-					list = new List<ChannelSetting>();
+					channelSetting = new List<ChannelSetting>();
 				}
 				// Saved so consecutive field-3 entries are consumed in one pass.
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<ChannelSetting> list2 = list;
+					List<ChannelSetting> list = channelSetting;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each channel entry is read into a fresh object, never merged into an
 					// existing one.
 					ChannelSetting item = Read((ChannelSetting)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -759,18 +746,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					OfficialSetting officialSetting2;
-					ProtoReader.NoteObject(officialSetting2 = new OfficialSetting(), reader);
-					obj = officialSetting2;
+					OfficialSetting officialSetting;
+					ProtoReader.NoteObject(officialSetting = new OfficialSetting(), reader);
+					obj = officialSetting;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			OfficialSetting officialSetting3;
-			ProtoReader.NoteObject(officialSetting3 = new OfficialSetting(), reader);
-			obj = officialSetting3;
+			OfficialSetting officialSetting;
+			ProtoReader.NoteObject(officialSetting = new OfficialSetting(), reader);
+			obj = officialSetting;
 		}
 		return obj;
 	}
@@ -784,17 +771,17 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ChannelSetting), obj.GetType());
 		}
-		int num = obj.channelId;
-		if (num != 0)
+		int channelId = obj.channelId;
+		if (channelId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(channelId, writer);
 		}
-		string text;
-		if ((text = obj.value) != null && text != "")
+		string valueText;
+		if ((valueText = obj.value) != null && valueText != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(valueText, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -810,43 +797,42 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				if (obj == null)
 				{
-					ChannelSetting channelSetting2;
-					ProtoReader.NoteObject(channelSetting2 = new ChannelSetting(), reader);
-					obj = channelSetting2;
+					ChannelSetting channelSetting;
+					ProtoReader.NoteObject(channelSetting = new ChannelSetting(), reader);
+					obj = channelSetting;
 				}
-				int num;
-				int num2 = num = reader.ReadInt32();
-				obj.channelId = num;
+				int channelId = reader.ReadInt32();
+				obj.channelId = channelId;
 				continue;
 			}
-			string text;
+			string valueText;
 			if (reader.FieldNumber == 2)
 			{
 				if (obj == null)
 				{
-					ChannelSetting channelSetting2;
-					ProtoReader.NoteObject(channelSetting2 = new ChannelSetting(), reader);
-					obj = channelSetting2;
+					ChannelSetting channelSetting;
+					ProtoReader.NoteObject(channelSetting = new ChannelSetting(), reader);
+					obj = channelSetting;
 				}
-				if ((text = reader.ReadString()) != null)
+				if ((valueText = reader.ReadString()) != null)
 				{
-					obj.value = text;
+					obj.value = valueText;
 				}
 				continue;
 			}
 			if (obj == null)
 			{
-				ChannelSetting channelSetting2;
-				ProtoReader.NoteObject(channelSetting2 = new ChannelSetting(), reader);
-				obj = channelSetting2;
+				ChannelSetting channelSetting;
+				ProtoReader.NoteObject(channelSetting = new ChannelSetting(), reader);
+				obj = channelSetting;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			ChannelSetting channelSetting2;
-			ProtoReader.NoteObject(channelSetting2 = new ChannelSetting(), reader);
-			obj = channelSetting2;
+			ChannelSetting channelSetting;
+			ProtoReader.NoteObject(channelSetting = new ChannelSetting(), reader);
+			obj = channelSetting;
 		}
 		return obj;
 	}
@@ -870,32 +856,32 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int num = enumerator.Current;
+					int avatarResourceId = enumerator.Current;
 					// Repeated ints are written unpacked: every element gets its own header, and
 					// unlike the scalar fields a zero element is still written, so [3, 0] becomes
 					// two field-1 entries.
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num, writer);
+					ProtoWriter.WriteInt32(avatarResourceId, writer);
 				}
 			}
 		}
-		int num2 = obj.selectPlayerAvatarTutorialId;
-		if (num2 != 0)
+		int selectPlayerAvatarTutorialId = obj.selectPlayerAvatarTutorialId;
+		if (selectPlayerAvatarTutorialId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(selectPlayerAvatarTutorialId, writer);
 		}
-		int num3 = obj.forceTutorialEndId;
-		if (num3 != 0)
+		int forceTutorialEndId = obj.forceTutorialEndId;
+		if (forceTutorialEndId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(forceTutorialEndId, writer);
 		}
-		int num4 = obj.tutorialAnimationId;
-		if (num4 != 0)
+		int tutorialAnimationId = obj.tutorialAnimationId;
+		if (tutorialAnimationId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(tutorialAnimationId, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -8,12 +8,12 @@ using System.Diagnostics;
 public sealed partial class ClientCommon_c2 : TypeModel
 {
 	[DebuggerNonUserCode]
-	private static VipConfig.Vip Read(VipConfig.Vip instance, ProtoReader r)
+	private static VipConfig.Vip Read(VipConfig.Vip instance, ProtoReader reader)
 	{
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -42,23 +42,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
 													// first field arrives. NoteObject registers it with
 													// the reader before any of its fields are read.
 													instance = new VipConfig.Vip();
-													ProtoReader.NoteObject(instance, r);
+													ProtoReader.NoteObject(instance, reader);
 												}
-												r.AppendExtensionData(instance);
+												reader.AppendExtensionData(instance);
 											}
 											else
 											{
 												if (instance == null)
 												{
 													instance = new VipConfig.Vip();
-													ProtoReader.NoteObject(instance, r);
+													ProtoReader.NoteObject(instance, reader);
 												}
 												// New elements are appended after any entries the
 												// list already holds.
-												List<VipConfig.VipBuyGoodLimit> list = instance.vipBuyGoodLimits;
-												if (list == null)
+												List<VipConfig.VipBuyGoodLimit> vipBuyGoodLimits = instance.vipBuyGoodLimits;
+												if (vipBuyGoodLimits == null)
 												{
-													list = new List<VipConfig.VipBuyGoodLimit>();
+													vipBuyGoodLimits = new List<VipConfig.VipBuyGoodLimit>();
 												}
 												// The field number is saved so that
 												// TryReadFieldHeader consumes the next header only
@@ -66,18 +66,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 												// are read in one pass. A later, non-adjacent run
 												// re-enters this branch and appends to the same
 												// list.
-												int num = r.FieldNumber;
+												int vipBuyGoodLimitsField = reader.FieldNumber;
 												do
 												{
-													SubItemToken token5 = ProtoReader.StartSubItem(r);
+													SubItemToken token = ProtoReader.StartSubItem(reader);
 													// Passing null makes each element a fresh object, so
 													// repeated elements are never merged into one
 													// another.
-													VipConfig.VipBuyGoodLimit item = ClientCommon_c2.Read((VipConfig.VipBuyGoodLimit)null, r);
-													ProtoReader.EndSubItem(token5, r);
-													list.Add(item);
+													VipConfig.VipBuyGoodLimit item = ClientCommon_c2.Read((VipConfig.VipBuyGoodLimit)null, reader);
+													ProtoReader.EndSubItem(token, reader);
+													vipBuyGoodLimits.Add(item);
 												}
-												while (r.TryReadFieldHeader(num));
+												while (reader.TryReadFieldHeader(vipBuyGoodLimitsField));
 											}
 										}
 										else
@@ -85,37 +85,37 @@ public sealed partial class ClientCommon_c2 : TypeModel
 											if (instance == null)
 											{
 												instance = new VipConfig.Vip();
-												ProtoReader.NoteObject(instance, r);
+												ProtoReader.NoteObject(instance, reader);
 											}
-											List<int> list2 = instance.openFuncitons;
-											if (list2 == null)
+											List<int> openFuncitons = instance.openFuncitons;
+											if (openFuncitons == null)
 											{
-												list2 = new List<int>();
+												openFuncitons = new List<int>();
 											}
 											// Repeated ints arrive in either of two encodings, and
 											// both are accepted. Length-delimited means packed:
 											// one header, then a byte-counted run of varints. Any
 											// other wire type means one header per value.
-											if (r.WireType != WireType.String)
+											if (reader.WireType != WireType.String)
 											{
-												int num2 = r.FieldNumber;
+												int openFuncitonsField = reader.FieldNumber;
 												do
 												{
-													list2.Add(r.ReadInt32());
+													openFuncitons.Add(reader.ReadInt32());
 												}
-												while (r.TryReadFieldHeader(num2));
+												while (reader.TryReadFieldHeader(openFuncitonsField));
 											}
 											else
 											{
-												SubItemToken token = ProtoReader.StartSubItem(r);
+												SubItemToken token = ProtoReader.StartSubItem(reader);
 												// HasSubValue turns false once the bytes of the
 												// packed sub-item are used up. EndSubItem then
 												// checks that exactly that length was consumed.
-												while (ProtoReader.HasSubValue(WireType.Variant, r))
+												while (ProtoReader.HasSubValue(WireType.Variant, reader))
 												{
-													list2.Add(r.ReadInt32());
+													openFuncitons.Add(reader.ReadInt32());
 												}
-												ProtoReader.EndSubItem(token, r);
+												ProtoReader.EndSubItem(token, reader);
 											}
 										}
 									}
@@ -124,22 +124,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 										if (instance == null)
 										{
 											instance = new VipConfig.Vip();
-											ProtoReader.NoteObject(instance, r);
+											ProtoReader.NoteObject(instance, reader);
 										}
-										List<VipConfig.VipLotteryCount> list3 = instance.vipLotteryCount;
-										if (list3 == null)
+										List<VipConfig.VipLotteryCount> vipLotteryCount = instance.vipLotteryCount;
+										if (vipLotteryCount == null)
 										{
-											list3 = new List<VipConfig.VipLotteryCount>();
+											vipLotteryCount = new List<VipConfig.VipLotteryCount>();
 										}
-										int num3 = r.FieldNumber;
+										int vipLotteryCountField = reader.FieldNumber;
 										do
 										{
-											SubItemToken token2 = ProtoReader.StartSubItem(r);
-											VipConfig.VipLotteryCount item = ClientCommon_c2.Read((VipConfig.VipLotteryCount)null, r);
-											ProtoReader.EndSubItem(token2, r);
-											list3.Add(item);
+											SubItemToken token = ProtoReader.StartSubItem(reader);
+											VipConfig.VipLotteryCount item = ClientCommon_c2.Read((VipConfig.VipLotteryCount)null, reader);
+											ProtoReader.EndSubItem(token, reader);
+											vipLotteryCount.Add(item);
 										}
-										while (r.TryReadFieldHeader(num3));
+										while (reader.TryReadFieldHeader(vipLotteryCountField));
 									}
 								}
 								else
@@ -147,22 +147,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 									if (instance == null)
 									{
 										instance = new VipConfig.Vip();
-										ProtoReader.NoteObject(instance, r);
+										ProtoReader.NoteObject(instance, reader);
 									}
-									List<VipConfig.VipLimitCount> list4 = instance.vipLimitCount;
-									if (list4 == null)
+									List<VipConfig.VipLimitCount> vipLimitCount = instance.vipLimitCount;
+									if (vipLimitCount == null)
 									{
-										list4 = new List<VipConfig.VipLimitCount>();
+										vipLimitCount = new List<VipConfig.VipLimitCount>();
 									}
-									int num4 = r.FieldNumber;
+									int vipLimitCountField = reader.FieldNumber;
 									do
 									{
-										SubItemToken token3 = ProtoReader.StartSubItem(r);
-										VipConfig.VipLimitCount item = ClientCommon_c2.Read((VipConfig.VipLimitCount)null, r);
-										ProtoReader.EndSubItem(token3, r);
-										list4.Add(item);
+										SubItemToken token = ProtoReader.StartSubItem(reader);
+										VipConfig.VipLimitCount item = ClientCommon_c2.Read((VipConfig.VipLimitCount)null, reader);
+										ProtoReader.EndSubItem(token, reader);
+										vipLimitCount.Add(item);
 									}
-									while (r.TryReadFieldHeader(num4));
+									while (reader.TryReadFieldHeader(vipLimitCountField));
 								}
 							}
 							else
@@ -170,22 +170,22 @@ public sealed partial class ClientCommon_c2 : TypeModel
 								if (instance == null)
 								{
 									instance = new VipConfig.Vip();
-									ProtoReader.NoteObject(instance, r);
+									ProtoReader.NoteObject(instance, reader);
 								}
-								List<VipConfig.Privilege> list5 = instance.privileges;
-								if (list5 == null)
+								List<VipConfig.Privilege> privileges = instance.privileges;
+								if (privileges == null)
 								{
-									list5 = new List<VipConfig.Privilege>();
+									privileges = new List<VipConfig.Privilege>();
 								}
-								int num5 = r.FieldNumber;
+								int privilegesField = reader.FieldNumber;
 								do
 								{
-									SubItemToken token4 = ProtoReader.StartSubItem(r);
-									VipConfig.Privilege item = ClientCommon_c2.Read((VipConfig.Privilege)null, r);
-									ProtoReader.EndSubItem(token4, r);
-									list5.Add(item);
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									VipConfig.Privilege item = ClientCommon_c2.Read((VipConfig.Privilege)null, reader);
+									ProtoReader.EndSubItem(token, reader);
+									privileges.Add(item);
 								}
-								while (r.TryReadFieldHeader(num5));
+								while (reader.TryReadFieldHeader(privilegesField));
 							}
 						}
 						else
@@ -193,11 +193,11 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new VipConfig.Vip();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, reader);
 							}
 							// Scalar fields are last-wins: if a number repeats, the later value
 							// overwrites the earlier one.
-							instance.goodId = r.ReadInt32();
+							instance.goodId = reader.ReadInt32();
 						}
 					}
 					else
@@ -205,9 +205,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new VipConfig.Vip();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, reader);
 						}
-						instance.costRMB = r.ReadInt32();
+						instance.costRMB = reader.ReadInt32();
 					}
 				}
 				else
@@ -215,9 +215,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new VipConfig.Vip();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					instance.level = r.ReadInt32();
+					instance.level = reader.ReadInt32();
 				}
 			}
 			else
@@ -225,9 +225,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new VipConfig.Vip();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				instance.id = r.ReadInt32();
+				instance.id = reader.ReadInt32();
 			}
 		}
 		// An empty message still yields a default-constructed object, never null. Fields that
@@ -235,13 +235,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		if (instance == null)
 		{
 			instance = new VipConfig.Vip();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(VipConfig.Privilege instance, ProtoWriter w)
+	private static void Write(VipConfig.Privilege instance, ProtoWriter writer)
 	{
 		// Only the exact type is accepted, because this writer knows only the base fields. A
 		// subclass throws instead of silently losing its extra members.
@@ -249,91 +249,91 @@ public sealed partial class ClientCommon_c2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(VipConfig.Privilege), instance.GetType());
 		}
-		string text = instance.desc;
+		string desc = instance.desc;
 		// Default values are not written: null or empty strings here, zero ints and false bools
 		// elsewhere. On read, an absent field therefore leaves the constructor value in place.
-		if (text != null && text != "")
+		if (desc != null && desc != "")
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-			ProtoWriter.WriteString(text, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(desc, writer);
 		}
 		if (instance != null)
 		{
 			// Unknown fields captured on read are written after the known ones.
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static VipConfig.Privilege Read(VipConfig.Privilege instance, ProtoReader r)
+	private static VipConfig.Privilege Read(VipConfig.Privilege instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
 				if (instance == null)
 				{
 					instance = new VipConfig.Privilege();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
 				if (instance == null)
 				{
 					instance = new VipConfig.Privilege();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				string text = r.ReadString();
+				string desc = reader.ReadString();
 				// Only a non-null result replaces the current description.
-				if (text != null)
+				if (desc != null)
 				{
-					instance.desc = text;
+					instance.desc = desc;
 				}
 			}
 		}
 		if (instance == null)
 		{
 			instance = new VipConfig.Privilege();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(VipConfig.VipLimitCount instance, ProtoWriter w)
+	private static void Write(VipConfig.VipLimitCount instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(VipConfig.VipLimitCount))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(VipConfig.VipLimitCount), instance.GetType());
 		}
-		int num = instance.type;
+		int type = instance.type;
 		// Zero is skipped. A nonzero value costs a one-byte header, (1 << 3) | 0 = 0x08, plus a
 		// varint. For example, a count of 300 in field 2 is 0x10 0xAC 0x02.
-		if (num != 0)
+		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(type, writer);
 		}
-		int num2 = instance.count;
-		if (num2 != 0)
+		int count = instance.count;
+		if (count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(count, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static VipConfig.VipLimitCount Read(VipConfig.VipLimitCount instance, ProtoReader r)
+	private static VipConfig.VipLimitCount Read(VipConfig.VipLimitCount instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -342,18 +342,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new VipConfig.VipLimitCount();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						instance = new VipConfig.VipLimitCount();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					instance.count = r.ReadInt32();
+					instance.count = reader.ReadInt32();
 				}
 			}
 			else
@@ -361,49 +361,49 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new VipConfig.VipLimitCount();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				instance.type = r.ReadInt32();
+				instance.type = reader.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new VipConfig.VipLimitCount();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(VipConfig.VipLotteryCount instance, ProtoWriter w)
+	private static void Write(VipConfig.VipLotteryCount instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(VipConfig.VipLotteryCount))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(VipConfig.VipLotteryCount), instance.GetType());
 		}
-		int num = instance.lotteryIndex;
-		if (num != 0)
+		int lotteryIndex = instance.lotteryIndex;
+		if (lotteryIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(lotteryIndex, writer);
 		}
-		int num2 = instance.count;
-		if (num2 != 0)
+		int count = instance.count;
+		if (count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(count, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static VipConfig.VipLotteryCount Read(VipConfig.VipLotteryCount instance, ProtoReader r)
+	private static VipConfig.VipLotteryCount Read(VipConfig.VipLotteryCount instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -412,18 +412,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new VipConfig.VipLotteryCount();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						instance = new VipConfig.VipLotteryCount();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					instance.count = r.ReadInt32();
+					instance.count = reader.ReadInt32();
 				}
 			}
 			else
@@ -431,49 +431,49 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new VipConfig.VipLotteryCount();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				instance.lotteryIndex = r.ReadInt32();
+				instance.lotteryIndex = reader.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new VipConfig.VipLotteryCount();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(VipConfig.VipBuyGoodLimit instance, ProtoWriter w)
+	private static void Write(VipConfig.VipBuyGoodLimit instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(VipConfig.VipBuyGoodLimit))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(VipConfig.VipBuyGoodLimit), instance.GetType());
 		}
-		int num = instance.goodId;
-		if (num != 0)
+		int goodId = instance.goodId;
+		if (goodId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(goodId, writer);
 		}
-		int num2 = instance.limit;
-		if (num2 != 0)
+		int limit = instance.limit;
+		if (limit != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(limit, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static VipConfig.VipBuyGoodLimit Read(VipConfig.VipBuyGoodLimit instance, ProtoReader r)
+	private static VipConfig.VipBuyGoodLimit Read(VipConfig.VipBuyGoodLimit instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -482,18 +482,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new VipConfig.VipBuyGoodLimit();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						instance = new VipConfig.VipBuyGoodLimit();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					instance.limit = r.ReadInt32();
+					instance.limit = reader.ReadInt32();
 				}
 			}
 			else
@@ -501,21 +501,21 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new VipConfig.VipBuyGoodLimit();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				instance.goodId = r.ReadInt32();
+				instance.goodId = reader.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
 			instance = new VipConfig.VipBuyGoodLimit();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(ClientManifest instance, ProtoWriter w)
+	private static void Write(ClientManifest instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(ClientManifest))
 		{
@@ -528,116 +528,116 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					ClientManifest.FileInfo current = enumerator.Current;
+					ClientManifest.FileInfo fileInfo = enumerator.Current;
 					// Each file gets its own field-1 header, so the list is written unpacked. A
 					// null or empty list writes nothing, and every element must be non-null
 					// because its Write calls GetType on it.
-					ProtoWriter.WriteFieldHeader(1, WireType.String, w);
+					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					// StartSubItem opens a length-delimited block and EndSubItem closes it with
 					// the byte count. The two must stay paired around the nested Write.
-					SubItemToken token = ProtoWriter.StartSubItem(current, w);
-					ClientCommon_c2.Write(current, w);
-					ProtoWriter.EndSubItem(token, w);
+					SubItemToken token = ProtoWriter.StartSubItem(fileInfo, writer);
+					ClientCommon_c2.Write(fileInfo, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static ClientManifest Read(ClientManifest instance, ProtoReader r)
+	private static ClientManifest Read(ClientManifest instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
 				if (instance == null)
 				{
 					instance = new ClientManifest();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				r.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
 				if (instance == null)
 				{
 					instance = new ClientManifest();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				List<ClientManifest.FileInfo> list = instance.fileInfos;
-				if (list == null)
+				List<ClientManifest.FileInfo> fileInfos = instance.fileInfos;
+				if (fileInfos == null)
 				{
-					list = new List<ClientManifest.FileInfo>();
+					fileInfos = new List<ClientManifest.FileInfo>();
 				}
-				int num = r.FieldNumber;
+				int fileInfosField = reader.FieldNumber;
 				do
 				{
-					SubItemToken token = ProtoReader.StartSubItem(r);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Every file entry is read as a new object and appended in stream order.
-					ClientManifest.FileInfo item = ClientCommon_c2.Read((ClientManifest.FileInfo)null, r);
-					ProtoReader.EndSubItem(token, r);
-					list.Add(item);
+					ClientManifest.FileInfo item = ClientCommon_c2.Read((ClientManifest.FileInfo)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					fileInfos.Add(item);
 				}
-				while (r.TryReadFieldHeader(num));
+				while (reader.TryReadFieldHeader(fileInfosField));
 			}
 		}
 		if (instance == null)
 		{
 			instance = new ClientManifest();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(ClientManifest.FileInfo instance, ProtoWriter w)
+	private static void Write(ClientManifest.FileInfo instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(ClientManifest.FileInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ClientManifest.FileInfo), instance.GetType());
 		}
-		string text = instance.assetName;
-		if (text != null && text != "")
+		string assetName = instance.assetName;
+		if (assetName != null && assetName != "")
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-			ProtoWriter.WriteString(text, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(assetName, writer);
 		}
-		string text2 = instance.fileName;
-		if (text2 != null && text2 != "")
+		string fileName = instance.fileName;
+		if (fileName != null && fileName != "")
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, w);
-			ProtoWriter.WriteString(text2, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteString(fileName, writer);
 		}
 		// Both sizes are signed 32-bit, so files of 2 GiB or more cannot be represented. Zero is
 		// not written.
-		int num = instance.fileSize;
-		if (num != 0)
+		int fileSize = instance.fileSize;
+		if (fileSize != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(fileSize, writer);
 		}
-		int num2 = instance.uncompressedFileSize;
-		if (num2 != 0)
+		int uncompressedFileSize = instance.uncompressedFileSize;
+		if (uncompressedFileSize != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(uncompressedFileSize, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static ClientManifest.FileInfo Read(ClientManifest.FileInfo instance, ProtoReader r)
+	private static ClientManifest.FileInfo Read(ClientManifest.FileInfo instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -652,18 +652,18 @@ public sealed partial class ClientCommon_c2 : TypeModel
 							if (instance == null)
 							{
 								instance = new ClientManifest.FileInfo();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, reader);
 							}
-							r.AppendExtensionData(instance);
+							reader.AppendExtensionData(instance);
 						}
 						else
 						{
 							if (instance == null)
 							{
 								instance = new ClientManifest.FileInfo();
-								ProtoReader.NoteObject(instance, r);
+								ProtoReader.NoteObject(instance, reader);
 							}
-							instance.uncompressedFileSize = r.ReadInt32();
+							instance.uncompressedFileSize = reader.ReadInt32();
 						}
 					}
 					else
@@ -671,9 +671,9 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						if (instance == null)
 						{
 							instance = new ClientManifest.FileInfo();
-							ProtoReader.NoteObject(instance, r);
+							ProtoReader.NoteObject(instance, reader);
 						}
-						instance.fileSize = r.ReadInt32();
+						instance.fileSize = reader.ReadInt32();
 					}
 				}
 				else
@@ -681,12 +681,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new ClientManifest.FileInfo();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					string text = r.ReadString();
-					if (text != null)
+					string fileName = reader.ReadString();
+					if (fileName != null)
 					{
-						instance.fileName = text;
+						instance.fileName = fileName;
 					}
 				}
 			}
@@ -695,25 +695,25 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new ClientManifest.FileInfo();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
-				string text2 = r.ReadString();
-				if (text2 != null)
+				string assetName = reader.ReadString();
+				if (assetName != null)
 				{
-					instance.assetName = text2;
+					instance.assetName = assetName;
 				}
 			}
 		}
 		if (instance == null)
 		{
 			instance = new ClientManifest.FileInfo();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(AppleGoodConfig instance, ProtoWriter w)
+	private static void Write(AppleGoodConfig instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(AppleGoodConfig))
 		{
@@ -724,30 +724,30 @@ public sealed partial class ClientCommon_c2 : TypeModel
 			AppleGoodConfig.GoodConfig appGoodConfig = instance.appGoodConfig;
 			// Each store's config is written as its own length-delimited sub-message. A null
 			// config writes no header at all.
-			ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-			SubItemToken token = ProtoWriter.StartSubItem(appGoodConfig, w);
-			ClientCommon_c2.Write(appGoodConfig, w);
-			ProtoWriter.EndSubItem(token, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(appGoodConfig, writer);
+			ClientCommon_c2.Write(appGoodConfig, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (instance.googleGoodConfig != null)
 		{
 			AppleGoodConfig.GoodConfig googleGoodConfig = instance.googleGoodConfig;
-			ProtoWriter.WriteFieldHeader(2, WireType.String, w);
-			SubItemToken token2 = ProtoWriter.StartSubItem(googleGoodConfig, w);
-			ClientCommon_c2.Write(googleGoodConfig, w);
-			ProtoWriter.EndSubItem(token2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(googleGoodConfig, writer);
+			ClientCommon_c2.Write(googleGoodConfig, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 
 	[DebuggerNonUserCode]
-	private static AppleGoodConfig Read(AppleGoodConfig instance, ProtoReader r)
+	private static AppleGoodConfig Read(AppleGoodConfig instance, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = r.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber != 1)
 			{
@@ -756,28 +756,28 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					if (instance == null)
 					{
 						instance = new AppleGoodConfig();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						instance = new AppleGoodConfig();
-						ProtoReader.NoteObject(instance, r);
+						ProtoReader.NoteObject(instance, reader);
 					}
 					// The current value is passed in, so a repeated field 2 merges into the same
 					// GoodConfig rather than replacing it.
 					AppleGoodConfig.GoodConfig googleGoodConfig = instance.googleGoodConfig;
-					SubItemToken token = ProtoReader.StartSubItem(r);
-					AppleGoodConfig.GoodConfig googleGoodConfig2 = ClientCommon_c2.Read(googleGoodConfig, r);
-					ProtoReader.EndSubItem(token, r);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					AppleGoodConfig.GoodConfig goodConfig = ClientCommon_c2.Read(googleGoodConfig, reader);
+					ProtoReader.EndSubItem(token, reader);
 					// The field is reassigned only when Read returns an object. This covers the
 					// case where the field was null before.
-					if (googleGoodConfig2 != null)
+					if (goodConfig != null)
 					{
-						instance.googleGoodConfig = googleGoodConfig2;
+						instance.googleGoodConfig = goodConfig;
 					}
 				}
 			}
@@ -786,96 +786,96 @@ public sealed partial class ClientCommon_c2 : TypeModel
 				if (instance == null)
 				{
 					instance = new AppleGoodConfig();
-					ProtoReader.NoteObject(instance, r);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				// Field 1 follows the same merge rule as field 2. Both fields share the GoodConfig
 				// type.
 				AppleGoodConfig.GoodConfig appGoodConfig = instance.appGoodConfig;
-				SubItemToken token2 = ProtoReader.StartSubItem(r);
-				AppleGoodConfig.GoodConfig appGoodConfig2 = ClientCommon_c2.Read(appGoodConfig, r);
-				ProtoReader.EndSubItem(token2, r);
-				if (appGoodConfig2 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				AppleGoodConfig.GoodConfig goodConfig = ClientCommon_c2.Read(appGoodConfig, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (goodConfig != null)
 				{
-					instance.appGoodConfig = appGoodConfig2;
+					instance.appGoodConfig = goodConfig;
 				}
 			}
 		}
 		if (instance == null)
 		{
 			instance = new AppleGoodConfig();
-			ProtoReader.NoteObject(instance, r);
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
 
 	[DebuggerNonUserCode]
-	private static void Write(AppleGoodConfig.AppleGood instance, ProtoWriter w)
+	private static void Write(AppleGoodConfig.AppleGood instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(AppleGoodConfig.AppleGood))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(AppleGoodConfig.AppleGood), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int id = instance.id;
+		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num, w);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		int num2 = instance.minDisplayVIPLevel;
-		if (num2 != 0)
+		int minDisplayVIPLevel = instance.minDisplayVIPLevel;
+		if (minDisplayVIPLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num2, w);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(minDisplayVIPLevel, writer);
 		}
 		// Bools are written only when true, so false and absent read back the same.
-		bool flag = instance.hideInApple;
-		if (flag)
+		bool hideInApple = instance.hideInApple;
+		if (hideInApple)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
-			ProtoWriter.WriteBoolean(flag, w);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(hideInApple, writer);
 		}
-		string text = instance.productId;
+		string productId = instance.productId;
 		// The product id is written only when it is non-empty, which means an empty id reads back
 		// as the constructor value.
-		if (text != null && text != "")
+		if (productId != null && productId != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, w);
-			ProtoWriter.WriteString(text, w);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(productId, writer);
 		}
-		int num3 = instance.costRMB;
-		if (num3 != 0)
+		int costRMB = instance.costRMB;
+		if (costRMB != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num3, w);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(costRMB, writer);
 		}
-		int num4 = instance.realMoneyCount;
-		if (num4 != 0)
+		int realMoneyCount = instance.realMoneyCount;
+		if (realMoneyCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num4, w);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(realMoneyCount, writer);
 		}
-		int num5 = instance.realMoneyCountExtra;
-		if (num5 != 0)
+		int realMoneyCountExtra = instance.realMoneyCountExtra;
+		if (realMoneyCountExtra != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Variant, w);
-			ProtoWriter.WriteInt32(num5, w);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(realMoneyCountExtra, writer);
 		}
-		string text2 = instance.desc;
-		if (text2 != null && text2 != "")
+		string desc = instance.desc;
+		if (desc != null && desc != "")
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.String, w);
-			ProtoWriter.WriteString(text2, w);
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			ProtoWriter.WriteString(desc, writer);
 		}
 		// isCentCost uses field 9 and, like hideInApple, is omitted when false.
-		bool flag2 = instance.isCentCost;
-		if (flag2)
+		bool isCentCost = instance.isCentCost;
+		if (isCentCost)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Variant, w);
-			ProtoWriter.WriteBoolean(flag2, w);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(isCentCost, writer);
 		}
 		if (instance != null)
 		{
-			ProtoWriter.AppendExtensionData(instance, w);
+			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 	}
 }

@@ -10,12 +10,12 @@ public sealed partial class Protocols_c : TypeModel {
 	/// created only when the first field arrives, or at the end if none did.
 	/// </summary>
 	private static com.weldanix.corgi.protocol.ActivityData Read(com.weldanix.corgi.protocol.ActivityData instance, ProtoReader reader) {
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current sub-item or stream, so the loop
 		// stops at this message's boundary and never reads into its parent.
-		while ((num = reader.ReadFieldHeader()) > 0) {
+		while ((field = reader.ReadFieldHeader()) > 0) {
 			SubItemToken token;
-			switch (num) {
+			switch (field) {
 			case 1:
 			{
 				// Every case creates the object lazily and registers it with NoteObject before
@@ -28,13 +28,13 @@ public sealed partial class Protocols_c : TypeModel {
 				// The current sub-object is passed in, so a field number that repeats on the wire
 				// merges into the same object instead of replacing it. This follows protobuf's
 				// rule for repeated singular message fields.
-				PlayerContinueActivityInfo obj = Read(instance.continueActivityInfo, reader);
+				PlayerContinueActivityInfo continueActivityInfo = Read(instance.continueActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerContinueActivityInfo @object = obj;
+				PlayerContinueActivityInfo result = continueActivityInfo;
 				// The shown Read methods never return null. This check keeps the existing
 				// sub-object if a reader ever does.
-				if ((object)@object != null) {
-					instance.continueActivityInfo = @object;
+				if (result != null) {
+					instance.continueActivityInfo = result;
 				}
 				continue;
 			}
@@ -45,11 +45,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerDrawLotteryActivityInfo obj2 = Read(instance.lotteryActivityInfo, reader);
+				PlayerDrawLotteryActivityInfo lotteryActivityInfo = Read(instance.lotteryActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerDrawLotteryActivityInfo object2 = obj2;
-				if ((object)object2 != null) {
-					instance.lotteryActivityInfo = object2;
+				PlayerDrawLotteryActivityInfo result = lotteryActivityInfo;
+				if (result != null) {
+					instance.lotteryActivityInfo = result;
 				}
 				continue;
 			}
@@ -60,11 +60,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerExchangeActivityInfo obj3 = Read(instance.exchangeActivityInfo, reader);
+				PlayerExchangeActivityInfo exchangeActivityInfo = Read(instance.exchangeActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerExchangeActivityInfo object3 = obj3;
-				if ((object)object3 != null) {
-					instance.exchangeActivityInfo = object3;
+				PlayerExchangeActivityInfo result = exchangeActivityInfo;
+				if (result != null) {
+					instance.exchangeActivityInfo = result;
 				}
 				continue;
 			}
@@ -75,11 +75,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerFirstGetActivityInfo obj4 = Read(instance.firstGetActivityInfo, reader);
+				PlayerFirstGetActivityInfo firstGetActivityInfo = Read(instance.firstGetActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerFirstGetActivityInfo object4 = obj4;
-				if ((object)object4 != null) {
-					instance.firstGetActivityInfo = object4;
+				PlayerFirstGetActivityInfo result = firstGetActivityInfo;
+				if (result != null) {
+					instance.firstGetActivityInfo = result;
 				}
 				continue;
 			}
@@ -90,11 +90,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerFixedTimeActivityInfo obj5 = Read(instance.fixedTimeActivityInfo, reader);
+				PlayerFixedTimeActivityInfo fixedTimeActivityInfo = Read(instance.fixedTimeActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerFixedTimeActivityInfo object5 = obj5;
-				if ((object)object5 != null) {
-					instance.fixedTimeActivityInfo = object5;
+				PlayerFixedTimeActivityInfo result = fixedTimeActivityInfo;
+				if (result != null) {
+					instance.fixedTimeActivityInfo = result;
 				}
 				continue;
 			}
@@ -105,11 +105,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerTreasureBowlActivityInfo obj6 = Read(instance.treasureBowlActivityInfo, reader);
+				PlayerTreasureBowlActivityInfo treasureBowlActivityInfo = Read(instance.treasureBowlActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerTreasureBowlActivityInfo object6 = obj6;
-				if ((object)object6 != null) {
-					instance.treasureBowlActivityInfo = object6;
+				PlayerTreasureBowlActivityInfo result = treasureBowlActivityInfo;
+				if (result != null) {
+					instance.treasureBowlActivityInfo = result;
 				}
 				continue;
 			}
@@ -120,11 +120,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerPurchaseAccumulateActivityInfo obj7 = Read(instance.purchaseAccumulateActivityInfo, reader);
+				PlayerPurchaseAccumulateActivityInfo purchaseAccumulateActivityInfo = Read(instance.purchaseAccumulateActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerPurchaseAccumulateActivityInfo object7 = obj7;
-				if ((object)object7 != null) {
-					instance.purchaseAccumulateActivityInfo = object7;
+				PlayerPurchaseAccumulateActivityInfo result = purchaseAccumulateActivityInfo;
+				if (result != null) {
+					instance.purchaseAccumulateActivityInfo = result;
 				}
 				continue;
 			}
@@ -135,11 +135,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerCostAccumulateActivityInfo obj8 = Read(instance.costAccumulateActivityInfo, reader);
+				PlayerCostAccumulateActivityInfo costAccumulateActivityInfo = Read(instance.costAccumulateActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerCostAccumulateActivityInfo object8 = obj8;
-				if ((object)object8 != null) {
-					instance.costAccumulateActivityInfo = object8;
+				PlayerCostAccumulateActivityInfo result = costAccumulateActivityInfo;
+				if (result != null) {
+					instance.costAccumulateActivityInfo = result;
 				}
 				continue;
 			}
@@ -150,11 +150,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerLevelRewardActivityInfo obj9 = Read(instance.levelRewardActivityInfo, reader);
+				PlayerLevelRewardActivityInfo levelRewardActivityInfo = Read(instance.levelRewardActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerLevelRewardActivityInfo object9 = obj9;
-				if ((object)object9 != null) {
-					instance.levelRewardActivityInfo = object9;
+				PlayerLevelRewardActivityInfo result = levelRewardActivityInfo;
+				if (result != null) {
+					instance.levelRewardActivityInfo = result;
 				}
 				continue;
 			}
@@ -165,11 +165,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				WorldBossInfo obj10 = Read(instance.worldBossInfo, reader);
+				WorldBossInfo worldBossInfo = Read(instance.worldBossInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				WorldBossInfo object10 = obj10;
-				if ((object)object10 != null) {
-					instance.worldBossInfo = object10;
+				WorldBossInfo result = worldBossInfo;
+				if (result != null) {
+					instance.worldBossInfo = result;
 				}
 				continue;
 			}
@@ -180,11 +180,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerKongMingLampActivityInfo obj11 = Read(instance.kongMingLampActivityInfo, reader);
+				PlayerKongMingLampActivityInfo kongMingLampActivityInfo = Read(instance.kongMingLampActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerKongMingLampActivityInfo object11 = obj11;
-				if ((object)object11 != null) {
-					instance.kongMingLampActivityInfo = object11;
+				PlayerKongMingLampActivityInfo result = kongMingLampActivityInfo;
+				if (result != null) {
+					instance.kongMingLampActivityInfo = result;
 				}
 				continue;
 			}
@@ -202,13 +202,13 @@ public sealed partial class Protocols_c : TypeModel {
 				// as a single length-delimited block. Both forms must be accepted because a sender
 				// may use either.
 				if (reader.WireType != WireType.String) {
-					int num3 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					// The unpacked form loops while the next header has the same field number. A
 					// different number ends the loop and is handled by the outer switch.
 					do {
 						validActivityIds.Add(reader.ReadInt32());
 					}
-					while (reader.TryReadFieldHeader(num3));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				} else {
 					token = ProtoReader.StartSubItem(reader);
 					// In the packed form, values are read until the block's length is used up. An
@@ -227,11 +227,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerCycleActivityInfo obj12 = Read(instance.cycleActivityInfo, reader);
+				PlayerCycleActivityInfo cycleActivityInfo = Read(instance.cycleActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerCycleActivityInfo object12 = obj12;
-				if ((object)object12 != null) {
-					instance.cycleActivityInfo = object12;
+				PlayerCycleActivityInfo result = cycleActivityInfo;
+				if (result != null) {
+					instance.cycleActivityInfo = result;
 				}
 				continue;
 			}
@@ -242,11 +242,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerSixDoorsActivityInfo obj13 = Read(instance.sixDoorsActivityInfo, reader);
+				PlayerSixDoorsActivityInfo sixDoorsActivityInfo = Read(instance.sixDoorsActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerSixDoorsActivityInfo object13 = obj13;
-				if ((object)object13 != null) {
-					instance.sixDoorsActivityInfo = object13;
+				PlayerSixDoorsActivityInfo result = sixDoorsActivityInfo;
+				if (result != null) {
+					instance.sixDoorsActivityInfo = result;
 				}
 				continue;
 			}
@@ -257,11 +257,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerSinglePurchaseActivityInfo obj14 = Read(instance.singlePurchaseActivityInfo, reader);
+				PlayerSinglePurchaseActivityInfo singlePurchaseActivityInfo = Read(instance.singlePurchaseActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerSinglePurchaseActivityInfo object14 = obj14;
-				if ((object)object14 != null) {
-					instance.singlePurchaseActivityInfo = object14;
+				PlayerSinglePurchaseActivityInfo result = singlePurchaseActivityInfo;
+				if (result != null) {
+					instance.singlePurchaseActivityInfo = result;
 				}
 				continue;
 			}
@@ -272,11 +272,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerMonthCardInfo obj15 = Read(instance.monthCardInfo, reader);
+				PlayerMonthCardInfo monthCardInfo = Read(instance.monthCardInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerMonthCardInfo object15 = obj15;
-				if ((object)object15 != null) {
-					instance.monthCardInfo = object15;
+				PlayerMonthCardInfo result = monthCardInfo;
+				if (result != null) {
+					instance.monthCardInfo = result;
 				}
 				continue;
 			}
@@ -287,11 +287,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				JiangHuWelfareMiniInfo obj16 = Read(instance.jiangHuWelfareMiniInfo, reader);
+				JiangHuWelfareMiniInfo jiangHuWelfareMiniInfo = Read(instance.jiangHuWelfareMiniInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				JiangHuWelfareMiniInfo object16 = obj16;
-				if ((object)object16 != null) {
-					instance.jiangHuWelfareMiniInfo = object16;
+				JiangHuWelfareMiniInfo result = jiangHuWelfareMiniInfo;
+				if (result != null) {
+					instance.jiangHuWelfareMiniInfo = result;
 				}
 				continue;
 			}
@@ -302,11 +302,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerActivityExchangeActivityInfo obj17 = Read(instance.activityExchangeActivityInfo, reader);
+				PlayerActivityExchangeActivityInfo activityExchangeActivityInfo = Read(instance.activityExchangeActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerActivityExchangeActivityInfo object17 = obj17;
-				if ((object)object17 != null) {
-					instance.activityExchangeActivityInfo = object17;
+				PlayerActivityExchangeActivityInfo result = activityExchangeActivityInfo;
+				if (result != null) {
+					instance.activityExchangeActivityInfo = result;
 				}
 				continue;
 			}
@@ -317,11 +317,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				token = ProtoReader.StartSubItem(reader);
-				PlayerRageActivityInfo obj18 = Read(instance.rageActivityInfo, reader);
+				PlayerRageActivityInfo rageActivityInfo = Read(instance.rageActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				PlayerRageActivityInfo object18 = obj18;
-				if ((object)object18 != null) {
-					instance.rageActivityInfo = object18;
+				PlayerRageActivityInfo result = rageActivityInfo;
+				if (result != null) {
+					instance.rageActivityInfo = result;
 				}
 				continue;
 			}
@@ -352,8 +352,8 @@ public sealed partial class Protocols_c : TypeModel {
 	private static void Write(com.weldanix.corgi.protocol.PlayerMonthCardInfo instance, ProtoWriter writer) {
 		// Only the exact type is written. A subclass could carry members this writer does not
 		// know, so it is rejected instead of being silently truncated.
-		if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.PlayerMonthCardInfo)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerMonthCardInfo), ((object)instance).GetType());
+		if (instance.GetType() != typeof(com.weldanix.corgi.protocol.PlayerMonthCardInfo)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerMonthCardInfo), instance.GetType());
 		}
 		MonthCardMiniInfo monthCardMiniInfo = instance.monthCardMiniInfo;
 		if (monthCardMiniInfo != null) {
@@ -380,9 +380,9 @@ public sealed partial class Protocols_c : TypeModel {
 	/// Reads PlayerMonthCardInfo with the same merge and lazy-creation rules as ActivityData.Read.
 	/// </summary>
 	private static com.weldanix.corgi.protocol.PlayerMonthCardInfo Read(com.weldanix.corgi.protocol.PlayerMonthCardInfo instance, ProtoReader reader) {
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 			{
 				if (instance == null) {
@@ -390,11 +390,11 @@ public sealed partial class Protocols_c : TypeModel {
 					ProtoReader.NoteObject(instance, reader);
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				MonthCardMiniInfo obj = Read(instance.monthCardMiniInfo, reader);
+				MonthCardMiniInfo monthCardMiniInfo = Read(instance.monthCardMiniInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				MonthCardMiniInfo @object = obj;
-				if ((object)@object != null) {
-					instance.monthCardMiniInfo = @object;
+				MonthCardMiniInfo result = monthCardMiniInfo;
+				if (result != null) {
+					instance.monthCardMiniInfo = result;
 				}
 				continue;
 			}
@@ -429,8 +429,8 @@ public sealed partial class Protocols_c : TypeModel {
 	/// when 0.
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.MonthCardMiniInfo instance, ProtoWriter writer) {
-		if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.MonthCardMiniInfo)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MonthCardMiniInfo), ((object)instance).GetType());
+		if (instance.GetType() != typeof(com.weldanix.corgi.protocol.MonthCardMiniInfo)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MonthCardMiniInfo), instance.GetType());
 		}
 		List<OneMonthCardMiniInfo> oneMonthCardMiniInfos = instance.oneMonthCardMiniInfos;
 		if (oneMonthCardMiniInfos != null) {
@@ -439,10 +439,10 @@ public sealed partial class Protocols_c : TypeModel {
 			// prefix, in list order. A null list writes nothing.
 			using (List<OneMonthCardMiniInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					OneMonthCardMiniInfo current = enumerator.Current;
+					OneMonthCardMiniInfo oneMonthCardMiniInfo = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(oneMonthCardMiniInfo, writer);
+					Write(oneMonthCardMiniInfo, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -469,9 +469,9 @@ public sealed partial class Protocols_c : TypeModel {
 	/// Reads MonthCardMiniInfo. Fields 2 and 3 overwrite on repeat, while field 1 appends.
 	/// </summary>
 	private static com.weldanix.corgi.protocol.MonthCardMiniInfo Read(com.weldanix.corgi.protocol.MonthCardMiniInfo instance, ProtoReader reader) {
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 			{
 				if (instance == null) {
@@ -487,9 +487,9 @@ public sealed partial class Protocols_c : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh object, not merged, so every occurrence of
 					// field 1 becomes a separate list entry.
-					OneMonthCardMiniInfo obj = Read((OneMonthCardMiniInfo)null, reader);
+					OneMonthCardMiniInfo item = Read((OneMonthCardMiniInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					oneMonthCardMiniInfos.Add(obj);
+					oneMonthCardMiniInfos.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -533,8 +533,8 @@ public sealed partial class Protocols_c : TypeModel {
 	/// field that is 0 is omitted.
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.OneMonthCardMiniInfo instance, ProtoWriter writer) {
-		if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.OneMonthCardMiniInfo)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.OneMonthCardMiniInfo), ((object)instance).GetType());
+		if (instance.GetType() != typeof(com.weldanix.corgi.protocol.OneMonthCardMiniInfo)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.OneMonthCardMiniInfo), instance.GetType());
 		}
 		int monthCardId = instance.monthCardId;
 		if (monthCardId != 0) {
@@ -558,9 +558,9 @@ public sealed partial class Protocols_c : TypeModel {
 	/// Reads OneMonthCardMiniInfo. A repeated scalar field keeps the last value read.
 	/// </summary>
 	private static com.weldanix.corgi.protocol.OneMonthCardMiniInfo Read(com.weldanix.corgi.protocol.OneMonthCardMiniInfo instance, ProtoReader reader) {
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 			{
 				if (instance == null) {
@@ -610,8 +610,8 @@ public sealed partial class Protocols_c : TypeModel {
 	/// repeated field 3.
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo instance, ProtoWriter writer) {
-		if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo), ((object)instance).GetType());
+		if (instance.GetType() != typeof(com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo), instance.GetType());
 		}
 		int activityId = instance.activityId;
 		if (activityId != 0) {
@@ -628,12 +628,12 @@ public sealed partial class Protocols_c : TypeModel {
 			List<LevelReward> list = levelRewards;
 			using (List<LevelReward>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					LevelReward current = enumerator.Current;
+					LevelReward levelReward = enumerator.Current;
 					// The header is written per element, so an empty list and a null list both
 					// produce no field 3 on the wire. A reader cannot tell them apart.
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(levelReward, writer);
+					Write(levelReward, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}

@@ -10,48 +10,48 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	/// instance.
 	/// </summary>
 	private static IntegrationWelfareInfoList Read(IntegrationWelfareInfoList instance, ProtoReader source) {
-		int _;
-		int num;
+		int fieldNumber;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
 		// ends the loop.
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					// The instance is created only when the first field arrives, so a
 					// caller-supplied instance is reused and its current values are overwritten
 					// field by field.
 					if (instance == null) {
-						var object1 = new IntegrationWelfareInfoList();
+						var integrationWelfareInfoList = new IntegrationWelfareInfoList();
 						// The new object is registered with the reader right after creation and
 						// before any of its fields are read.
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						ProtoReader.NoteObject(integrationWelfareInfoList, source);
+						instance = integrationWelfareInfoList;
 					}
-					List<IntegrationWelfareInfo> list = instance.infos;
-					if (list == null) {
-						list = new List<IntegrationWelfareInfo>();
+					List<IntegrationWelfareInfo> infos = instance.infos;
+					if (infos == null) {
+						infos = new List<IntegrationWelfareInfo>();
 					}
 					// Holds the field number so the loop below consumes only headers of that same
 					// number.
-					_ = source.FieldNumber;
-					// TryReadFieldHeader(_) reads the next header only if it matches, so a run of
+					fieldNumber = source.FieldNumber;
+					// TryReadFieldHeader(fieldNumber) reads the next header only if it matches, so a run of
 					// consecutive field-1 items is read in one pass. Any other header is left for
 					// the outer loop.
 					do {
-						var list1 = list;
+						var list = infos;
 						var subItemToken = ProtoReader.StartSubItem(source);
 						// Passing null forces a new element per item instead of merging into a
 						// previous one.
-						var i = Read((IntegrationWelfareInfo) null, source);
+						var item = Read((IntegrationWelfareInfo) null, source);
 						ProtoReader.EndSubItem(subItemToken, source);
-						list1.Add(i);
-					} while (source.TryReadFieldHeader(_));
+						list.Add(item);
+					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new IntegrationWelfareInfoList();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var integrationWelfareInfoList = new IntegrationWelfareInfoList();
+						ProtoReader.NoteObject(integrationWelfareInfoList, source);
+						instance = integrationWelfareInfoList;
 					}
 					// Unknown field numbers are stored on the instance rather than dropped, so a
 					// later Write can emit them again.
@@ -62,9 +62,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		// An empty payload carries no headers, so without this fallback the caller would get null
 		// instead of an object.
 		if (instance == null) {
-			var object1 = new IntegrationWelfareInfoList();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var integrationWelfareInfoList = new IntegrationWelfareInfoList();
+			ProtoReader.NoteObject(integrationWelfareInfoList, source);
+			instance = integrationWelfareInfoList;
 		}
 		return instance;
 	}
@@ -89,32 +89,32 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static FeedBackMiniInfo Read(FeedBackMiniInfo instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new FeedBackMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var feedBackMiniInfo = new FeedBackMiniInfo();
+						ProtoReader.NoteObject(feedBackMiniInfo, source);
+						instance = feedBackMiniInfo;
 					}
 					var feedBackDidSee = source.ReadInt32();
 					instance.feedBackDidSee = feedBackDidSee;
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new FeedBackMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var feedBackMiniInfo = new FeedBackMiniInfo();
+						ProtoReader.NoteObject(feedBackMiniInfo, source);
+						instance = feedBackMiniInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new FeedBackMiniInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var feedBackMiniInfo = new FeedBackMiniInfo();
+			ProtoReader.NoteObject(feedBackMiniInfo, source);
+			instance = feedBackMiniInfo;
 		}
 		return instance;
 	}
@@ -129,20 +129,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		}
 		// A null list and an empty list both produce no bytes. A reader therefore cannot tell them
 		// apart.
-		List<ChatMessage> list = instance.messages;
-		if (list != null) {
-			var list1 = list;
-			using (var enumerator = list1.GetEnumerator()) {
+		List<ChatMessage> messages = instance.messages;
+		if (messages != null) {
+			var list = messages;
+			using (var enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					var i = enumerator.Current;
+					var message = enumerator.Current;
 					// Each message gets its own header with wire type String, so the elements are
 					// not packed. Example: field 2 gives the header byte (2 << 3) | 2 = 0x12
 					// before every element.
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					// StartSubItem and EndSubItem must stay paired around the nested Write,
 					// because they frame the length-prefixed body of the element.
-					var subItemToken = ProtoWriter.StartSubItem(i, dest);
-					Write(i, dest);
+					var subItemToken = ProtoWriter.StartSubItem(message, dest);
+					Write(message, dest);
 					ProtoWriter.EndSubItem(subItemToken, dest);
 				}
 			}
@@ -151,54 +151,54 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static FeedBackInfo Read(FeedBackInfo instance, ProtoReader source) {
-		int _;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int fieldNumber;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new FeedBackInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var feedBackInfo = new FeedBackInfo();
+						ProtoReader.NoteObject(feedBackInfo, source);
+						instance = feedBackInfo;
 					}
 					var feedBackType = source.ReadInt32();
 					instance.feedBackType = feedBackType;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new FeedBackInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var feedBackInfo = new FeedBackInfo();
+						ProtoReader.NoteObject(feedBackInfo, source);
+						instance = feedBackInfo;
 					}
-					List<ChatMessage> list = instance.messages;
-					if (list == null) {
-						list = new List<ChatMessage>();
+					List<ChatMessage> messages = instance.messages;
+					if (messages == null) {
+						messages = new List<ChatMessage>();
 					}
 					// Same run-reading scheme as field 1 of IntegrationWelfareInfoList:
 					// consecutive field-2 items are read in one pass.
-					_ = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					do {
-						var list1 = list;
+						var list = messages;
 						var subItemToken = ProtoReader.StartSubItem(source);
-						var i = Read((ChatMessage) null, source);
+						var item = Read((ChatMessage) null, source);
 						ProtoReader.EndSubItem(subItemToken, source);
-						list1.Add(i);
-					} while (source.TryReadFieldHeader(_));
+						list.Add(item);
+					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new FeedBackInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var feedBackInfo = new FeedBackInfo();
+						ProtoReader.NoteObject(feedBackInfo, source);
+						instance = feedBackInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new FeedBackInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var feedBackInfo = new FeedBackInfo();
+			ProtoReader.NoteObject(feedBackInfo, source);
+			instance = feedBackInfo;
 		}
 		return instance;
 	}
@@ -225,23 +225,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static AvatarIdName Read(AvatarIdName instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new AvatarIdName();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var avatarIdName = new AvatarIdName();
+						ProtoReader.NoteObject(avatarIdName, source);
+						instance = avatarIdName;
 					}
 					var resourceId = source.ReadInt32();
 					instance.resourceId = resourceId;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new AvatarIdName();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var avatarIdName = new AvatarIdName();
+						ProtoReader.NoteObject(avatarIdName, source);
+						instance = avatarIdName;
 					}
 					var name = source.ReadString();
 					// The null check means a missing string never clears a name that is already
@@ -252,18 +252,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new AvatarIdName();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var avatarIdName = new AvatarIdName();
+						ProtoReader.NoteObject(avatarIdName, source);
+						instance = avatarIdName;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new AvatarIdName();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var avatarIdName = new AvatarIdName();
+			ProtoReader.NoteObject(avatarIdName, source);
+			instance = avatarIdName;
 		}
 		return instance;
 	}
@@ -295,50 +295,50 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static PlayerRageActivityInfo Read(PlayerRageActivityInfo instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new PlayerRageActivityInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var playerRageActivityInfo = new PlayerRageActivityInfo();
+						ProtoReader.NoteObject(playerRageActivityInfo, source);
+						instance = playerRageActivityInfo;
 					}
 					var activityId = source.ReadInt32();
 					instance.activityId = activityId;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new PlayerRageActivityInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var playerRageActivityInfo = new PlayerRageActivityInfo();
+						ProtoReader.NoteObject(playerRageActivityInfo, source);
+						instance = playerRageActivityInfo;
 					}
 					var closeTime = source.ReadInt64();
 					instance.closeTime = closeTime;
 					continue;
 				case 3:
 					if (instance == null) {
-						var object1 = new PlayerRageActivityInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var playerRageActivityInfo = new PlayerRageActivityInfo();
+						ProtoReader.NoteObject(playerRageActivityInfo, source);
+						instance = playerRageActivityInfo;
 					}
 					var notCompleteActivityQuestsCount = source.ReadInt32();
 					instance.notCompleteActivityQuestsCount = notCompleteActivityQuestsCount;
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new PlayerRageActivityInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var playerRageActivityInfo = new PlayerRageActivityInfo();
+						ProtoReader.NoteObject(playerRageActivityInfo, source);
+						instance = playerRageActivityInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new PlayerRageActivityInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var playerRageActivityInfo = new PlayerRageActivityInfo();
+			ProtoReader.NoteObject(playerRageActivityInfo, source);
+			instance = playerRageActivityInfo;
 		}
 		return instance;
 	}
@@ -397,23 +397,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static NpcInfo Read(NpcInfo instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var npcId = source.ReadInt32();
 					instance.npcId = npcId;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var npcName = source.ReadString();
 					if (npcName != null) {
@@ -422,63 +422,63 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					continue;
 				case 3:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var type = source.ReadInt32();
 					instance.type = type;
 					continue;
 				case 4:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var level = source.ReadInt32();
 					instance.level = level;
 					continue;
 				case 5:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var breakthroughLevel = source.ReadInt32();
 					instance.breakthroughLevel = breakthroughLevel;
 					continue;
 				case 6:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var battleRow = source.ReadInt32();
 					instance.battleRow = battleRow;
 					continue;
 				case 7:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					var battleColumn = source.ReadInt32();
 					instance.battleColumn = battleColumn;
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new NpcInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var npcInfo = new NpcInfo();
+						ProtoReader.NoteObject(npcInfo, source);
+						instance = npcInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new NpcInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var npcInfo = new NpcInfo();
+			ProtoReader.NoteObject(npcInfo, source);
+			instance = npcInfo;
 		}
 		return instance;
 	}
@@ -538,96 +538,96 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static TowerInfo Read(TowerInfo instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var currentLayer = source.ReadInt32();
 					instance.currentLayer = currentLayer;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var currentPoint = source.ReadInt32();
 					instance.currentPoint = currentPoint;
 					continue;
 				case 3:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var challengeFailsCount = source.ReadInt32();
 					instance.challengeFailsCount = challengeFailsCount;
 					continue;
 				case 4:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var maxPassLayer = source.ReadInt32();
 					instance.maxPassLayer = maxPassLayer;
 					continue;
 				case 5:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var nextResetTime = source.ReadInt64();
 					instance.nextResetTime = nextResetTime;
 					continue;
 				case 6:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					// The existing miniInfo is passed in, so a repeated field 6 merges into that
 					// object instead of replacing it.
 					var miniInfo = instance.miniInfo;
 					var subItemToken = ProtoReader.StartSubItem(source);
-					var _miniInfo = Read(miniInfo, source);
+					var towerMiniInfo = Read(miniInfo, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					var __miniInfo = _miniInfo;
+					var result = towerMiniInfo;
 					// Read always returns an instance here, so this assignment keeps the merged or
 					// newly created object.
-					if (__miniInfo != null) {
-						instance.miniInfo = __miniInfo;
+					if (result != null) {
+						instance.miniInfo = result;
 					}
 					continue;
 				case 7:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					var thisWeekMaxPoint = source.ReadInt32();
 					instance.thisWeekMaxPoint = thisWeekMaxPoint;
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new TowerInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerInfo = new TowerInfo();
+						ProtoReader.NoteObject(towerInfo, source);
+						instance = towerInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new TowerInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var towerInfo = new TowerInfo();
+			ProtoReader.NoteObject(towerInfo, source);
+			instance = towerInfo;
 		}
 		return instance;
 	}
@@ -665,32 +665,32 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static TowerMiniInfo Read(TowerMiniInfo instance, ProtoReader source) {
-		int _;
-		while ((_ = source.ReadFieldHeader()) > 0) {
-			switch (_) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						var object1 = new TowerMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerMiniInfo = new TowerMiniInfo();
+						ProtoReader.NoteObject(towerMiniInfo, source);
+						instance = towerMiniInfo;
 					}
 					var maxPoint = source.ReadInt32();
 					instance.maxPoint = maxPoint;
 					continue;
 				case 2:
 					if (instance == null) {
-						var object1 = new TowerMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerMiniInfo = new TowerMiniInfo();
+						ProtoReader.NoteObject(towerMiniInfo, source);
+						instance = towerMiniInfo;
 					}
 					var rank = source.ReadInt32();
 					instance.rank = rank;
 					continue;
 				case 3:
 					if (instance == null) {
-						var object1 = new TowerMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerMiniInfo = new TowerMiniInfo();
+						ProtoReader.NoteObject(towerMiniInfo, source);
+						instance = towerMiniInfo;
 					}
 					// A missing field 3 leaves isGetWeekReward at its current value, which is
 					// false only on a fresh instance.
@@ -699,27 +699,27 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					continue;
 				case 4:
 					if (instance == null) {
-						var object1 = new TowerMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerMiniInfo = new TowerMiniInfo();
+						ProtoReader.NoteObject(towerMiniInfo, source);
+						instance = towerMiniInfo;
 					}
 					var endTime = source.ReadInt64();
 					instance.endTime = endTime;
 					continue;
 				default:
 					if (instance == null) {
-						var object1 = new TowerMiniInfo();
-						ProtoReader.NoteObject(object1, source);
-						instance = object1;
+						var towerMiniInfo = new TowerMiniInfo();
+						ProtoReader.NoteObject(towerMiniInfo, source);
+						instance = towerMiniInfo;
 					}
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
 		if (instance == null) {
-			var object1 = new TowerMiniInfo();
-			ProtoReader.NoteObject(object1, source);
-			instance = object1;
+			var towerMiniInfo = new TowerMiniInfo();
+			ProtoReader.NoteObject(towerMiniInfo, source);
+			instance = towerMiniInfo;
 		}
 		return instance;
 	}

@@ -9,42 +9,42 @@ public sealed partial class Protocols_c : TypeModel
 	    /// </summary>
 	    private static com.weldanix.corgi.protocol.Goods Read(com.weldanix.corgi.protocol.Goods obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
+			int field;
 			// ReadFieldHeader returns 0 at the end of the current message, which ends the loop;
 			// field numbers are always positive.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
-							if (num != 4)
+							if (field != 4)
 							{
-								if (num != 5)
+								if (field != 5)
 								{
-									if (num != 6)
+									if (field != 6)
 									{
-										if (num != 7)
+										if (field != 7)
 										{
-											if (num != 8)
+											if (field != 8)
 											{
-												if (num != 9)
+												if (field != 9)
 												{
-													if (num != 10)
+													if (field != 10)
 													{
-														if (num != 11)
+														if (field != 11)
 														{
-															if (num != 12)
+															if (field != 12)
 															{
-																if (num != 13)
+																if (field != 13)
 																{
-																	if (num != 14)
+																	if (field != 14)
 																	{
-																		if (num != 15)
+																		if (field != 15)
 																		{
-																			if (num != 16)
+																			if (field != 16)
 																			{
 																				// Field numbers outside 1 to 16 fall through to
 																				// here; the object is created first because
@@ -247,19 +247,19 @@ public sealed partial class Protocols_c : TypeModel
 					TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GoodRecord), obj.GetType());
 				}
 			
-			int num = obj.goodsID;
+			int goodsID = obj.goodsID;
 			// Zero is the omitted value, so a goodsID of 0 produces no bytes for field 1.
-			if (num != 0)
+			if (goodsID != 0)
 			{
 				// Field 1 as a varint gives the key byte 1 * 8 + 0 = 8.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(goodsID, dest);
 			}
-			int num2 = obj.amount;
-			if (num2 != 0)
+			int amount = obj.amount;
+			if (amount != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
 			}
 			// Extension data kept from an earlier read is written after the known fields.
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -271,12 +271,12 @@ public sealed partial class Protocols_c : TypeModel
         /// </summary>
         private static com.weldanix.corgi.protocol.GoodRecord Read(com.weldanix.corgi.protocol.GoodRecord obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
 						if (obj == null)
 						{
@@ -325,23 +325,23 @@ public sealed partial class Protocols_c : TypeModel
 					TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.ActivityZone), obj.GetType());
 				}
 			
-			int num = obj.zoneId;
-			if (num != 0)
+			int zoneId = obj.zoneId;
+			if (zoneId != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, dest);
 			}
 			// A null list writes nothing, and so does an empty one; on the wire the two look the
 			// same.
 			if (obj.dungeons != null)
 			{
-			    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> list = obj.dungeons;
-                System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> dungeons = obj.dungeons;
+                System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>.Enumerator enumerator = dungeons.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    com.weldanix.corgi.protocol.Dungeon current = enumerator.Current;
+					    com.weldanix.corgi.protocol.Dungeon dungeon = enumerator.Current;
 						   
 						    // Nested messages use the length-delimited wire type; the key is
 						    // (field << 3) | wire type, so field 2 gives 2 * 8 + 2 = 18.
@@ -349,8 +349,8 @@ public sealed partial class Protocols_c : TypeModel
 						    // The nested message is length-prefixed: StartSubItem opens the
 						    // prefix, and the returned token must go to the matching EndSubItem
 						    // once the body is written.
-						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-						    Write(current, dest);
+						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dungeon, dest);
+						    Write(dungeon, dest);
 						    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				        
 				    }
@@ -361,11 +361,11 @@ public sealed partial class Protocols_c : TypeModel
                 }
 			
 			}
-			int num2 = obj.status;
-			if (num2 != 0)
+			int status = obj.status;
+			if (status != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -375,14 +375,14 @@ public sealed partial class Protocols_c : TypeModel
         /// </summary>
         private static com.weldanix.corgi.protocol.ActivityZone Read(com.weldanix.corgi.protocol.ActivityZone obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
 							if (obj == null)
 							{
@@ -408,10 +408,10 @@ public sealed partial class Protocols_c : TypeModel
 						    obj = new com.weldanix.corgi.protocol.ActivityZone();
 						    global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					    }
-					    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> list = obj.dungeons;
-					    if (list == null)
+					    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> dungeons = obj.dungeons;
+					    if (dungeons == null)
 					    {
-						    list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>();
+						    dungeons = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>();
 					    }
 					    // The field number is kept so the inner loop can recognise further entries
 					    // of the same field.
@@ -428,7 +428,7 @@ public sealed partial class Protocols_c : TypeModel
 						    // one.
 						    com.weldanix.corgi.protocol.Dungeon item = Read((com.weldanix.corgi.protocol.Dungeon)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						    list.Add(item);
+						    dungeons.Add(item);
 					    }
 					    while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -463,25 +463,25 @@ public sealed partial class Protocols_c : TypeModel
 					TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Zone), obj.GetType());
 				}
 			
-			int num = obj.zoneId;
-			if (num != 0)
+			int zoneId = obj.zoneId;
+			if (zoneId != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, dest);
 			}
 			if (obj.dungeonDifficulties != null)
 			{
-			    System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty> list = obj.dungeonDifficulties;
-                System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty> dungeonDifficulties = obj.dungeonDifficulties;
+                System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty>.Enumerator enumerator = dungeonDifficulties.GetEnumerator();
 				try
 				{
 				    while (enumerator.MoveNext())
 				    {
-					    com.weldanix.corgi.protocol.DungeonDifficulty current = enumerator.Current;
+					    com.weldanix.corgi.protocol.DungeonDifficulty dungeonDifficulty = enumerator.Current;
 						   
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-						    Write(current, dest);
+						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dungeonDifficulty, dest);
+						    Write(dungeonDifficulty, dest);
 						    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				        
 				    }
@@ -491,11 +491,11 @@ public sealed partial class Protocols_c : TypeModel
                     ((IDisposable)enumerator).Dispose();
                 }
 			}
-			int num2 = obj.status;
-			if (num2 != 0)
+			int status = obj.status;
+			if (status != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -505,14 +505,14 @@ public sealed partial class Protocols_c : TypeModel
         /// </summary>
         private static com.weldanix.corgi.protocol.Zone Read(com.weldanix.corgi.protocol.Zone obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
 							if (obj == null)
 							{
@@ -538,10 +538,10 @@ public sealed partial class Protocols_c : TypeModel
 							obj = new com.weldanix.corgi.protocol.Zone();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty> list = obj.dungeonDifficulties;
-					    if (list == null)
+						System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty> dungeonDifficulties = obj.dungeonDifficulties;
+					    if (dungeonDifficulties == null)
 					    {
-						    list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty>();
+						    dungeonDifficulties = new System.Collections.Generic.List<com.weldanix.corgi.protocol.DungeonDifficulty>();
 					    }
 					    int fieldNumber = source.FieldNumber;
 					    do
@@ -549,7 +549,7 @@ public sealed partial class Protocols_c : TypeModel
 						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						    com.weldanix.corgi.protocol.DungeonDifficulty item = Read((com.weldanix.corgi.protocol.DungeonDifficulty)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						    list.Add(item);
+						    dungeonDifficulties.Add(item);
 					    }
 					    while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -585,25 +585,25 @@ public sealed partial class Protocols_c : TypeModel
 				}
 			
 			// The flag is only written when true; false is the omitted value.
-			bool flag = obj.alreadyGetReward;
-			if (flag)
+			bool alreadyGetReward = obj.alreadyGetReward;
+			if (alreadyGetReward)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(alreadyGetReward, dest);
 			}
 			if (obj.dungeons != null)
 			{
-			    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> list = obj.dungeons;
-                System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> dungeons = obj.dungeons;
+                System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>.Enumerator enumerator = dungeons.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    com.weldanix.corgi.protocol.Dungeon current = enumerator.Current;
+					    com.weldanix.corgi.protocol.Dungeon dungeon = enumerator.Current;
 						   
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-						    Write(current, dest);
+						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dungeon, dest);
+						    Write(dungeon, dest);
 						    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				        
 				    }
@@ -613,11 +613,11 @@ public sealed partial class Protocols_c : TypeModel
                     ((IDisposable)enumerator).Dispose();
                 }
 			}
-			int num = obj.difficultyType;
-			if (num != 0)
+			int difficultyType = obj.difficultyType;
+			if (difficultyType != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(difficultyType, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -628,14 +628,14 @@ public sealed partial class Protocols_c : TypeModel
         /// </summary>
         private static com.weldanix.corgi.protocol.DungeonDifficulty Read(com.weldanix.corgi.protocol.DungeonDifficulty obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
 							if (obj == null)
 							{
@@ -661,10 +661,10 @@ public sealed partial class Protocols_c : TypeModel
 							obj = new com.weldanix.corgi.protocol.DungeonDifficulty();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> list = obj.dungeons;
-					    if (list == null)
+						System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon> dungeons = obj.dungeons;
+					    if (dungeons == null)
 					    {
-						    list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>();
+						    dungeons = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Dungeon>();
 					    }
 					    int fieldNumber = source.FieldNumber;
 					    do
@@ -672,7 +672,7 @@ public sealed partial class Protocols_c : TypeModel
 						    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						    com.weldanix.corgi.protocol.Dungeon item = Read((com.weldanix.corgi.protocol.Dungeon)null, source);
 						    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						    list.Add(item);
+						    dungeons.Add(item);
 					    }
 					    while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -707,41 +707,41 @@ public sealed partial class Protocols_c : TypeModel
 					TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Dungeon), obj.GetType());
 				}
 			
-			int num = obj.dungeonId;
-			if (num != 0)
+			int dungeonId = obj.dungeonId;
+			if (dungeonId != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, dest);
 			}
-			int num2 = obj.todayCompleteTimes;
-			if (num2 != 0)
+			int todayCompleteTimes = obj.todayCompleteTimes;
+			if (todayCompleteTimes != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(todayCompleteTimes, dest);
 			}
-			int num3 = obj.bestRecord;
-			if (num3 != 0)
+			int bestRecord = obj.bestRecord;
+			if (bestRecord != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bestRecord, dest);
 			}
-			int num4 = obj.dungeonStatus;
-			if (num4 != 0)
+			int dungeonStatus = obj.dungeonStatus;
+			if (dungeonStatus != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(dungeonStatus, dest);
 			}
-			int num5 = obj.dialogState;
-			if (num5 != 0)
+			int dialogState = obj.dialogState;
+			if (dialogState != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(dialogState, dest);
 			}
-			int num6 = obj.resetCount;
-			if (num6 != 0)
+			int resetCount = obj.resetCount;
+			if (resetCount != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(resetCount, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -752,20 +752,20 @@ public sealed partial class Protocols_c : TypeModel
         /// </summary>
         private static com.weldanix.corgi.protocol.Dungeon Read(com.weldanix.corgi.protocol.Dungeon obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
-							if (num != 4)
+							if (field != 4)
 							{
-								if (num != 5)
+								if (field != 5)
 								{
-									if (num != 6)
+									if (field != 6)
 									{
 										if (obj == null)
 										{
@@ -853,43 +853,43 @@ public sealed partial class Protocols_c : TypeModel
 					TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerRecord), obj.GetType());
 				}
 			
-			int num = obj.playerId;
-			if (num != 0)
+			int playerId = obj.playerId;
+			if (playerId != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// A negative int32 is sign-extended to 64 bits as a varint, so a value like -1
 				// takes ten bytes on the wire, against one byte for 1.
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(playerId, dest);
 			}
-			string text = obj.playerName;
+			string playerName = obj.playerName;
 			// Null and empty names are both omitted, so a receiver cannot tell them apart.
-			if (text != null && text != string.Empty)
+			if (playerName != null && playerName != string.Empty)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(playerName, dest);
 			}
-			int num2 = obj.playerLevel;
-			if (num2 != 0)
+			int playerLevel = obj.playerLevel;
+			if (playerLevel != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(playerLevel, dest);
 			}
 			// Each list is written in its own order; the receiver gets the elements in that same
 			// sequence.
 			if (obj.avatarResourceIds != null)
 			{
-			    System.Collections.Generic.List<int> list = obj.avatarResourceIds;
-                System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<int> avatarResourceIds = obj.avatarResourceIds;
+                System.Collections.Generic.List<int>.Enumerator enumerator = avatarResourceIds.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    int current = enumerator.Current;
+					    int avatarResourceId = enumerator.Current;
 						    // Repeated ints are written unpacked, one field header per element, so
 						    // three avatar ids produce three separate field-4 entries rather than
 						    // one length-prefixed block.
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-						    global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
+						    global::ProtoBuf.ProtoWriter.WriteInt32(avatarResourceId, dest);
 						
 				    }
                 }
@@ -900,15 +900,15 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			if (obj.datas != null)
 			{
-			    System.Collections.Generic.List<int> list = obj.datas;
-                System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<int> datas = obj.datas;
+                System.Collections.Generic.List<int>.Enumerator enumerator = datas.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    int current = enumerator.Current;
+					    int data = enumerator.Current;
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-						    global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
+						    global::ProtoBuf.ProtoWriter.WriteInt32(data, dest);
 						
 				    }
                 }
@@ -917,24 +917,24 @@ public sealed partial class Protocols_c : TypeModel
                     ((IDisposable)enumerator).Dispose();
                 }
 			}
-			int num3 = obj.vipLevel;
-			if (num3 != 0)
+			int vipLevel = obj.vipLevel;
+			if (vipLevel != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(vipLevel, dest);
 			}
 			if (obj.dataStrings != null)
 			{
-			    System.Collections.Generic.List<string> list = obj.dataStrings;
-                System.Collections.Generic.List<string>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<string> dataStrings = obj.dataStrings;
+                System.Collections.Generic.List<string>.Enumerator enumerator = dataStrings.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    string current = enumerator.Current;
+					    string dataString = enumerator.Current;
 						    // Strings are length-delimited, one field-7 entry per element.
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-						    global::ProtoBuf.ProtoWriter.WriteString(current, dest);
+						    global::ProtoBuf.ProtoWriter.WriteString(dataString, dest);
 						
 				    }
                 }
@@ -945,15 +945,15 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			if (obj.avatarBattlePositions != null)
 			{
-			    System.Collections.Generic.List<int> list = obj.avatarBattlePositions;
-                System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<int> avatarBattlePositions = obj.avatarBattlePositions;
+                System.Collections.Generic.List<int>.Enumerator enumerator = avatarBattlePositions.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    int current = enumerator.Current;
+					    int avatarBattlePosition = enumerator.Current;
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-						    global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
+						    global::ProtoBuf.ProtoWriter.WriteInt32(avatarBattlePosition, dest);
 						
 				    }
                 }
@@ -964,17 +964,17 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			if (obj.longDatas != null)
 			{
-			    System.Collections.Generic.List<long> list = obj.longDatas;
-                System.Collections.Generic.List<long>.Enumerator enumerator = list.GetEnumerator();
+			    System.Collections.Generic.List<long> longDatas = obj.longDatas;
+                System.Collections.Generic.List<long>.Enumerator enumerator = longDatas.GetEnumerator();
                 try
                 {
 				    while (enumerator.MoveNext())
 				    {
-					    long current = enumerator.Current;
+					    long longData = enumerator.Current;
 						    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 						    // Long values go out as 64-bit varints; a negative one also takes ten
 						    // bytes.
-						    global::ProtoBuf.ProtoWriter.WriteInt64(current, dest);
+						    global::ProtoBuf.ProtoWriter.WriteInt64(longData, dest);
 						
 				    }
                 }
@@ -983,12 +983,12 @@ public sealed partial class Protocols_c : TypeModel
                     ((IDisposable)enumerator).Dispose();
                 }
 			}
-			int num4 = obj.guildId;
-			if (num4 != 0)
+			int guildId = obj.guildId;
+			if (guildId != 0)
 			{
 				// Field 10 as a varint gives the key byte 10 * 8 + 0 = 80.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(guildId, dest);
 			}
 			// Any extension data is appended last, after field 10.
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
