@@ -509,8 +509,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					ProtoReader.NoteObject(combatSkipSetting = new CombatSkipSetting(), reader);
 					obj = combatSkipSetting;
 				}
-				bool canSkip;
-				bool unused = canSkip = reader.ReadBoolean();
+				bool canSkip = reader.ReadBoolean();
 				obj.canSkip = canSkip;
 				continue;
 			}
@@ -617,8 +616,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 					ProtoReader.NoteObject(setting = new Setting(), reader);
 					obj = setting;
 				}
-				bool showInvite;
-				bool unused = showInvite = reader.ReadBoolean();
+				bool showInvite = reader.ReadBoolean();
 				obj.showInvite = showInvite;
 				continue;
 			}
